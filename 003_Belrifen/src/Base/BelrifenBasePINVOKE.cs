@@ -1,0 +1,2360 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Belrifen.Base {
+
+partial class BelrifenBasePINVOKE {
+
+  /// <summary>
+  /// One instance is held for the whole process as a static field, so whatever it sets up is done
+  /// once and shared by every call declared in this class.
+  /// </summary>
+  protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
+
+  /// <summary>
+  /// Held as a static field like the exception helper above, so there is a single instance for the
+  /// process instead of one per call.
+  /// </summary>
+  protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+
+  /// <summary>
+  /// Every EntryPoint must match the exported symbol name exactly, including the trailing
+  /// underscores. Renaming the C# method is harmless, but changing the EntryPoint text breaks the
+  /// binding at the first call with EntryPointNotFoundException.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_Clear___")]
+  public static extern void TriggerVector_Clear(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_Add___")]
+  public static extern void TriggerVector_Add(HandleRef jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// Size and capacity come back as uint, while every index parameter below is int. Sizes above
+  /// int.MaxValue cannot be addressed by index, and a caller casting the size to int must keep it
+  /// at or below that limit.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_size___")]
+  public static extern uint TriggerVector_size(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_capacity___")]
+  public static extern uint TriggerVector_capacity(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_reserve___")]
+  public static extern void TriggerVector_reserve(HandleRef jarg1, uint jarg2);
+
+  /// <summary>
+  /// Each new_ export returns a raw pointer to a freshly allocated native object. The matching
+  /// delete_ export must be called exactly once on it. Skipping the call leaks native memory, and
+  /// calling it twice frees the memory twice.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerVector__SWIG_0___")]
+  public static extern IntPtr new_TriggerVector__SWIG_0();
+
+  /// <summary>
+  /// The overload taking a HandleRef builds a new vector from an existing one, while the int
+  /// overload takes a capacity or count. The suffixes _SWIG_0, _SWIG_1 and _SWIG_2 tell these
+  /// overloads apart at the export level.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerVector__SWIG_1___")]
+  public static extern IntPtr new_TriggerVector__SWIG_1(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerVector__SWIG_2___")]
+  public static extern IntPtr new_TriggerVector__SWIG_2(int jarg1);
+
+  /// <summary>
+  /// getitemcopy returns a pointer to a separate copy of the element. getitem returns a pointer
+  /// into the vector's own storage, which is only usable while the vector is alive and unchanged.
+  /// Any Add, Insert, Remove or reserve may move that storage.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_getitemcopy___")]
+  public static extern IntPtr TriggerVector_getitemcopy(HandleRef jarg1, int jarg2);
+
+  /// <summary>
+  /// The returned pointer refers to memory owned by the vector. Wrapping it in an object that
+  /// deletes it would free memory the vector still owns.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_getitem___")]
+  public static extern IntPtr TriggerVector_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_setitem___")]
+  public static extern void TriggerVector_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_AddRange___")]
+  public static extern void TriggerVector_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// GetRange takes a start index and a count, and returns a new native vector that the caller owns
+  /// and must release with delete_TriggerVector.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_GetRange___")]
+  public static extern IntPtr TriggerVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_Insert___")]
+  public static extern void TriggerVector_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_InsertRange___")]
+  public static extern void TriggerVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_RemoveAt___")]
+  public static extern void TriggerVector_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_RemoveRange___")]
+  public static extern void TriggerVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  /// <summary>
+  /// Repeat builds a new vector holding the given element the given number of times. The caller
+  /// owns the result.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_Repeat___")]
+  public static extern IntPtr TriggerVector_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_Reverse__SWIG_0___")]
+  public static extern void TriggerVector_Reverse__SWIG_0(HandleRef jarg1);
+
+  /// <summary>
+  /// This overload reverses only the span given by a start index and a count. The parameterless
+  /// overload reverses the whole vector.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_Reverse__SWIG_1___")]
+  public static extern void TriggerVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerVector_SetRange___")]
+  public static extern void TriggerVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  /// <summary>
+  /// Frees the native vector. Pointers obtained earlier through getitem on this vector are invalid
+  /// afterwards.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_TriggerVector___")]
+  public static extern void delete_TriggerVector(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerCatalogMap__SWIG_0___")]
+  public static extern IntPtr new_TriggerCatalogMap__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerCatalogMap__SWIG_1___")]
+  public static extern IntPtr new_TriggerCatalogMap__SWIG_1(HandleRef jarg1);
+
+  /// <summary>
+  /// The size is returned as IntPtr, so its width follows the process bitness: 4 bytes in a 32-bit
+  /// process and 8 in a 64-bit one. Read it with ToInt64 to avoid overflow in a 64-bit process.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_size___")]
+  public static extern IntPtr TriggerCatalogMap_size(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_empty___")]
+  public static extern bool TriggerCatalogMap_empty(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_Clear___")]
+  public static extern void TriggerCatalogMap_Clear(HandleRef jarg1);
+
+  /// <summary>
+  /// Looks up a value by key and returns a pointer to the map's own entry rather than to a copy.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_getitem___")]
+  public static extern IntPtr TriggerCatalogMap_getitem(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_setitem___")]
+  public static extern void TriggerCatalogMap_setitem(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  /// <summary>
+  /// Call ContainsKey before getitem when the key may be absent, because getitem has no return
+  /// value that signals a missing key.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_ContainsKey___")]
+  public static extern bool TriggerCatalogMap_ContainsKey(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_Add___")]
+  public static extern void TriggerCatalogMap_Add(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_Remove___")]
+  public static extern bool TriggerCatalogMap_Remove(HandleRef jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// An iterator from create_iterator_begin is native memory. It must be passed to destroy_iterator
+  /// once iteration ends, including when iteration stops early.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_create_iterator_begin___")]
+  public static extern IntPtr TriggerCatalogMap_create_iterator_begin(HandleRef jarg1);
+
+  /// <summary>
+  /// The iterator is passed as a plain IntPtr with no HandleRef, so nothing keeps the map alive
+  /// through it. The map handle in the first argument must stay reachable for the whole iteration.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_get_next_key___")]
+  public static extern IntPtr TriggerCatalogMap_get_next_key(HandleRef jarg1, IntPtr jarg2);
+
+  /// <summary>
+  /// Frees only the iterator; the map itself is untouched.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_destroy_iterator___")]
+  public static extern void TriggerCatalogMap_destroy_iterator(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_TriggerCatalogMap___")]
+  public static extern void delete_TriggerCatalogMap(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_Clear___")]
+  public static extern void IndexCPositions_Clear(HandleRef jarg1);
+
+  /// <summary>
+  /// Positions are 64-bit values, so offsets past 2 GB fit in them.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_Add___")]
+  public static extern void IndexCPositions_Add(HandleRef jarg1, long jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_size___")]
+  public static extern uint IndexCPositions_size(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_capacity___")]
+  public static extern uint IndexCPositions_capacity(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_reserve___")]
+  public static extern void IndexCPositions_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_IndexCPositions__SWIG_0___")]
+  public static extern IntPtr new_IndexCPositions__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_IndexCPositions__SWIG_1___")]
+  public static extern IntPtr new_IndexCPositions__SWIG_1(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_IndexCPositions__SWIG_2___")]
+  public static extern IntPtr new_IndexCPositions__SWIG_2(int jarg1);
+
+  /// <summary>
+  /// Elements are plain longs returned by value, so getitem and getitemcopy give the same number
+  /// here and no pointer lifetime is involved.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_getitemcopy___")]
+  public static extern long IndexCPositions_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_getitem___")]
+  public static extern long IndexCPositions_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_setitem___")]
+  public static extern void IndexCPositions_setitem(HandleRef jarg1, int jarg2, long jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_AddRange___")]
+  public static extern void IndexCPositions_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_GetRange___")]
+  public static extern IntPtr IndexCPositions_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_Insert___")]
+  public static extern void IndexCPositions_Insert(HandleRef jarg1, int jarg2, long jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_InsertRange___")]
+  public static extern void IndexCPositions_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_RemoveAt___")]
+  public static extern void IndexCPositions_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_RemoveRange___")]
+  public static extern void IndexCPositions_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  /// <summary>
+  /// Unlike the object vectors, Repeat here takes the element value itself rather than a handle.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_Repeat___")]
+  public static extern IntPtr IndexCPositions_Repeat(long jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_Reverse__SWIG_0___")]
+  public static extern void IndexCPositions_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_Reverse__SWIG_1___")]
+  public static extern void IndexCPositions_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_SetRange___")]
+  public static extern void IndexCPositions_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_Contains___")]
+  public static extern bool IndexCPositions_Contains(HandleRef jarg1, long jarg2);
+
+  /// <summary>
+  /// IndexOf returns the first matching position and LastIndexOf the last. For a value that appears
+  /// twice, say at 2 and 5, they return 2 and 5.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_IndexOf___")]
+  public static extern int IndexCPositions_IndexOf(HandleRef jarg1, long jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_LastIndexOf___")]
+  public static extern int IndexCPositions_LastIndexOf(HandleRef jarg1, long jarg2);
+
+  /// <summary>
+  /// Removes one matching element and reports whether any match was found.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_Remove___")]
+  public static extern bool IndexCPositions_Remove(HandleRef jarg1, long jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_IndexCPositions___")]
+  public static extern void delete_IndexCPositions(HandleRef jarg1);
+
+  /// <summary>
+  /// The string return is marshalled into a managed string on the way back.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_npcVersionString_get___")]
+  public static extern string npcVersionString_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_npcVersionCode_get___")]
+  public static extern int npcVersionCode_get();
+
+  /// <summary>
+  /// Built from three ints, and set takes two more. The meaning of each int is defined natively.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ColumnDisplayMode___")]
+  public static extern IntPtr new_ColumnDisplayMode(int jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ColumnDisplayMode_set___")]
+  public static extern void ColumnDisplayMode_set(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ColumnDisplayMode___")]
+  public static extern void delete_ColumnDisplayMode(HandleRef jarg1);
+
+  /// <summary>
+  /// The DEFAULT_ and LIVE_TIMEOUT_ getters read constants from the native side, so those values
+  /// are defined in a single place rather than duplicated in managed code.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_DEFAULT_TRIGGER_MAX_OFFERS_get___")]
+  public static extern int DEFAULT_TRIGGER_MAX_OFFERS_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_DEFAULT_TRIGGER_MIN_PRICE_get___")]
+  public static extern int DEFAULT_TRIGGER_MIN_PRICE_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_DEFAULT_TRIGGER_MAX_RANK_get___")]
+  public static extern int DEFAULT_TRIGGER_MAX_RANK_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_BUTTON_TITLE_CANCEL_get___")]
+  public static extern string BUTTON_TITLE_CANCEL_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_BUTTON_TITLE_DELETE_get___")]
+  public static extern string BUTTON_TITLE_DELETE_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_5_get___")]
+  public static extern int LIVE_TIMEOUT_5_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_10_get___")]
+  public static extern int LIVE_TIMEOUT_10_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_15_get___")]
+  public static extern int LIVE_TIMEOUT_15_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_20_get___")]
+  public static extern int LIVE_TIMEOUT_20_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_30_get___")]
+  public static extern int LIVE_TIMEOUT_30_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_40_get___")]
+  public static extern int LIVE_TIMEOUT_40_get();
+
+  /// <summary>
+  /// This is a separate constant from the numbered timeouts above. Compare against the value this
+  /// returns rather than assuming a particular number.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_NEVER_get___")]
+  public static extern int LIVE_TIMEOUT_NEVER_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AUTHENTICATION_EXPIRATION_TIME_get___")]
+  public static extern int AUTHENTICATION_EXPIRATION_TIME_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AUTHENTICATION_EXPIRATION_TIME_NOT_AUTHENTICATED_get___")]
+  public static extern int AUTHENTICATION_EXPIRATION_TIME_NOT_AUTHENTICATED_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AUTHENTICATION_TIMEOUT_get___")]
+  public static extern int AUTHENTICATION_TIMEOUT_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AMAZON_BUCKET_SIZE_get___")]
+  public static extern int AMAZON_BUCKET_SIZE_get();
+
+  /// <summary>
+  /// Reads a version value for the audio order held natively. Compare it with what load reads when
+  /// handling saved data.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_mCurrentVersion_get___")]
+  public static extern int AudioOrder_mCurrentVersion_get();
+
+  /// <summary>
+  /// load and write take a file path and report success as a bool. A false result must be checked,
+  /// because no exception is thrown here for a failed file.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_load___")]
+  public static extern bool AudioOrder_load(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_write___")]
+  public static extern bool AudioOrder_write(HandleRef jarg1, string jarg2);
+
+  /// <summary>
+  /// Static in effect: no instance handle is passed, only the target path.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_writeDefault___")]
+  public static extern void AudioOrder_writeDefault(string jarg1);
+
+  /// <summary>
+  /// Two overloads add an event: one by numeric id and one by name. Both append to the same order.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_addEvent__SWIG_0___")]
+  public static extern void AudioOrder_addEvent__SWIG_0(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_addEvent__SWIG_1___")]
+  public static extern void AudioOrder_addEvent__SWIG_1(HandleRef jarg1, string jarg2);
+
+  /// <summary>
+  /// eventForIndex and nameForIndex both take a position in the order, which must lie between zero
+  /// and count minus one.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_eventForIndex___")]
+  public static extern int AudioOrder_eventForIndex(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_nameForIndex___")]
+  public static extern string AudioOrder_nameForIndex(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_count___")]
+  public static extern int AudioOrder_count(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_remove___")]
+  public static extern void AudioOrder_remove(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_at___")]
+  public static extern int AudioOrder_at(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_nameForEvent___")]
+  public static extern string AudioOrder_nameForEvent(HandleRef jarg1, int jarg2);
+
+  /// <summary>
+  /// moveUp and moveDown take a position and shift that entry by one place, changing the order in
+  /// which events are announced.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_moveUp___")]
+  public static extern void AudioOrder_moveUp(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_moveDown___")]
+  public static extern void AudioOrder_moveDown(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_AudioOrder___")]
+  public static extern IntPtr new_AudioOrder();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_AudioOrder___")]
+  public static extern void delete_AudioOrder(HandleRef jarg1);
+
+  /// <summary>
+  /// The runner is created from an existing handle. That object has to outlive the runner while the
+  /// runner is in use.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_AudioOrderRunner___")]
+  public static extern IntPtr new_AudioOrderRunner(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrderRunner_setAudioOrder___")]
+  public static extern void AudioOrderRunner_setAudioOrder(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrderRunner_setSpeakOfferPositions___")]
+  public static extern void AudioOrderRunner_setSpeakOfferPositions(HandleRef jarg1, bool jarg2);
+
+  /// <summary>
+  /// The run parameters come in a fixed order: runner, a handle, an int, another handle, an int.
+  /// Swapping the two ints still compiles but passes wrong values.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrderRunner_run___")]
+  public static extern void AudioOrderRunner_run(HandleRef jarg1, HandleRef jarg2, int jarg3, HandleRef jarg4, int jarg5);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_AudioOrderRunner___")]
+  public static extern void delete_AudioOrderRunner(HandleRef jarg1);
+
+  /// <summary>
+  /// This object calls back into managed code. Its native part is created here and tied to managed
+  /// callbacks through director_connect.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TTSEngineInterface___")]
+  public static extern IntPtr new_TTSEngineInterface();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_TTSEngineInterface___")]
+  public static extern void delete_TTSEngineInterface(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TTSEngineInterface_speak___")]
+  public static extern void TTSEngineInterface_speak(HandleRef jarg1, string jarg2);
+
+  /// <summary>
+  /// The delegate is passed as a raw function pointer, so the native side holds no reference the
+  /// garbage collector can see. The managed delegate must be kept reachable in a field for as long
+  /// as native code may call it, or a call after collection will crash the process.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TTSEngineInterface_director_connect___")]
+  public static extern void TTSEngineInterface_director_connect(HandleRef jarg1, TTSEngineInterface.SwigDelegateTTSEngineInterface_0 delegate0);
+
+  /// <summary>
+  /// Static: only a string and an int are passed, with no instance handle. The result is a 64-bit
+  /// integer.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AsinHelper_GetEncodedInteger___")]
+  public static extern long AsinHelper_GetEncodedInteger(string jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_AsinHelper___")]
+  public static extern IntPtr new_AsinHelper();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_AsinHelper___")]
+  public static extern void delete_AsinHelper(HandleRef jarg1);
+
+  /// <summary>
+  /// CatalogHelper maps between catalog codes, names and enum values. Each result is a plain int
+  /// that goes back into the other helpers.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogHelper_createFromDbCode___")]
+  public static extern int CatalogHelper_createFromDbCode(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogHelper_createFromName___")]
+  public static extern int CatalogHelper_createFromName(string jarg1);
+
+  /// <summary>
+  /// Returns a newly built native list, which the caller owns and must release with
+  /// delete_CatalogList.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogHelper_catalogList___")]
+  public static extern IntPtr CatalogHelper_catalogList();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogHelper_nameFromCatalog___")]
+  public static extern string CatalogHelper_nameFromCatalog(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_CatalogHelper___")]
+  public static extern IntPtr new_CatalogHelper();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_CatalogHelper___")]
+  public static extern void delete_CatalogHelper(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_Clear___")]
+  public static extern void CatalogList_Clear(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_Add___")]
+  public static extern void CatalogList_Add(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_size___")]
+  public static extern uint CatalogList_size(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_capacity___")]
+  public static extern uint CatalogList_capacity(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_reserve___")]
+  public static extern void CatalogList_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_CatalogList__SWIG_0___")]
+  public static extern IntPtr new_CatalogList__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_CatalogList__SWIG_1___")]
+  public static extern IntPtr new_CatalogList__SWIG_1(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_CatalogList__SWIG_2___")]
+  public static extern IntPtr new_CatalogList__SWIG_2(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_getitemcopy___")]
+  public static extern int CatalogList_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_getitem___")]
+  public static extern int CatalogList_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_setitem___")]
+  public static extern void CatalogList_setitem(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_AddRange___")]
+  public static extern void CatalogList_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_GetRange___")]
+  public static extern IntPtr CatalogList_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_Insert___")]
+  public static extern void CatalogList_Insert(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_InsertRange___")]
+  public static extern void CatalogList_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_RemoveAt___")]
+  public static extern void CatalogList_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_RemoveRange___")]
+  public static extern void CatalogList_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_Repeat___")]
+  public static extern IntPtr CatalogList_Repeat(int jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_Reverse__SWIG_0___")]
+  public static extern void CatalogList_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_Reverse__SWIG_1___")]
+  public static extern void CatalogList_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CatalogList_SetRange___")]
+  public static extern void CatalogList_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_CatalogList___")]
+  public static extern void delete_CatalogList(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Item___")]
+  public static extern IntPtr new_Item();
+
+  /// <summary>
+  /// Clone returns a new native Item that the caller owns, separate from the source Item.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Clone___")]
+  public static extern IntPtr Item_Clone(HandleRef jarg1);
+
+  /// <summary>
+  /// The GetOffers overloads differ only in their arguments. Each returns a pointer, and who owns
+  /// the list it points to is decided natively for each overload, so check before deleting a
+  /// result.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffers__SWIG_0___")]
+  public static extern IntPtr Item_GetOffers__SWIG_0(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffers__SWIG_1___")]
+  public static extern IntPtr Item_GetOffers__SWIG_1(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffers__SWIG_2___")]
+  public static extern IntPtr Item_GetOffers__SWIG_2(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffers__SWIG_3___")]
+  public static extern IntPtr Item_GetOffers__SWIG_3(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffers__SWIG_4___")]
+  public static extern IntPtr Item_GetOffers__SWIG_4(HandleRef jarg1, HandleRef jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffers__SWIG_5___")]
+  public static extern IntPtr Item_GetOffers__SWIG_5(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffersColumn1___")]
+  public static extern IntPtr Item_GetOffersColumn1(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffersColumn2___")]
+  public static extern IntPtr Item_GetOffersColumn2(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffersColumn3___")]
+  public static extern IntPtr Item_GetOffersColumn3(HandleRef jarg1, int jarg2);
+
+  /// <summary>
+  /// AddOffer and AddCategory take a handle to an existing object. The handle must stay valid for
+  /// the duration of the call.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_AddOffer___")]
+  public static extern void Item_AddOffer(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetCategories___")]
+  public static extern IntPtr Item_GetCategories(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_AddCategory___")]
+  public static extern void Item_AddCategory(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOfferAtIndex__SWIG_0___")]
+  public static extern IntPtr Item_GetOfferAtIndex__SWIG_0(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOfferAtIndex__SWIG_1___")]
+  public static extern IntPtr Item_GetOfferAtIndex__SWIG_1(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetPriceAtIndex__SWIG_0___")]
+  public static extern IntPtr Item_GetPriceAtIndex__SWIG_0(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetPriceAtIndex__SWIG_1___")]
+  public static extern IntPtr Item_GetPriceAtIndex__SWIG_1(HandleRef jarg1, int jarg2);
+
+  /// <summary>
+  /// Sorts the Item's own offer list in place. Any index taken before the sort may point to a
+  /// different offer afterwards.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SortOffers___")]
+  public static extern void Item_SortOffers(HandleRef jarg1);
+
+  /// <summary>
+  /// Called with two ints after a lookup completes.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_PostLookupFinalize___")]
+  public static extern void Item_PostLookupFinalize(HandleRef jarg1, int jarg2, int jarg3);
+
+  /// <summary>
+  /// The leading underscore in _quantityFbm and _quantityFba is part of the exported field name and
+  /// must be kept as is.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item__quantityFbm_set___")]
+  public static extern void Item__quantityFbm_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item__quantityFbm_get___")]
+  public static extern int Item__quantityFbm_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item__quantityFba_set___")]
+  public static extern void Item__quantityFba_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item__quantityFba_get___")]
+  public static extern int Item__quantityFba_get(HandleRef jarg1);
+
+  /// <summary>
+  /// Each optional field comes in a group of four: Set, Get, Null and Has. Calling Get when Has is
+  /// false returns whatever the native side defines for an unset field, so check Has first.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetAsin___")]
+  public static extern void Item_SetAsin(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetAsin___")]
+  public static extern string Item_GetAsin(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetAuthor___")]
+  public static extern void Item_SetAuthor(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetAuthor___")]
+  public static extern string Item_GetAuthor(HandleRef jarg1);
+
+  /// <summary>
+  /// Clears the field so that HasAuthor reports false; it does not set the author to an empty
+  /// string.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullAuthor___")]
+  public static extern void Item_NullAuthor(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasAuthor___")]
+  public static extern bool Item_HasAuthor(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetBinding___")]
+  public static extern void Item_SetBinding(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetBinding___")]
+  public static extern string Item_GetBinding(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullBinding___")]
+  public static extern void Item_NullBinding(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasBinding___")]
+  public static extern bool Item_HasBinding(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetBuyBoxOfferNew___")]
+  public static extern void Item_SetBuyBoxOfferNew(HandleRef jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// Returns a pointer to an Offer held inside the Item, not a copy. It is only valid while the
+  /// Item is alive and its buy box offer is unchanged.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetBuyBoxOfferNew___")]
+  public static extern IntPtr Item_GetBuyBoxOfferNew(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullBuyBoxOfferNew___")]
+  public static extern void Item_NullBuyBoxOfferNew(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasBuyBoxOfferNew___")]
+  public static extern bool Item_HasBuyBoxOfferNew(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetBuyBoxOfferUsed___")]
+  public static extern void Item_SetBuyBoxOfferUsed(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetBuyBoxOfferUsed___")]
+  public static extern IntPtr Item_GetBuyBoxOfferUsed(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullBuyBoxOfferUsed___")]
+  public static extern void Item_NullBuyBoxOfferUsed(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasBuyBoxOfferUsed___")]
+  public static extern bool Item_HasBuyBoxOfferUsed(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetEdition___")]
+  public static extern void Item_SetEdition(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetEdition___")]
+  public static extern string Item_GetEdition(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullEdition___")]
+  public static extern void Item_NullEdition(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasEdition___")]
+  public static extern bool Item_HasEdition(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetListPrice___")]
+  public static extern void Item_SetListPrice(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetListPrice___")]
+  public static extern IntPtr Item_GetListPrice(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullListPrice___")]
+  public static extern void Item_NullListPrice(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasListPrice___")]
+  public static extern bool Item_HasListPrice(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetTitle___")]
+  public static extern void Item_SetTitle(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetTitle___")]
+  public static extern string Item_GetTitle(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullTitle___")]
+  public static extern void Item_NullTitle(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasTitle___")]
+  public static extern bool Item_HasTitle(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetGenre___")]
+  public static extern void Item_SetGenre(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetGenre___")]
+  public static extern string Item_GetGenre(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullGenre___")]
+  public static extern void Item_NullGenre(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasGenre___")]
+  public static extern bool Item_HasGenre(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetTotalOfferCount___")]
+  public static extern void Item_SetTotalOfferCount(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetTotalOfferCount___")]
+  public static extern int Item_GetTotalOfferCount(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullTotalOfferCount___")]
+  public static extern void Item_NullTotalOfferCount(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasTotalOfferCount___")]
+  public static extern bool Item_HasTotalOfferCount(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetPackageSize___")]
+  public static extern void Item_SetPackageSize(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetPackageSize___")]
+  public static extern IntPtr Item_GetPackageSize(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullPackageSize___")]
+  public static extern void Item_NullPackageSize(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasPackageSize___")]
+  public static extern bool Item_HasPackageSize(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetPageCount___")]
+  public static extern void Item_SetPageCount(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetPageCount___")]
+  public static extern int Item_GetPageCount(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullPageCount___")]
+  public static extern void Item_NullPageCount(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasPageCount___")]
+  public static extern bool Item_HasPageCount(HandleRef jarg1);
+
+  /// <summary>
+  /// Publication date is carried as a long. Its unit is defined natively.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetPublicationDate___")]
+  public static extern void Item_SetPublicationDate(HandleRef jarg1, long jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetPublicationDate___")]
+  public static extern long Item_GetPublicationDate(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullPublicationDate___")]
+  public static extern void Item_NullPublicationDate(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasPublicationDate___")]
+  public static extern bool Item_HasPublicationDate(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetPublisher___")]
+  public static extern void Item_SetPublisher(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetPublisher___")]
+  public static extern string Item_GetPublisher(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullPublisher___")]
+  public static extern void Item_NullPublisher(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasPublisher___")]
+  public static extern bool Item_HasPublisher(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetSalesRank___")]
+  public static extern void Item_SetSalesRank(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetSalesRank___")]
+  public static extern IntPtr Item_GetSalesRank(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullSalesRank___")]
+  public static extern void Item_NullSalesRank(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasSalesRank___")]
+  public static extern bool Item_HasSalesRank(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetWeight___")]
+  public static extern void Item_SetWeight(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetWeight___")]
+  public static extern IntPtr Item_GetWeight(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullWeight___")]
+  public static extern void Item_NullWeight(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasWeight___")]
+  public static extern bool Item_HasWeight(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetCatalog___")]
+  public static extern void Item_SetCatalog(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetCatalog___")]
+  public static extern int Item_GetCatalog(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetMarketplace___")]
+  public static extern void Item_SetMarketplace(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetMarketplace___")]
+  public static extern int Item_GetMarketplace(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetIsValid___")]
+  public static extern void Item_SetIsValid(HandleRef jarg1, bool jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_IsValid___")]
+  public static extern bool Item_IsValid(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetItemLookupSource___")]
+  public static extern void Item_SetItemLookupSource(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetItemLookupSource___")]
+  public static extern int Item_GetItemLookupSource(HandleRef jarg1);
+
+  /// <summary>
+  /// Returns a pointer to a shared invalid-Item value. Freeing it through delete_Item would damage
+  /// that shared value for every later caller.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Invalid___")]
+  public static extern IntPtr Item_Invalid();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffersListForColumn___")]
+  public static extern IntPtr Item_GetOffersListForColumn(HandleRef jarg1, int jarg2, int jarg3);
+
+  /// <summary>
+  /// The _set and _get pairs are property-style accessors that sit alongside the Set and Get
+  /// methods above and reach the same data.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Asin_set___")]
+  public static extern void Item_Asin_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Asin_get___")]
+  public static extern string Item_Asin_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Catalog_set___")]
+  public static extern void Item_Catalog_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Catalog_get___")]
+  public static extern int Item_Catalog_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Marketplace_set___")]
+  public static extern void Item_Marketplace_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Marketplace_get___")]
+  public static extern int Item_Marketplace_get(HandleRef jarg1);
+
+  /// <summary>
+  /// Returns the Item's category list by pointer into the Item, not as a separately owned copy.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Categories_get___")]
+  public static extern IntPtr Item_Categories_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Offers_get___")]
+  public static extern IntPtr Item_Offers_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_ItemLookupSource_set___")]
+  public static extern void Item_ItemLookupSource_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_ItemLookupSource_get___")]
+  public static extern int Item_ItemLookupSource_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Item___")]
+  public static extern void delete_Item(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_Clear___")]
+  public static extern void ItemList_Clear(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_Add___")]
+  public static extern void ItemList_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_size___")]
+  public static extern uint ItemList_size(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_capacity___")]
+  public static extern uint ItemList_capacity(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_reserve___")]
+  public static extern void ItemList_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ItemList__SWIG_0___")]
+  public static extern IntPtr new_ItemList__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ItemList__SWIG_1___")]
+  public static extern IntPtr new_ItemList__SWIG_1(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ItemList__SWIG_2___")]
+  public static extern IntPtr new_ItemList__SWIG_2(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_getitemcopy___")]
+  public static extern IntPtr ItemList_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_getitem___")]
+  public static extern IntPtr ItemList_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_setitem___")]
+  public static extern void ItemList_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_AddRange___")]
+  public static extern void ItemList_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_GetRange___")]
+  public static extern IntPtr ItemList_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_Insert___")]
+  public static extern void ItemList_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_InsertRange___")]
+  public static extern void ItemList_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_RemoveAt___")]
+  public static extern void ItemList_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_RemoveRange___")]
+  public static extern void ItemList_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_Repeat___")]
+  public static extern IntPtr ItemList_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_Reverse__SWIG_0___")]
+  public static extern void ItemList_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_Reverse__SWIG_1___")]
+  public static extern void ItemList_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_SetRange___")]
+  public static extern void ItemList_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ItemList___")]
+  public static extern void delete_ItemList(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_Clear___")]
+  public static extern void OfferFilterVector_Clear(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_Add___")]
+  public static extern void OfferFilterVector_Add(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_size___")]
+  public static extern uint OfferFilterVector_size(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_capacity___")]
+  public static extern uint OfferFilterVector_capacity(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_reserve___")]
+  public static extern void OfferFilterVector_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_OfferFilterVector__SWIG_0___")]
+  public static extern IntPtr new_OfferFilterVector__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_OfferFilterVector__SWIG_1___")]
+  public static extern IntPtr new_OfferFilterVector__SWIG_1(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_OfferFilterVector__SWIG_2___")]
+  public static extern IntPtr new_OfferFilterVector__SWIG_2(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_getitemcopy___")]
+  public static extern int OfferFilterVector_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_getitem___")]
+  public static extern int OfferFilterVector_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_setitem___")]
+  public static extern void OfferFilterVector_setitem(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_AddRange___")]
+  public static extern void OfferFilterVector_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_GetRange___")]
+  public static extern IntPtr OfferFilterVector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_Insert___")]
+  public static extern void OfferFilterVector_Insert(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_InsertRange___")]
+  public static extern void OfferFilterVector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_RemoveAt___")]
+  public static extern void OfferFilterVector_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_RemoveRange___")]
+  public static extern void OfferFilterVector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_Repeat___")]
+  public static extern IntPtr OfferFilterVector_Repeat(int jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_Reverse__SWIG_0___")]
+  public static extern void OfferFilterVector_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_Reverse__SWIG_1___")]
+  public static extern void OfferFilterVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_SetRange___")]
+  public static extern void OfferFilterVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_OfferFilterVector___")]
+  public static extern void delete_OfferFilterVector(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Offer__SWIG_0___")]
+  public static extern IntPtr new_Offer__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Offer__SWIG_1___")]
+  public static extern IntPtr new_Offer__SWIG_1(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Offer__SWIG_2___")]
+  public static extern IntPtr new_Offer__SWIG_2(HandleRef jarg1, int jarg2, bool jarg3);
+
+  /// <summary>
+  /// GetPrice returns a Price pointer that refers to this Offer's own data.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_GetPrice___")]
+  public static extern IntPtr Offer_GetPrice(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_SetCondition___")]
+  public static extern void Offer_SetCondition(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_GetCondition___")]
+  public static extern int Offer_GetCondition(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_SetIsFbm___")]
+  public static extern void Offer_SetIsFbm(HandleRef jarg1, bool jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_GetIsFbm___")]
+  public static extern bool Offer_GetIsFbm(HandleRef jarg1);
+
+  /// <summary>
+  /// Converts the offer to Money using the int argument. The result is a new object.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_ToMoney___")]
+  public static extern IntPtr Offer_ToMoney(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_Price_get___")]
+  public static extern IntPtr Offer_Price_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_Condition_get___")]
+  public static extern int Offer_Condition_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_IsFbm_get___")]
+  public static extern bool Offer_IsFbm_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Offer___")]
+  public static extern void delete_Offer(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_Clear___")]
+  public static extern void OfferList_Clear(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_Add___")]
+  public static extern void OfferList_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_size___")]
+  public static extern uint OfferList_size(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_capacity___")]
+  public static extern uint OfferList_capacity(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_reserve___")]
+  public static extern void OfferList_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_OfferList__SWIG_0___")]
+  public static extern IntPtr new_OfferList__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_OfferList__SWIG_1___")]
+  public static extern IntPtr new_OfferList__SWIG_1(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_OfferList__SWIG_2___")]
+  public static extern IntPtr new_OfferList__SWIG_2(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_getitemcopy___")]
+  public static extern IntPtr OfferList_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_getitem___")]
+  public static extern IntPtr OfferList_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_setitem___")]
+  public static extern void OfferList_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_AddRange___")]
+  public static extern void OfferList_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_GetRange___")]
+  public static extern IntPtr OfferList_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_Insert___")]
+  public static extern void OfferList_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_InsertRange___")]
+  public static extern void OfferList_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_RemoveAt___")]
+  public static extern void OfferList_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_RemoveRange___")]
+  public static extern void OfferList_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_Repeat___")]
+  public static extern IntPtr OfferList_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_Reverse__SWIG_0___")]
+  public static extern void OfferList_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_Reverse__SWIG_1___")]
+  public static extern void OfferList_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_SetRange___")]
+  public static extern void OfferList_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_OfferList___")]
+  public static extern void delete_OfferList(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Category__SWIG_0___")]
+  public static extern IntPtr new_Category__SWIG_0();
+
+  /// <summary>
+  /// The id is unsigned, but Category_Id_get returns int. Ids above int.MaxValue read back as
+  /// negative through that getter.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Category__SWIG_1___")]
+  public static extern IntPtr new_Category__SWIG_1(uint jarg1, string jarg2);
+
+  /// <summary>
+  /// The third argument is the parent category. The child refers to it, so the parent must stay
+  /// alive as long as the child.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Category__SWIG_2___")]
+  public static extern IntPtr new_Category__SWIG_2(uint jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Category_GetId___")]
+  public static extern uint Category_GetId(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Category_GetName___")]
+  public static extern string Category_GetName(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Category_HasParent___")]
+  public static extern bool Category_HasParent(HandleRef jarg1);
+
+  /// <summary>
+  /// Call HasParent first, because a category with no parent has nothing valid to return here.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Category_GetParent___")]
+  public static extern IntPtr Category_GetParent(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Category_Id_get___")]
+  public static extern int Category_Id_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Category_Name_get___")]
+  public static extern string Category_Name_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Category___")]
+  public static extern void delete_Category(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_Clear___")]
+  public static extern void CategoryList_Clear(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_Add___")]
+  public static extern void CategoryList_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_size___")]
+  public static extern uint CategoryList_size(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_capacity___")]
+  public static extern uint CategoryList_capacity(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_reserve___")]
+  public static extern void CategoryList_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_CategoryList__SWIG_0___")]
+  public static extern IntPtr new_CategoryList__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_CategoryList__SWIG_1___")]
+  public static extern IntPtr new_CategoryList__SWIG_1(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_CategoryList__SWIG_2___")]
+  public static extern IntPtr new_CategoryList__SWIG_2(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_getitemcopy___")]
+  public static extern IntPtr CategoryList_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_getitem___")]
+  public static extern IntPtr CategoryList_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_setitem___")]
+  public static extern void CategoryList_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_AddRange___")]
+  public static extern void CategoryList_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_GetRange___")]
+  public static extern IntPtr CategoryList_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_Insert___")]
+  public static extern void CategoryList_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_InsertRange___")]
+  public static extern void CategoryList_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_RemoveAt___")]
+  public static extern void CategoryList_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_RemoveRange___")]
+  public static extern void CategoryList_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_Repeat___")]
+  public static extern IntPtr CategoryList_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_Reverse__SWIG_0___")]
+  public static extern void CategoryList_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_Reverse__SWIG_1___")]
+  public static extern void CategoryList_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_SetRange___")]
+  public static extern void CategoryList_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_CategoryList___")]
+  public static extern void delete_CategoryList(HandleRef jarg1);
+
+  /// <summary>
+  /// The BarcodeFilter functions are static string-to-string conversions, with no instance handle.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_BarcodeFilter_filter___")]
+  public static extern string BarcodeFilter_filter(string jarg1);
+
+  /// <summary>
+  /// Converts an ISBN-10 to ISBN-13 by adding the 978 prefix and recomputing the check digit. For
+  /// example, 0306406152 becomes 9780306406157.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_BarcodeFilter_isbn10To13___")]
+  public static extern string BarcodeFilter_isbn10To13(string jarg1);
+
+  /// <summary>
+  /// Only ISBN-13 values starting with 978 have an ISBN-10 form. For any other prefix the result is
+  /// whatever the native side returns.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_BarcodeFilter_isbn13To10___")]
+  public static extern string BarcodeFilter_isbn13To10(string jarg1);
+
+  /// <summary>
+  /// Takes a handle, not a string, so the value is changed in place instead of a new string being
+  /// returned.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_BarcodeFilter_finishIsbn13WithoutCheckDigit___")]
+  public static extern void BarcodeFilter_finishIsbn13WithoutCheckDigit(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_BarcodeFilter___")]
+  public static extern IntPtr new_BarcodeFilter();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_BarcodeFilter___")]
+  public static extern void delete_BarcodeFilter(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Money__SWIG_0___")]
+  public static extern IntPtr new_Money__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Money__SWIG_1___")]
+  public static extern IntPtr new_Money__SWIG_1(HandleRef jarg1);
+
+  /// <summary>
+  /// Money_none returns the sentinel value used for no amount. It is distinct from zero cents.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_none___")]
+  public static extern IntPtr Money_none();
+
+  /// <summary>
+  /// Cents are an int. The largest value, int.MaxValue cents, is about 21.47 million in major
+  /// units. Larger totals overflow before reaching native code.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_FromCents___")]
+  public static extern IntPtr Money_FromCents(int jarg1);
+
+  /// <summary>
+  /// Dollars are a double. Converting to cents means rounding a binary fraction: 0.29 is stored as
+  /// slightly less than 0.29, so the cent value depends on the native rounding.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_FromDollars___")]
+  public static extern IntPtr Money_FromDollars(double jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_GetCents___")]
+  public static extern int Money_GetCents(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_GetDollars___")]
+  public static extern double Money_GetDollars(HandleRef jarg1);
+
+  /// <summary>
+  /// The int argument selects the formatting.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_ToString___")]
+  public static extern string Money_ToString(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_TotalCents_get___")]
+  public static extern int Money_TotalCents_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_TotalDollars_get___")]
+  public static extern double Money_TotalDollars_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Money___")]
+  public static extern void delete_Money(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_FromPounds___")]
+  public static extern IntPtr Weight_FromPounds(double jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_FromOunces___")]
+  public static extern IntPtr Weight_FromOunces(double jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_GetAsPounds___")]
+  public static extern double Weight_GetAsPounds(HandleRef jarg1);
+
+  /// <summary>
+  /// Returns the weight in hundredths of a pound, rounded to an int. For example, 1.5 lb gives 150.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_GetAsHundredPounds___")]
+  public static extern int Weight_GetAsHundredPounds(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_GetAsOunces___")]
+  public static extern double Weight_GetAsOunces(HandleRef jarg1);
+
+  /// <summary>
+  /// The overload with a bool takes an extra formatting flag. The shorter overload uses the native
+  /// default for it.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_FormatAsPounds__SWIG_0___")]
+  public static extern string Weight_FormatAsPounds__SWIG_0(HandleRef jarg1, int jarg2, bool jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_FormatAsPounds__SWIG_1___")]
+  public static extern string Weight_FormatAsPounds__SWIG_1(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_FormatAsOunces__SWIG_0___")]
+  public static extern string Weight_FormatAsOunces__SWIG_0(HandleRef jarg1, int jarg2, bool jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_FormatAsOunces__SWIG_1___")]
+  public static extern string Weight_FormatAsOunces__SWIG_1(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_TotalPounds_get___")]
+  public static extern double Weight_TotalPounds_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_TotalOunces_get___")]
+  public static extern double Weight_TotalOunces_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Weight___")]
+  public static extern void delete_Weight(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_Clear___")]
+  public static extern void ConditionList_Clear(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_Add___")]
+  public static extern void ConditionList_Add(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_size___")]
+  public static extern uint ConditionList_size(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_capacity___")]
+  public static extern uint ConditionList_capacity(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_reserve___")]
+  public static extern void ConditionList_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ConditionList__SWIG_0___")]
+  public static extern IntPtr new_ConditionList__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ConditionList__SWIG_1___")]
+  public static extern IntPtr new_ConditionList__SWIG_1(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ConditionList__SWIG_2___")]
+  public static extern IntPtr new_ConditionList__SWIG_2(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_getitemcopy___")]
+  public static extern int ConditionList_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_getitem___")]
+  public static extern int ConditionList_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_setitem___")]
+  public static extern void ConditionList_setitem(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_AddRange___")]
+  public static extern void ConditionList_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_GetRange___")]
+  public static extern IntPtr ConditionList_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_Insert___")]
+  public static extern void ConditionList_Insert(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_InsertRange___")]
+  public static extern void ConditionList_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_RemoveAt___")]
+  public static extern void ConditionList_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_RemoveRange___")]
+  public static extern void ConditionList_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_Repeat___")]
+  public static extern IntPtr ConditionList_Repeat(int jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_Reverse__SWIG_0___")]
+  public static extern void ConditionList_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_Reverse__SWIG_1___")]
+  public static extern void ConditionList_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_SetRange___")]
+  public static extern void ConditionList_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ConditionList___")]
+  public static extern void delete_ConditionList(HandleRef jarg1);
+
+  /// <summary>
+  /// Condition values can be built from a display string, an encoded string or an integer code.
+  /// Keep the encoded form for storage and the display form for the user.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionHelper_createFromString___")]
+  public static extern int ConditionHelper_createFromString(string jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionHelper_createFromEncodedString___")]
+  public static extern int ConditionHelper_createFromEncodedString(string jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionHelper_createFromIntegerCode___")]
+  public static extern int ConditionHelper_createFromIntegerCode(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionHelper_stringFromCondition___")]
+  public static extern string ConditionHelper_stringFromCondition(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionHelper_encodedStringFromCondition___")]
+  public static extern string ConditionHelper_encodedStringFromCondition(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ConditionHelper___")]
+  public static extern IntPtr new_ConditionHelper();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ConditionHelper___")]
+  public static extern void delete_ConditionHelper(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Price__SWIG_0___")]
+  public static extern IntPtr new_Price__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Price__SWIG_1___")]
+  public static extern IntPtr new_Price__SWIG_1(HandleRef jarg1);
+
+  /// <summary>
+  /// Landed and Listed constructors take two amounts each. A landed price is the listed price plus
+  /// shipping, so 1999 listed plus 399 shipping gives 2398 landed.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_FromCentsLanded___")]
+  public static extern IntPtr Price_FromCentsLanded(int jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_FromCentsListed___")]
+  public static extern IntPtr Price_FromCentsListed(int jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_FromDollarsLanded___")]
+  public static extern IntPtr Price_FromDollarsLanded(double jarg1, double jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_FromDollarsListed___")]
+  public static extern IntPtr Price_FromDollarsListed(double jarg1, double jarg2);
+
+  /// <summary>
+  /// GetLanded, GetListed and GetShipping each return Money that belongs to this Price.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_GetLanded___")]
+  public static extern IntPtr Price_GetLanded(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_GetListed___")]
+  public static extern IntPtr Price_GetListed(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_GetShipping___")]
+  public static extern IntPtr Price_GetShipping(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_Listed_get___")]
+  public static extern IntPtr Price_Listed_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_Landed_get___")]
+  public static extern IntPtr Price_Landed_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_Shipping_get___")]
+  public static extern IntPtr Price_Shipping_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Price___")]
+  public static extern void delete_Price(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Size3___")]
+  public static extern IntPtr new_Size3(double jarg1, double jarg2, double jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_GetWidth___")]
+  public static extern double Size3_GetWidth(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_GetHeight___")]
+  public static extern double Size3_GetHeight(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_GetLength___")]
+  public static extern double Size3_GetLength(HandleRef jarg1);
+
+  /// <summary>
+  /// Returns tenths of an inch as an int. For example, 8.25 inches gives 82 or 83 depending on the
+  /// native rounding.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_GetWidthTenthInches___")]
+  public static extern int Size3_GetWidthTenthInches(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_GetHeightTenthInches___")]
+  public static extern int Size3_GetHeightTenthInches(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_GetLengthTenthInches___")]
+  public static extern int Size3_GetLengthTenthInches(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_Width_get___")]
+  public static extern double Size3_Width_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_Height_get___")]
+  public static extern double Size3_Height_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_Length_get___")]
+  public static extern double Size3_Length_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Size3___")]
+  public static extern void delete_Size3(HandleRef jarg1);
+
+  /// <summary>
+  /// NonRanked returns the shared value for items without a rank. Use GetIsRanked to test for it
+  /// instead of comparing the rank number.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_SalesRank_NonRanked___")]
+  public static extern IntPtr SalesRank_NonRanked();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_SalesRank__SWIG_0___")]
+  public static extern IntPtr new_SalesRank__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_SalesRank__SWIG_1___")]
+  public static extern IntPtr new_SalesRank__SWIG_1(HandleRef jarg1);
+
+  /// <summary>
+  /// The rank is a long, so very large rank values fit without overflow.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_SalesRank__SWIG_2___")]
+  public static extern IntPtr new_SalesRank__SWIG_2(long jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_SalesRank_GetRank___")]
+  public static extern long SalesRank_GetRank(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_SalesRank_GetString___")]
+  public static extern string SalesRank_GetString(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_SalesRank_GetIsRanked___")]
+  public static extern bool SalesRank_GetIsRanked(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_SalesRank___")]
+  public static extern void delete_SalesRank(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_MarketplaceHelper_FromString___")]
+  public static extern int MarketplaceHelper_FromString(string jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_MarketplaceHelper_ToString___")]
+  public static extern string MarketplaceHelper_ToString(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_MarketplaceHelper_ToMoneySymbol___")]
+  public static extern string MarketplaceHelper_ToMoneySymbol(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_MarketplaceHelper___")]
+  public static extern IntPtr new_MarketplaceHelper();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_MarketplaceHelper___")]
+  public static extern void delete_MarketplaceHelper(HandleRef jarg1);
+
+  /// <summary>
+  /// Returns a pointer to a new result for the given list and int choice.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_DuplicateResolution_resolve___")]
+  public static extern IntPtr DuplicateResolution_resolve(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_DuplicateResolution___")]
+  public static extern IntPtr new_DuplicateResolution();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_DuplicateResolution___")]
+  public static extern void delete_DuplicateResolution(HandleRef jarg1);
+
+  /// <summary>
+  /// Builds a URL from an int, an identifier string and another int. The output depends only on
+  /// these arguments.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ExternalItemUrl_urlForChoice___")]
+  public static extern string ExternalItemUrl_urlForChoice(int jarg1, string jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ExternalItemUrl___")]
+  public static extern IntPtr new_ExternalItemUrl();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ExternalItemUrl___")]
+  public static extern void delete_ExternalItemUrl(HandleRef jarg1);
+
+  /// <summary>
+  /// Load reads quantities from the given path and reports success. GetQuantity before a successful
+  /// Load reads from an empty cache.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_QuantityCache_Load___")]
+  public static extern bool QuantityCache_Load(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_QuantityCache_GetQuantity___")]
+  public static extern int QuantityCache_GetQuantity(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_QuantityCache___")]
+  public static extern IntPtr new_QuantityCache();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_QuantityCache___")]
+  public static extern void delete_QuantityCache(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbResult_Items_set___")]
+  public static extern void LocalAmazonDbResult_Items_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbResult_Items_get___")]
+  public static extern IntPtr LocalAmazonDbResult_Items_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbResult_Status_set___")]
+  public static extern void LocalAmazonDbResult_Status_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbResult_Status_get___")]
+  public static extern int LocalAmazonDbResult_Status_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_LocalAmazonDbResult___")]
+  public static extern IntPtr new_LocalAmazonDbResult();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_LocalAmazonDbResult___")]
+  public static extern void delete_LocalAmazonDbResult(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_LocalAmazonDb__SWIG_0___")]
+  public static extern IntPtr new_LocalAmazonDb__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_LocalAmazonDb__SWIG_1___")]
+  public static extern IntPtr new_LocalAmazonDb__SWIG_1(HandleRef jarg1);
+
+  /// <summary>
+  /// The FindDatabase overloads all search a path. The shorter overloads leave the trailing
+  /// arguments at the native defaults.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_FindDatabase__SWIG_0___")]
+  public static extern IntPtr LocalAmazonDb_FindDatabase__SWIG_0(string jarg1, HandleRef jarg2, int jarg3, bool jarg4);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_FindDatabase__SWIG_1___")]
+  public static extern IntPtr LocalAmazonDb_FindDatabase__SWIG_1(string jarg1, HandleRef jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_FindDatabase__SWIG_2___")]
+  public static extern IntPtr LocalAmazonDb_FindDatabase__SWIG_2(string jarg1, HandleRef jarg2);
+
+  /// <summary>
+  /// The last argument is a 64-bit value, which keeps large numbers intact.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_FindDatabase__SWIG_3___")]
+  public static extern IntPtr LocalAmazonDb_FindDatabase__SWIG_3(string jarg1, HandleRef jarg2, int jarg3, long jarg4);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetDatabasesInDirectory___")]
+  public static extern IntPtr LocalAmazonDb_GetDatabasesInDirectory(string jarg1, HandleRef jarg2, int jarg3);
+
+  /// <summary>
+  /// GetItemsFor* return a result holding both items and a status. Read the status before trusting
+  /// the items.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetItemsForQuery___")]
+  public static extern IntPtr LocalAmazonDb_GetItemsForQuery(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetItemsForBarcode___")]
+  public static extern IntPtr LocalAmazonDb_GetItemsForBarcode(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetItemsForAsin___")]
+  public static extern IntPtr LocalAmazonDb_GetItemsForAsin(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetBaseFilePath___")]
+  public static extern string LocalAmazonDb_GetBaseFilePath(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetPathToSection___")]
+  public static extern string LocalAmazonDb_GetPathToSection(HandleRef jarg1, int jarg2);
+
+  /// <summary>
+  /// Deletes files on disk, not just the native object. The handle stays valid, but the files it
+  /// names are gone.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_DeleteFromFile___")]
+  public static extern void LocalAmazonDb_DeleteFromFile(HandleRef jarg1);
+
+  /// <summary>
+  /// Deletes the other databases' files, not this one. The bool chooses how the native code
+  /// behaves.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_DeleteOthersFromFile__SWIG_0___")]
+  public static extern void LocalAmazonDb_DeleteOthersFromFile__SWIG_0(HandleRef jarg1, bool jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_DeleteOthersFromFile__SWIG_1___")]
+  public static extern void LocalAmazonDb_DeleteOthersFromFile__SWIG_1(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_CreateReadyFile___")]
+  public static extern void LocalAmazonDb_CreateReadyFile(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_SetRequiresSecurity___")]
+  public static extern void LocalAmazonDb_SetRequiresSecurity(HandleRef jarg1, bool jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetStatus___")]
+  public static extern int LocalAmazonDb_GetStatus(HandleRef jarg1, string jarg2);
+
+  /// <summary>
+  /// GetTotalSize returns a long, but TotalFileSize_get returns an int. Totals above 2 GB are only
+  /// correct through GetTotalSize.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetTotalSize___")]
+  public static extern long LocalAmazonDb_GetTotalSize(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetMarketplace___")]
+  public static extern int LocalAmazonDb_GetMarketplace(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetTimeStamp___")]
+  public static extern long LocalAmazonDb_GetTimeStamp(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetName___")]
+  public static extern string LocalAmazonDb_GetName(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetRawName___")]
+  public static extern string LocalAmazonDb_GetRawName(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetFilePath___")]
+  public static extern string LocalAmazonDb_GetFilePath(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetItemCount___")]
+  public static extern int LocalAmazonDb_GetItemCount(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetIsListed___")]
+  public static extern bool LocalAmazonDb_GetIsListed(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_TotalFileSize_get___")]
+  public static extern int LocalAmazonDb_TotalFileSize_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_Marketplace_get___")]
+  public static extern int LocalAmazonDb_Marketplace_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_TimeStamp_get___")]
+  public static extern long LocalAmazonDb_TimeStamp_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_Name_get___")]
+  public static extern string LocalAmazonDb_Name_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_RawName_get___")]
+  public static extern string LocalAmazonDb_RawName_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_FilePath_get___")]
+  public static extern string LocalAmazonDb_FilePath_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_ItemCount_get___")]
+  public static extern int LocalAmazonDb_ItemCount_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_LocalAmazonDb___")]
+  public static extern void delete_LocalAmazonDb(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_Clear___")]
+  public static extern void LocalAmazonDbList_Clear(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_Add___")]
+  public static extern void LocalAmazonDbList_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_size___")]
+  public static extern uint LocalAmazonDbList_size(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_capacity___")]
+  public static extern uint LocalAmazonDbList_capacity(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_reserve___")]
+  public static extern void LocalAmazonDbList_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_LocalAmazonDbList__SWIG_0___")]
+  public static extern IntPtr new_LocalAmazonDbList__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_LocalAmazonDbList__SWIG_1___")]
+  public static extern IntPtr new_LocalAmazonDbList__SWIG_1(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_LocalAmazonDbList__SWIG_2___")]
+  public static extern IntPtr new_LocalAmazonDbList__SWIG_2(int jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_getitemcopy___")]
+  public static extern IntPtr LocalAmazonDbList_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_getitem___")]
+  public static extern IntPtr LocalAmazonDbList_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_setitem___")]
+  public static extern void LocalAmazonDbList_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_AddRange___")]
+  public static extern void LocalAmazonDbList_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_GetRange___")]
+  public static extern IntPtr LocalAmazonDbList_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_Insert___")]
+  public static extern void LocalAmazonDbList_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_InsertRange___")]
+  public static extern void LocalAmazonDbList_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_RemoveAt___")]
+  public static extern void LocalAmazonDbList_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_RemoveRange___")]
+  public static extern void LocalAmazonDbList_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_Repeat___")]
+  public static extern IntPtr LocalAmazonDbList_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_Reverse__SWIG_0___")]
+  public static extern void LocalAmazonDbList_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_Reverse__SWIG_1___")]
+  public static extern void LocalAmazonDbList_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_SetRange___")]
+  public static extern void LocalAmazonDbList_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_LocalAmazonDbList___")]
+  public static extern void delete_LocalAmazonDbList(HandleRef jarg1);
+
+  /// <summary>
+  /// Reads one category from a file path by unsigned id. The returned category and its parent chain
+  /// are native objects.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryTreeReader_ReadCategory___")]
+  public static extern IntPtr CategoryTreeReader_ReadCategory(string jarg1, uint jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_CategoryTreeReader___")]
+  public static extern IntPtr new_CategoryTreeReader();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_CategoryTreeReader___")]
+  public static extern void delete_CategoryTreeReader(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Trigger___")]
+  public static extern IntPtr new_Trigger();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetCatalog___")]
+  public static extern void Trigger_SetCatalog(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetCatalog___")]
+  public static extern int Trigger_GetCatalog(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetOffer___")]
+  public static extern void Trigger_SetOffer(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetOffer___")]
+  public static extern string Trigger_GetOffer(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetEvaluatePriceAs___")]
+  public static extern void Trigger_SetEvaluatePriceAs(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetEvaluatePriceAs___")]
+  public static extern int Trigger_GetEvaluatePriceAs(HandleRef jarg1);
+
+  /// <summary>
+  /// SetMaxRank takes an int, but GetMaxRank returns a pointer to an object, so the getter's result
+  /// is not the same type as the setter's argument.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMaxRank___")]
+  public static extern void Trigger_SetMaxRank(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMaxRank___")]
+  public static extern IntPtr Trigger_GetMaxRank(HandleRef jarg1);
+
+  /// <summary>
+  /// Minimum price and maximum weight are passed as Money and Weight handles, not raw numbers.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMinPrice___")]
+  public static extern void Trigger_SetMinPrice(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMinPrice___")]
+  public static extern IntPtr Trigger_GetMinPrice(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMaxOffers___")]
+  public static extern void Trigger_SetMaxOffers(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMaxOffers___")]
+  public static extern int Trigger_GetMaxOffers(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMaxWeight___")]
+  public static extern void Trigger_SetMaxWeight(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMaxWeight___")]
+  public static extern IntPtr Trigger_GetMaxWeight(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMaxFbaQuantity___")]
+  public static extern void Trigger_SetMaxFbaQuantity(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMaxFbaQuantity___")]
+  public static extern int Trigger_GetMaxFbaQuantity(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMaxFbmQuantity___")]
+  public static extern void Trigger_SetMaxFbmQuantity(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMaxFbmQuantity___")]
+  public static extern int Trigger_GetMaxFbmQuantity(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMaxTotalQuantity___")]
+  public static extern void Trigger_SetMaxTotalQuantity(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMaxTotalQuantity___")]
+  public static extern int Trigger_GetMaxTotalQuantity(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetIsEnabled___")]
+  public static extern void Trigger_SetIsEnabled(HandleRef jarg1, bool jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetIsEnabled___")]
+  public static extern bool Trigger_GetIsEnabled(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetSound___")]
+  public static extern void Trigger_SetSound(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetSound___")]
+  public static extern string Trigger_GetSound(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetColor___")]
+  public static extern void Trigger_SetColor(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetColor___")]
+  public static extern string Trigger_GetColor(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMessage___")]
+  public static extern void Trigger_SetMessage(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMessage___")]
+  public static extern string Trigger_GetMessage(HandleRef jarg1);
+
+  /// <summary>
+  /// Decides whether an item with no lookup results is accepted by this trigger.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetOnNoResultsAccept___")]
+  public static extern void Trigger_SetOnNoResultsAccept(HandleRef jarg1, bool jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetOnNoResultsAccept___")]
+  public static extern bool Trigger_GetOnNoResultsAccept(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Trigger___")]
+  public static extern void delete_Trigger(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerResult__SWIG_0___")]
+  public static extern IntPtr new_TriggerResult__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerResult__SWIG_1___")]
+  public static extern IntPtr new_TriggerResult__SWIG_1(int jarg1);
+
+  /// <summary>
+  /// Returns the shared invalid result. GetIsValid on it reports false, and it must not be deleted.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_Invalid___")]
+  public static extern IntPtr TriggerResult_Invalid();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_GetStatus___")]
+  public static extern int TriggerResult_GetStatus(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_SetResult___")]
+  public static extern void TriggerResult_SetResult(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_GetResult___")]
+  public static extern string TriggerResult_GetResult(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_SetColor___")]
+  public static extern void TriggerResult_SetColor(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_GetColor___")]
+  public static extern string TriggerResult_GetColor(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_SetSound___")]
+  public static extern void TriggerResult_SetSound(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_GetSound___")]
+  public static extern string TriggerResult_GetSound(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_GetIsValid___")]
+  public static extern bool TriggerResult_GetIsValid(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_TriggerResult___")]
+  public static extern void delete_TriggerResult(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerManager___")]
+  public static extern IntPtr new_TriggerManager();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_ClearAllTriggers___")]
+  public static extern void TriggerManager_ClearAllTriggers(HandleRef jarg1);
+
+  /// <summary>
+  /// Load and Save take a path and return nothing, so failures are not reported through these
+  /// calls.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_Load___")]
+  public static extern void TriggerManager_Load(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_Save___")]
+  public static extern void TriggerManager_Save(HandleRef jarg1, string jarg2);
+
+  /// <summary>
+  /// Returns the trigger list for the given catalog int. The vector belongs to the manager and
+  /// stays valid only while the manager lives and its triggers are unchanged.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_GetTriggerVector___")]
+  public static extern IntPtr TriggerManager_GetTriggerVector(HandleRef jarg1, int jarg2);
+
+  /// <summary>
+  /// AddTrigger and RemoveTrigger work per catalog. RemoveTrigger's second int is the position
+  /// within that catalog's list.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_AddTrigger___")]
+  public static extern void TriggerManager_AddTrigger(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_RemoveTrigger___")]
+  public static extern void TriggerManager_RemoveTrigger(HandleRef jarg1, int jarg2, int jarg3);
+
+  /// <summary>
+  /// Evaluates an Item against the triggers, using a bool flag and an int, and returns a result
+  /// pointer.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_EvaluateItem___")]
+  public static extern IntPtr TriggerManager_EvaluateItem(HandleRef jarg1, HandleRef jarg2, bool jarg3, int jarg4);
+
+  /// <summary>
+  /// These adjustments change the shipping on the stored triggers for one catalog by the given
+  /// Money amount.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_AddShippingAdjustToFbaListedTriggers___")]
+  public static extern void TriggerManager_AddShippingAdjustToFbaListedTriggers(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_AddShippingAdjustListedTriggers___")]
+  public static extern void TriggerManager_AddShippingAdjustListedTriggers(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_TriggerManager___")]
+  public static extern void delete_TriggerManager(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimation_estimation_set___")]
+  public static extern void ProfitEstimation_estimation_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimation_estimation_get___")]
+  public static extern IntPtr ProfitEstimation_estimation_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimation_isValid_set___")]
+  public static extern void ProfitEstimation_isValid_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimation_isValid_get___")]
+  public static extern bool ProfitEstimation_isValid_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimation_summary_names_set___")]
+  public static extern void ProfitEstimation_summary_names_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimation_summary_names_get___")]
+  public static extern string ProfitEstimation_summary_names_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimation_summary_values_set___")]
+  public static extern void ProfitEstimation_summary_values_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimation_summary_values_get___")]
+  public static extern string ProfitEstimation_summary_values_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimation___")]
+  public static extern IntPtr new_ProfitEstimation();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimation___")]
+  public static extern void delete_ProfitEstimation(HandleRef jarg1);
+
+  /// <summary>
+  /// Returns a new ProfitEstimation. Check isValid before using its estimate and summary strings.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimator_estimateProfit___")]
+  public static extern IntPtr ProfitEstimator_estimateProfit(HandleRef jarg1, HandleRef jarg2, int jarg3);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimator___")]
+  public static extern IntPtr new_ProfitEstimator();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimator___")]
+  public static extern void delete_ProfitEstimator(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings__useItemCosts_set___")]
+  public static extern void ProfitEstimatorSettings__useItemCosts_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings__useItemCosts_get___")]
+  public static extern bool ProfitEstimatorSettings__useItemCosts_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings__SWIG_0___")]
+  public static extern IntPtr new_ProfitEstimatorSettings__SWIG_0();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings__SWIG_1___")]
+  public static extern IntPtr new_ProfitEstimatorSettings__SWIG_1(string jarg1);
+
+  /// <summary>
+  /// defaultInstance returns a shared settings object per path string. Modifying it affects every
+  /// other user of that instance.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_defaultInstance___")]
+  public static extern IntPtr ProfitEstimatorSettings_defaultInstance(string jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_offerIndex_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_FbaFees_offerIndex_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_offerIndex_get___")]
+  public static extern int ProfitEstimatorSettings_AmazonFees_FbaFees_offerIndex_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_pickAndPack_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_FbaFees_pickAndPack_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_pickAndPack_get___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbaFees_pickAndPack_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_weightBasedFee_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_FbaFees_weightBasedFee_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_weightBasedFee_get___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbaFees_weightBasedFee_get(HandleRef jarg1);
+
+  /// <summary>
+  /// The leading underscore is there because a C# identifier cannot begin with a digit. The
+  /// EntryPoint name must keep it too.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees__30DayStorage_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_FbaFees__30DayStorage_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees__30DayStorage_get___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbaFees__30DayStorage_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_inboundShipping_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_FbaFees_inboundShipping_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_inboundShipping_get___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbaFees_inboundShipping_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees_FbaFees___")]
+  public static extern IntPtr new_ProfitEstimatorSettings_AmazonFees_FbaFees();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees_FbaFees___")]
+  public static extern void delete_ProfitEstimatorSettings_AmazonFees_FbaFees(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_offerIndex_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_FbmFees_offerIndex_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_offerIndex_get___")]
+  public static extern int ProfitEstimatorSettings_AmazonFees_FbmFees_offerIndex_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_prepService_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_FbmFees_prepService_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_prepService_get___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbmFees_prepService_get(HandleRef jarg1);
+
+  /// <summary>
+  /// Each shipping tier pairs an upper weight in ounces with a cost.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_weightTierOunces_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_weightTierOunces_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_weightTierOunces_get___")]
+  public static extern int ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_weightTierOunces_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_cost_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_cost_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_cost_get___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_cost_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost___")]
+  public static extern IntPtr new_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost___")]
+  public static extern void delete_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost(HandleRef jarg1);
+
+  /// <summary>
+  /// Static: returns the number of outbound shipping tiers. Valid indexes for outboundShippingCost
+  /// run from zero to this number minus one.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingTiers_get___")]
+  public static extern int ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingTiers_get();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingCost__SWIG_0___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingCost__SWIG_0(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees_FbmFees___")]
+  public static extern IntPtr new_ProfitEstimatorSettings_AmazonFees_FbmFees();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees_FbmFees___")]
+  public static extern void delete_ProfitEstimatorSettings_AmazonFees_FbmFees(HandleRef jarg1);
+
+  /// <summary>
+  /// baseCommission is a double rate, so its stored representation is inexact.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_baseCommission_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_CatalogFees_baseCommission_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_baseCommission_get___")]
+  public static extern double ProfitEstimatorSettings_AmazonFees_CatalogFees_baseCommission_get(HandleRef jarg1);
+
+  /// <summary>
+  /// The "Referal" spelling is part of the exported symbol name, so it must be kept to match.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_minReferal_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_CatalogFees_minReferal_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_minReferal_get___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_CatalogFees_minReferal_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_shippingCredit_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_CatalogFees_shippingCredit_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_shippingCredit_get___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_CatalogFees_shippingCredit_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_estimatedItemCost_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_CatalogFees_estimatedItemCost_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_estimatedItemCost_get___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_CatalogFees_estimatedItemCost_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees_CatalogFees___")]
+  public static extern IntPtr new_ProfitEstimatorSettings_AmazonFees_CatalogFees();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees_CatalogFees___")]
+  public static extern void delete_ProfitEstimatorSettings_AmazonFees_CatalogFees(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_basedOnFba_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_basedOnFba_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_basedOnFba_get___")]
+  public static extern bool ProfitEstimatorSettings_AmazonFees_basedOnFba_get(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_variableClosingFee_set___")]
+  public static extern void ProfitEstimatorSettings_AmazonFees_variableClosingFee_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_variableClosingFee_get___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_variableClosingFee_get(HandleRef jarg1);
+
+  /// <summary>
+  /// Returns the fees for one catalog int, pointing into the settings object rather than to a copy.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_catalogFees__SWIG_0___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_catalogFees__SWIG_0(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_catalogFeesMap___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_catalogFeesMap(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_fbaFees__SWIG_0___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_fbaFees__SWIG_0(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_fbmFees__SWIG_0___")]
+  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_fbmFees__SWIG_0(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees___")]
+  public static extern IntPtr new_ProfitEstimatorSettings_AmazonFees();
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees___")]
+  public static extern void delete_ProfitEstimatorSettings_AmazonFees(HandleRef jarg1);
+
+  /// <summary>
+  /// Changes to the settings are only persisted by commitChanges. refresh reloads them, discarding
+  /// any uncommitted edits. Both report success.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_commitChanges___")]
+  public static extern bool ProfitEstimatorSettings_commitChanges(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_refresh___")]
+  public static extern bool ProfitEstimatorSettings_refresh(HandleRef jarg1);
+
+  /// <summary>
+  /// Replaces all current values with the defaults. The change is in memory until commitChanges is
+  /// called.
+  /// </summary>
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_resetToDefaults___")]
+  public static extern void ProfitEstimatorSettings_resetToDefaults(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_setUseItemCosts___")]
+  public static extern void ProfitEstimatorSettings_setUseItemCosts(HandleRef jarg1, bool jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_useItemCosts___")]
+  public static extern bool ProfitEstimatorSettings_useItemCosts(HandleRef jarg1);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_amazonFees__SWIG_0___")]
+  public static extern IntPtr ProfitEstimatorSettings_amazonFees__SWIG_0(HandleRef jarg1, int jarg2);
+
+  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimatorSettings___")]
+  public static extern void delete_ProfitEstimatorSettings(HandleRef jarg1);
+
+}
+
+}
