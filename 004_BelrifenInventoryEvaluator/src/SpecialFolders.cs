@@ -7,6 +7,14 @@ using System.Text;
 namespace Belrifen.InventoryEvaluator
 {
     /// <summary>
+    /// Shell folder ids (CSIDL values) that SpecialFolders.GetFolderPath looks up.
+    /// </summary>
+    public enum SpecialFolderEx
+    {
+        CommonDocuments = 0x002e,
+    }
+
+    /// <summary>
     /// Wraps the shell folder lookup so callers get a path string for a SpecialFolderEx value.
     /// </summary>
     public static class SpecialFolders
@@ -20,6 +28,11 @@ namespace Belrifen.InventoryEvaluator
             // rejected before the call.
             if (!Enum.IsDefined(typeof(SpecialFolderEx), folder))
                 throw new ArgumentException("Unknown folder: " + folder.ToString());
+
+            // Off Windows there is no shfolder.dll: the folder is the one of that name under the
+            // user's home.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+                return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), folder.ToString());
 
             const int MAX_PATH = 260;
             StringBuilder sb = new StringBuilder(MAX_PATH);
