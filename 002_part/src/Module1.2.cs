@@ -73,7 +73,7 @@ internal partial class Module1 {
   }
 
   internal static unsafe void DeleteSwigVectorWrapper(SwigVectorWrapper* wrapper) {
-    delete(*(void**)wrapper, 12u);
+    delete(*(void**)wrapper, (uint)sizeof(std.ItemVector));
   }
 
   internal static unsafe void CSharp_BelrifenfBase_Item_NullPackageSize___(void* jarg1) {
@@ -210,10 +210,10 @@ internal partial class Module1 {
   }
 
   internal static unsafe void* CSharp_BelrifenfBase_Item_Categories_get___(void* jarg1) {
-    // The 12-byte block is raw storage for the vector header; it is freed in the finally block
+    // The header-sized block is raw storage for the vector header; it is freed in the finally block
     // only if the native fill throws before the flag is set, otherwise ownership passes to the
     // caller with the result.
-    std.CategoryVector* categories = (std.CategoryVector*)@new(12u);
+    std.CategoryVector* categories = (std.CategoryVector*)@new((uint)sizeof(std.CategoryVector));
     bool constructed = false;
     std.CategoryVector* result = null;
     try {
@@ -225,14 +225,14 @@ internal partial class Module1 {
       constructed = true;
     } finally {
       if (!constructed) {
-        delete(categories, 12u);
+        delete(categories, (uint)sizeof(std.CategoryVector));
       }
     }
     return result;
   }
 
   internal static unsafe void* CSharp_BelrifenfBase_Item_Offers_get___(void* jarg1) {
-    std.OfferVector* offers = (std.OfferVector*)@new(12u);
+    std.OfferVector* offers = (std.OfferVector*)@new((uint)sizeof(std.OfferVector));
     bool constructed = false;
     std.OfferVector* result = null;
     try {
@@ -243,7 +243,7 @@ internal partial class Module1 {
       constructed = true;
     } finally {
       if (!constructed) {
-        delete(offers, 12u);
+        delete(offers, (uint)sizeof(std.OfferVector));
       }
     }
     return result;
@@ -275,13 +275,13 @@ internal partial class Module1 {
   internal static unsafe uint CSharp_BelrifenfBase_ItemList_size___(void* jarg1) {
     // Size is the distance between the end and begin pointers divided by the 400-byte element
     // size; for example a 1200-byte span gives 3 items.
-    return (uint)((*(int*)((byte*)jarg1 + 4) - *(int*)jarg1) / 400);
+    return (uint)((((byte**)jarg1)[1] - *(byte**)jarg1) / 400);
   }
 
   internal static unsafe uint CSharp_BelrifenfBase_ItemList_capacity___(void* jarg1) {
-    // Capacity uses the end-of-storage pointer at offset 8 in place of the end pointer, with the
+    // Capacity uses the end-of-storage pointer, the third, in place of the end pointer, with the
     // same 400-byte divisor.
-    return (uint)((*(int*)((byte*)jarg1 + 8) - *(int*)jarg1) / 400);
+    return (uint)((((byte**)jarg1)[2] - *(byte**)jarg1) / 400);
   }
 
   internal static unsafe void CSharp_BelrifenfBase_ItemList_Reverse__SWIG_0___(void* jarg1) {
@@ -291,7 +291,7 @@ internal partial class Module1 {
   internal static unsafe void CSharp_BelrifenfBase_delete_ItemList___(void* jarg1) {
     if (jarg1 != null) {
       ItemVectorDestructor((std.ItemVector*)jarg1);
-      delete(jarg1, 12u);
+      delete(jarg1, (uint)sizeof(std.ItemVector));
     }
   }
 
@@ -300,17 +300,17 @@ internal partial class Module1 {
   /// because filter entries are 4-byte values with no destructor.
   /// </summary>
   internal static unsafe void CSharp_BelrifenfBase_OfferFilterVector_Clear___(void* jarg1) {
-    *(int*)((byte*)jarg1 + 4) = *(int*)jarg1;
+    ((byte**)jarg1)[1] = *(byte**)jarg1;
   }
 
   internal static unsafe uint CSharp_BelrifenfBase_OfferFilterVector_size___(void* jarg1) {
     // Shifting right by 2 divides the byte span by the 4-byte element size; a 16-byte span gives
     // 4.
-    return (uint)((*(int*)((byte*)jarg1 + 4) - *(int*)jarg1) >> 2);
+    return (uint)((((byte**)jarg1)[1] - *(byte**)jarg1) >> 2);
   }
 
   internal static unsafe uint CSharp_BelrifenfBase_OfferFilterVector_capacity___(void* jarg1) {
-    return (uint)((*(int*)((byte*)jarg1 + 8) - *(int*)jarg1) >> 2);
+    return (uint)((((byte**)jarg1)[2] - *(byte**)jarg1) >> 2);
   }
 
   internal static unsafe void CSharp_BelrifenfBase_OfferFilterVector_Reverse__SWIG_0___(void* jarg1) {
@@ -320,7 +320,7 @@ internal partial class Module1 {
   internal static unsafe void CSharp_BelrifenfBase_delete_OfferFilterVector___(void* jarg1) {
     if (jarg1 != null) {
       OfferFilterVectorDestructor((std.OfferFilterVector*)jarg1);
-      delete(jarg1, 12u);
+      delete(jarg1, (uint)sizeof(std.OfferFilterVector));
     }
   }
 
@@ -373,16 +373,16 @@ internal partial class Module1 {
   /// Offer lists are cleared by resetting the end pointer alone, so no per-offer destructor runs.
   /// </summary>
   internal static unsafe void CSharp_BelrifenfBase_OfferList_Clear___(void* jarg1) {
-    *(int*)((byte*)jarg1 + 4) = *(int*)jarg1;
+    ((byte**)jarg1)[1] = *(byte**)jarg1;
   }
 
   internal static unsafe uint CSharp_BelrifenfBase_OfferList_size___(void* jarg1) {
     // Offers are 24 bytes each, so a 72-byte span gives 3 offers.
-    return (uint)((*(int*)((byte*)jarg1 + 4) - *(int*)jarg1) / 24);
+    return (uint)((((byte**)jarg1)[1] - *(byte**)jarg1) / 24);
   }
 
   internal static unsafe uint CSharp_BelrifenfBase_OfferList_capacity___(void* jarg1) {
-    return (uint)((*(int*)((byte*)jarg1 + 8) - *(int*)jarg1) / 24);
+    return (uint)((((byte**)jarg1)[2] - *(byte**)jarg1) / 24);
   }
 
   internal static unsafe void CSharp_BelrifenfBase_OfferList_Reverse__SWIG_0___(void* jarg1) {
@@ -392,7 +392,7 @@ internal partial class Module1 {
   internal static unsafe void CSharp_BelrifenfBase_delete_OfferList___(void* jarg1) {
     if (jarg1 != null) {
       OfferVectorDestructor((std.OfferVector*)jarg1);
-      delete(jarg1, 12u);
+      delete(jarg1, (uint)sizeof(std.OfferVector));
     }
   }
 
@@ -422,8 +422,8 @@ internal partial class Module1 {
   }
 
   internal static unsafe uint CSharp_BelrifenfBase_Category_HasParent___(void* jarg1) {
-    // A nonzero value at offset 28 counts as having a parent; the result is normalised to 1 or 0.
-    return *(int*)((byte*)jarg1 + 28) != 0 ? 1u : 0u;
+    // A non-null pointer at offset 28 counts as having a parent; the result is normalised to 1 or 0.
+    return *(void**)((byte*)jarg1 + 28) != null ? 1u : 0u;
   }
 
   internal static unsafe int CSharp_BelrifenfBase_Category_Id_get___(void* jarg1) {
@@ -443,11 +443,11 @@ internal partial class Module1 {
 
   internal static unsafe uint CSharp_BelrifenfBase_CategoryList_size___(void* jarg1) {
     // Categories are 36 bytes each, so a 108-byte span gives 3.
-    return (uint)((*(int*)((byte*)jarg1 + 4) - *(int*)jarg1) / 36);
+    return (uint)((((byte**)jarg1)[1] - *(byte**)jarg1) / 36);
   }
 
   internal static unsafe uint CSharp_BelrifenfBase_CategoryList_capacity___(void* jarg1) {
-    return (uint)((*(int*)((byte*)jarg1 + 8) - *(int*)jarg1) / 36);
+    return (uint)((((byte**)jarg1)[2] - *(byte**)jarg1) / 36);
   }
 
   internal static unsafe void CSharp_BelrifenfBase_CategoryList_Reverse__SWIG_0___(void* jarg1) {
@@ -457,7 +457,7 @@ internal partial class Module1 {
   internal static unsafe void CSharp_BelrifenfBase_delete_CategoryList___(void* jarg1) {
     if (jarg1 != null) {
       CategoryVectorDestructor((std.CategoryVector*)jarg1);
-      delete(jarg1, 12u);
+      delete(jarg1, (uint)sizeof(std.CategoryVector));
     }
   }
 
@@ -535,15 +535,15 @@ internal partial class Module1 {
   }
 
   internal static unsafe void CSharp_BelrifenfBase_ConditionList_Clear___(void* jarg1) {
-    *(int*)((byte*)jarg1 + 4) = *(int*)jarg1;
+    ((byte**)jarg1)[1] = *(byte**)jarg1;
   }
 
   internal static unsafe uint CSharp_BelrifenfBase_ConditionList_size___(void* jarg1) {
-    return (uint)((*(int*)((byte*)jarg1 + 4) - *(int*)jarg1) >> 2);
+    return (uint)((((byte**)jarg1)[1] - *(byte**)jarg1) >> 2);
   }
 
   internal static unsafe uint CSharp_BelrifenfBase_ConditionList_capacity___(void* jarg1) {
-    return (uint)((*(int*)((byte*)jarg1 + 8) - *(int*)jarg1) >> 2);
+    return (uint)((((byte**)jarg1)[2] - *(byte**)jarg1) >> 2);
   }
 
   internal static unsafe void CSharp_BelrifenfBase_ConditionList_Reverse__SWIG_0___(void* jarg1) {
@@ -553,7 +553,7 @@ internal partial class Module1 {
   internal static unsafe void CSharp_BelrifenfBase_delete_ConditionList___(void* jarg1) {
     if (jarg1 != null) {
       ConditionVectorDestructor((std.ConditionVector*)jarg1);
-      delete(jarg1, 12u);
+      delete(jarg1, (uint)sizeof(std.ConditionVector));
     }
   }
 
@@ -598,9 +598,9 @@ internal partial class Module1 {
     Money* result = null;
     try {
       if (total != null) {
-        // The listed amount is the sum of the base Money at offset 0 and shipping at offset 8,
-        // written into a new 8-byte Money that the caller then owns.
-        MoneyAdd((Money*)jarg1, total, (Money*)((byte*)jarg1 + 8));
+        // The listed amount is the Money at offset 0, without the shipping at offset 8, copied
+        // into a new 8-byte Money that the caller then owns.
+        *(long*)total = *(long*)jarg1;
         result = total;
       }
       constructed = true;
@@ -765,20 +765,20 @@ internal partial class Module1 {
 
   internal static unsafe void CSharp_BelrifenfBase_LocalAmazonDbResult_Status_set___(void* jarg1, int jarg2) {
     if (jarg1 != null) {
-      *(int*)((byte*)jarg1 + 12) = jarg2;
+      *(int*)((byte*)jarg1 + sizeof(std.ItemVector)) = jarg2;
     }
   }
 
   internal static unsafe int CSharp_BelrifenfBase_LocalAmazonDbResult_Status_get___(void* jarg1) {
-    return *(int*)((byte*)jarg1 + 12);
+    return *(int*)((byte*)jarg1 + sizeof(std.ItemVector));
   }
 
   internal static unsafe void CSharp_BelrifenfBase_delete_LocalAmazonDbResult___(void* jarg1) {
     if (jarg1 != null) {
-      // The vector at offset 0 is destroyed before the 16-byte block, which also holds the status
-      // int at offset 12, is freed.
+      // The vector at offset 0 is destroyed before the block, which also holds the status int
+      // right after the vector header, is freed.
       ItemVectorDestructor((std.ItemVector*)jarg1);
-      delete(jarg1, 16u);
+      delete(jarg1, (uint)sizeof(std.ItemVector) + 4u);
     }
   }
 

@@ -1,4 +1,3 @@
-using Newtonscan.Communication;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,11 +10,9 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Collections.Immutable;
 
-using com.belrifen;
 using Belrifen.Base;
 using Belrifen.Common;
 using Belrifen.Common.LocalAmazonDb;
-using Belrifen.Communication;
 
 
 namespace Belrifen.InventoryEvaluator

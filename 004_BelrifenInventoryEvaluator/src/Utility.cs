@@ -66,7 +66,7 @@ namespace Belrifen.InventoryEvaluator
             // an empty list.
             switch (marketplace)
             {
-                case Marketplace.USA:
+                case Marketplace.US:
                     return new List<string>
                     {
                         "usFull",

@@ -293,8 +293,9 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_npcVersionString_get___")]
   public static extern string npcVersionString_get();
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_npcVersionCode_get___")]
-  public static extern int npcVersionCode_get();
+  public static int npcVersionCode_get() {
+    return Module1.CSharp_BelrifenfBase_npcVersionCode_get___();
+  }
 
   /// <summary>
   /// Built from three ints, and set takes two more. The meaning of each int is defined natively.
@@ -312,14 +313,17 @@ partial class BelrifenBasePINVOKE {
   /// The DEFAULT_ and LIVE_TIMEOUT_ getters read constants from the native side, so those values
   /// are defined in a single place rather than duplicated in managed code.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_DEFAULT_TRIGGER_MAX_OFFERS_get___")]
-  public static extern int DEFAULT_TRIGGER_MAX_OFFERS_get();
+  public static int DEFAULT_TRIGGER_MAX_OFFERS_get() {
+    return Module1.CSharp_BelrifenfBase_DEFAULT_TRIGGER_MAX_OFFERS_get___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_DEFAULT_TRIGGER_MIN_PRICE_get___")]
-  public static extern int DEFAULT_TRIGGER_MIN_PRICE_get();
+  public static int DEFAULT_TRIGGER_MIN_PRICE_get() {
+    return Module1.CSharp_BelrifenfBase_DEFAULT_TRIGGER_MIN_PRICE_get___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_DEFAULT_TRIGGER_MAX_RANK_get___")]
-  public static extern int DEFAULT_TRIGGER_MAX_RANK_get();
+  public static int DEFAULT_TRIGGER_MAX_RANK_get() {
+    return Module1.CSharp_BelrifenfBase_DEFAULT_TRIGGER_MAX_RANK_get___();
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_BUTTON_TITLE_CANCEL_get___")]
   public static extern string BUTTON_TITLE_CANCEL_get();
@@ -327,49 +331,61 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_BUTTON_TITLE_DELETE_get___")]
   public static extern string BUTTON_TITLE_DELETE_get();
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_5_get___")]
-  public static extern int LIVE_TIMEOUT_5_get();
+  public static int LIVE_TIMEOUT_5_get() {
+    return Module1.CSharp_BelrifenfBase_LIVE_TIMEOUT_5_get___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_10_get___")]
-  public static extern int LIVE_TIMEOUT_10_get();
+  public static int LIVE_TIMEOUT_10_get() {
+    return Module1.CSharp_BelrifenfBase_LIVE_TIMEOUT_10_get___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_15_get___")]
-  public static extern int LIVE_TIMEOUT_15_get();
+  public static int LIVE_TIMEOUT_15_get() {
+    return Module1.CSharp_BelrifenfBase_LIVE_TIMEOUT_15_get___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_20_get___")]
-  public static extern int LIVE_TIMEOUT_20_get();
+  public static int LIVE_TIMEOUT_20_get() {
+    return Module1.CSharp_BelrifenfBase_LIVE_TIMEOUT_20_get___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_30_get___")]
-  public static extern int LIVE_TIMEOUT_30_get();
+  public static int LIVE_TIMEOUT_30_get() {
+    return Module1.CSharp_BelrifenfBase_LIVE_TIMEOUT_30_get___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_40_get___")]
-  public static extern int LIVE_TIMEOUT_40_get();
+  public static int LIVE_TIMEOUT_40_get() {
+    return Module1.CSharp_BelrifenfBase_LIVE_TIMEOUT_40_get___();
+  }
 
   /// <summary>
   /// This is a separate constant from the numbered timeouts above. Compare against the value this
   /// returns rather than assuming a particular number.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LIVE_TIMEOUT_NEVER_get___")]
-  public static extern int LIVE_TIMEOUT_NEVER_get();
+  public static int LIVE_TIMEOUT_NEVER_get() {
+    return Module1.CSharp_BelrifenfBase_LIVE_TIMEOUT_NEVER_get___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AUTHENTICATION_EXPIRATION_TIME_get___")]
-  public static extern int AUTHENTICATION_EXPIRATION_TIME_get();
+  public static int AUTHENTICATION_EXPIRATION_TIME_get() {
+    return Module1.CSharp_BelrifenfBase_AUTHENTICATION_EXPIRATION_TIME_get___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AUTHENTICATION_EXPIRATION_TIME_NOT_AUTHENTICATED_get___")]
-  public static extern int AUTHENTICATION_EXPIRATION_TIME_NOT_AUTHENTICATED_get();
+  public static int AUTHENTICATION_EXPIRATION_TIME_NOT_AUTHENTICATED_get() {
+    return Module1.CSharp_BelrifenfBase_AUTHENTICATION_EXPIRATION_TIME_NOT_AUTHENTICATED_get___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AUTHENTICATION_TIMEOUT_get___")]
-  public static extern int AUTHENTICATION_TIMEOUT_get();
+  public static int AUTHENTICATION_TIMEOUT_get() {
+    return Module1.CSharp_BelrifenfBase_AUTHENTICATION_TIMEOUT_get___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AMAZON_BUCKET_SIZE_get___")]
-  public static extern int AMAZON_BUCKET_SIZE_get();
+  public static int AMAZON_BUCKET_SIZE_get() {
+    return Module1.CSharp_BelrifenfBase_AMAZON_BUCKET_SIZE_get___();
+  }
 
   /// <summary>
   /// Reads a version value for the audio order held natively. Compare it with what load reads when
   /// handling saved data.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_AudioOrder_mCurrentVersion_get___")]
-  public static extern int AudioOrder_mCurrentVersion_get();
+  public static int AudioOrder_mCurrentVersion_get() {
+    return Module1.CSharp_BelrifenfBase_AudioOrder_mCurrentVersion_get___();
+  }
 
   /// <summary>
   /// load and write take a file path and report success as a bool. A false result must be checked,
@@ -583,14 +599,18 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_CatalogList___")]
   public static extern void delete_CatalogList(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Item___")]
-  public static extern IntPtr new_Item();
+  public static unsafe IntPtr new_Item() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_Item___();
+  }
 
   /// <summary>
   /// Clone returns a new native Item that the caller owns, separate from the source Item.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Clone___")]
-  public static extern IntPtr Item_Clone(HandleRef jarg1);
+  public static unsafe IntPtr Item_Clone(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Item_Clone___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// The GetOffers overloads differ only in their arguments. Each returns a pointer, and who owns
@@ -603,8 +623,11 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffers__SWIG_1___")]
   public static extern IntPtr Item_GetOffers__SWIG_1(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffers__SWIG_2___")]
-  public static extern IntPtr Item_GetOffers__SWIG_2(HandleRef jarg1, int jarg2, int jarg3);
+  public static unsafe IntPtr Item_GetOffers__SWIG_2(HandleRef jarg1, int jarg2, int jarg3) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Item_GetOffers__SWIG_2___((void*)jarg1.Handle, jarg2, jarg3);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOffers__SWIG_3___")]
   public static extern IntPtr Item_GetOffers__SWIG_3(HandleRef jarg1, int jarg2);
@@ -628,14 +651,20 @@ partial class BelrifenBasePINVOKE {
   /// AddOffer and AddCategory take a handle to an existing object. The handle must stay valid for
   /// the duration of the call.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_AddOffer___")]
-  public static extern void Item_AddOffer(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void Item_AddOffer(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_AddOffer___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetCategories___")]
   public static extern IntPtr Item_GetCategories(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_AddCategory___")]
-  public static extern void Item_AddCategory(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void Item_AddCategory(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_AddCategory___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetOfferAtIndex__SWIG_0___")]
   public static extern IntPtr Item_GetOfferAtIndex__SWIG_0(HandleRef jarg1, int jarg2, int jarg3);
@@ -653,8 +682,10 @@ partial class BelrifenBasePINVOKE {
   /// Sorts the Item's own offer list in place. Any index taken before the sort may point to a
   /// different offer afterwards.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SortOffers___")]
-  public static extern void Item_SortOffers(HandleRef jarg1);
+  public static unsafe void Item_SortOffers(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_Item_SortOffers___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// Called with two ints after a lookup completes.
@@ -741,8 +772,11 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullBuyBoxOfferUsed___")]
   public static extern void Item_NullBuyBoxOfferUsed(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasBuyBoxOfferUsed___")]
-  public static extern bool Item_HasBuyBoxOfferUsed(HandleRef jarg1);
+  public static unsafe bool Item_HasBuyBoxOfferUsed(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_HasBuyBoxOfferUsed___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetEdition___")]
   public static extern void Item_SetEdition(HandleRef jarg1, string jarg2);
@@ -750,35 +784,61 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetEdition___")]
   public static extern string Item_GetEdition(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullEdition___")]
-  public static extern void Item_NullEdition(HandleRef jarg1);
+  public static unsafe void Item_NullEdition(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_Item_NullEdition___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasEdition___")]
-  public static extern bool Item_HasEdition(HandleRef jarg1);
+  public static unsafe bool Item_HasEdition(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_HasEdition___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetListPrice___")]
-  public static extern void Item_SetListPrice(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void Item_SetListPrice(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_SetListPrice___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetListPrice___")]
-  public static extern IntPtr Item_GetListPrice(HandleRef jarg1);
+  public static unsafe IntPtr Item_GetListPrice(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Item_GetListPrice___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullListPrice___")]
-  public static extern void Item_NullListPrice(HandleRef jarg1);
+  public static unsafe void Item_NullListPrice(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_Item_NullListPrice___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasListPrice___")]
-  public static extern bool Item_HasListPrice(HandleRef jarg1);
+  public static unsafe bool Item_HasListPrice(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_HasListPrice___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetTitle___")]
-  public static extern void Item_SetTitle(HandleRef jarg1, string jarg2);
+  public static unsafe void Item_SetTitle(HandleRef jarg1, string jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_SetTitle___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetTitle___")]
-  public static extern string Item_GetTitle(HandleRef jarg1);
+  public static unsafe string Item_GetTitle(HandleRef jarg1) {
+    string ret = Module1.CSharp_BelrifenfBase_Item_GetTitle___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullTitle___")]
-  public static extern void Item_NullTitle(HandleRef jarg1);
+  public static unsafe void Item_NullTitle(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_Item_NullTitle___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasTitle___")]
-  public static extern bool Item_HasTitle(HandleRef jarg1);
+  public static unsafe bool Item_HasTitle(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_HasTitle___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetGenre___")]
   public static extern void Item_SetGenre(HandleRef jarg1, string jarg2);
@@ -786,23 +846,38 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetGenre___")]
   public static extern string Item_GetGenre(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullGenre___")]
-  public static extern void Item_NullGenre(HandleRef jarg1);
+  public static unsafe void Item_NullGenre(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_Item_NullGenre___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasGenre___")]
-  public static extern bool Item_HasGenre(HandleRef jarg1);
+  public static unsafe bool Item_HasGenre(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_HasGenre___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetTotalOfferCount___")]
-  public static extern void Item_SetTotalOfferCount(HandleRef jarg1, int jarg2);
+  public static unsafe void Item_SetTotalOfferCount(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_SetTotalOfferCount___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetTotalOfferCount___")]
-  public static extern int Item_GetTotalOfferCount(HandleRef jarg1);
+  public static unsafe int Item_GetTotalOfferCount(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Item_GetTotalOfferCount___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullTotalOfferCount___")]
-  public static extern void Item_NullTotalOfferCount(HandleRef jarg1);
+  public static unsafe void Item_NullTotalOfferCount(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_Item_NullTotalOfferCount___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasTotalOfferCount___")]
-  public static extern bool Item_HasTotalOfferCount(HandleRef jarg1);
+  public static unsafe bool Item_HasTotalOfferCount(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_HasTotalOfferCount___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetPackageSize___")]
   public static extern void Item_SetPackageSize(HandleRef jarg1, HandleRef jarg2);
@@ -810,38 +885,63 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetPackageSize___")]
   public static extern IntPtr Item_GetPackageSize(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullPackageSize___")]
-  public static extern void Item_NullPackageSize(HandleRef jarg1);
+  public static unsafe void Item_NullPackageSize(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_Item_NullPackageSize___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasPackageSize___")]
-  public static extern bool Item_HasPackageSize(HandleRef jarg1);
+  public static unsafe bool Item_HasPackageSize(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_HasPackageSize___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetPageCount___")]
-  public static extern void Item_SetPageCount(HandleRef jarg1, int jarg2);
+  public static unsafe void Item_SetPageCount(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_SetPageCount___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetPageCount___")]
-  public static extern int Item_GetPageCount(HandleRef jarg1);
+  public static unsafe int Item_GetPageCount(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Item_GetPageCount___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullPageCount___")]
-  public static extern void Item_NullPageCount(HandleRef jarg1);
+  public static unsafe void Item_NullPageCount(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_Item_NullPageCount___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasPageCount___")]
-  public static extern bool Item_HasPageCount(HandleRef jarg1);
+  public static unsafe bool Item_HasPageCount(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_HasPageCount___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Publication date is carried as a long. Its unit is defined natively.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetPublicationDate___")]
-  public static extern void Item_SetPublicationDate(HandleRef jarg1, long jarg2);
+  public static unsafe void Item_SetPublicationDate(HandleRef jarg1, long jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_SetPublicationDate___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetPublicationDate___")]
-  public static extern long Item_GetPublicationDate(HandleRef jarg1);
+  public static unsafe long Item_GetPublicationDate(HandleRef jarg1) {
+    long ret = Module1.CSharp_BelrifenfBase_Item_GetPublicationDate___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullPublicationDate___")]
-  public static extern void Item_NullPublicationDate(HandleRef jarg1);
+  public static unsafe void Item_NullPublicationDate(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_Item_NullPublicationDate___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasPublicationDate___")]
-  public static extern bool Item_HasPublicationDate(HandleRef jarg1);
+  public static unsafe bool Item_HasPublicationDate(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_HasPublicationDate___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetPublisher___")]
   public static extern void Item_SetPublisher(HandleRef jarg1, string jarg2);
@@ -849,59 +949,106 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetPublisher___")]
   public static extern string Item_GetPublisher(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullPublisher___")]
-  public static extern void Item_NullPublisher(HandleRef jarg1);
+  public static unsafe void Item_NullPublisher(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_Item_NullPublisher___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasPublisher___")]
-  public static extern bool Item_HasPublisher(HandleRef jarg1);
+  public static unsafe bool Item_HasPublisher(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_HasPublisher___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetSalesRank___")]
-  public static extern void Item_SetSalesRank(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void Item_SetSalesRank(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_SetSalesRank___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetSalesRank___")]
-  public static extern IntPtr Item_GetSalesRank(HandleRef jarg1);
+  public static unsafe IntPtr Item_GetSalesRank(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Item_GetSalesRank___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullSalesRank___")]
-  public static extern void Item_NullSalesRank(HandleRef jarg1);
+  public static unsafe void Item_NullSalesRank(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_Item_NullSalesRank___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasSalesRank___")]
-  public static extern bool Item_HasSalesRank(HandleRef jarg1);
+  public static unsafe bool Item_HasSalesRank(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_HasSalesRank___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetWeight___")]
-  public static extern void Item_SetWeight(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void Item_SetWeight(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_SetWeight___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetWeight___")]
-  public static extern IntPtr Item_GetWeight(HandleRef jarg1);
+  public static unsafe IntPtr Item_GetWeight(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Item_GetWeight___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_NullWeight___")]
-  public static extern void Item_NullWeight(HandleRef jarg1);
+  public static unsafe void Item_NullWeight(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_Item_NullWeight___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_HasWeight___")]
-  public static extern bool Item_HasWeight(HandleRef jarg1);
+  public static unsafe bool Item_HasWeight(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_HasWeight___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetCatalog___")]
-  public static extern void Item_SetCatalog(HandleRef jarg1, int jarg2);
+  public static unsafe void Item_SetCatalog(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_SetCatalog___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetCatalog___")]
-  public static extern int Item_GetCatalog(HandleRef jarg1);
+  public static unsafe int Item_GetCatalog(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Item_GetCatalog___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetMarketplace___")]
-  public static extern void Item_SetMarketplace(HandleRef jarg1, int jarg2);
+  public static unsafe void Item_SetMarketplace(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_SetMarketplace___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetMarketplace___")]
-  public static extern int Item_GetMarketplace(HandleRef jarg1);
+  public static unsafe int Item_GetMarketplace(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Item_GetMarketplace___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetIsValid___")]
-  public static extern void Item_SetIsValid(HandleRef jarg1, bool jarg2);
+  public static unsafe void Item_SetIsValid(HandleRef jarg1, bool jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_SetIsValid___((void*)jarg1.Handle, jarg2 ? 1u : 0u);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_IsValid___")]
-  public static extern bool Item_IsValid(HandleRef jarg1);
+  public static unsafe bool Item_IsValid(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Item_IsValid___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_SetItemLookupSource___")]
-  public static extern void Item_SetItemLookupSource(HandleRef jarg1, int jarg2);
+  public static unsafe void Item_SetItemLookupSource(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_SetItemLookupSource___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_GetItemLookupSource___")]
-  public static extern int Item_GetItemLookupSource(HandleRef jarg1);
+  public static unsafe int Item_GetItemLookupSource(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Item_GetItemLookupSource___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Returns a pointer to a shared invalid-Item value. Freeing it through delete_Item would damage
@@ -917,53 +1064,89 @@ partial class BelrifenBasePINVOKE {
   /// The _set and _get pairs are property-style accessors that sit alongside the Set and Get
   /// methods above and reach the same data.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Asin_set___")]
-  public static extern void Item_Asin_set(HandleRef jarg1, string jarg2);
+  public static unsafe void Item_Asin_set(HandleRef jarg1, string jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_Asin_set___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Asin_get___")]
-  public static extern string Item_Asin_get(HandleRef jarg1);
+  public static unsafe string Item_Asin_get(HandleRef jarg1) {
+    string ret = Module1.CSharp_BelrifenfBase_Item_Asin_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Catalog_set___")]
-  public static extern void Item_Catalog_set(HandleRef jarg1, int jarg2);
+  public static unsafe void Item_Catalog_set(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_Catalog_set___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Catalog_get___")]
-  public static extern int Item_Catalog_get(HandleRef jarg1);
+  public static unsafe int Item_Catalog_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Item_Catalog_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Marketplace_set___")]
-  public static extern void Item_Marketplace_set(HandleRef jarg1, int jarg2);
+  public static unsafe void Item_Marketplace_set(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_Marketplace_set___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Marketplace_get___")]
-  public static extern int Item_Marketplace_get(HandleRef jarg1);
+  public static unsafe int Item_Marketplace_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Item_Marketplace_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Returns the Item's category list by pointer into the Item, not as a separately owned copy.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Categories_get___")]
-  public static extern IntPtr Item_Categories_get(HandleRef jarg1);
+  public static unsafe IntPtr Item_Categories_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Item_Categories_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_Offers_get___")]
-  public static extern IntPtr Item_Offers_get(HandleRef jarg1);
+  public static unsafe IntPtr Item_Offers_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Item_Offers_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_ItemLookupSource_set___")]
-  public static extern void Item_ItemLookupSource_set(HandleRef jarg1, int jarg2);
+  public static unsafe void Item_ItemLookupSource_set(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Item_ItemLookupSource_set___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item_ItemLookupSource_get___")]
-  public static extern int Item_ItemLookupSource_get(HandleRef jarg1);
+  public static unsafe int Item_ItemLookupSource_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Item_ItemLookupSource_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Item___")]
-  public static extern void delete_Item(HandleRef jarg1);
+  public static unsafe void delete_Item(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_Item___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_Clear___")]
-  public static extern void ItemList_Clear(HandleRef jarg1);
+  public static unsafe void ItemList_Clear(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_ItemList_Clear___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_Add___")]
   public static extern void ItemList_Add(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_size___")]
-  public static extern uint ItemList_size(HandleRef jarg1);
+  public static unsafe uint ItemList_size(HandleRef jarg1) {
+    uint ret = Module1.CSharp_BelrifenfBase_ItemList_size___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_capacity___")]
-  public static extern uint ItemList_capacity(HandleRef jarg1);
+  public static unsafe uint ItemList_capacity(HandleRef jarg1) {
+    uint ret = Module1.CSharp_BelrifenfBase_ItemList_capacity___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_reserve___")]
   public static extern void ItemList_reserve(HandleRef jarg1, uint jarg2);
@@ -977,8 +1160,11 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ItemList__SWIG_2___")]
   public static extern IntPtr new_ItemList__SWIG_2(int jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_getitemcopy___")]
-  public static extern IntPtr ItemList_getitemcopy(HandleRef jarg1, int jarg2);
+  public static unsafe IntPtr ItemList_getitemcopy(HandleRef jarg1, int jarg2) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ItemList_getitemcopy___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_getitem___")]
   public static extern IntPtr ItemList_getitem(HandleRef jarg1, int jarg2);
@@ -1007,8 +1193,10 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_Repeat___")]
   public static extern IntPtr ItemList_Repeat(HandleRef jarg1, int jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_Reverse__SWIG_0___")]
-  public static extern void ItemList_Reverse__SWIG_0(HandleRef jarg1);
+  public static unsafe void ItemList_Reverse__SWIG_0(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_ItemList_Reverse__SWIG_0___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_Reverse__SWIG_1___")]
   public static extern void ItemList_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
@@ -1016,20 +1204,30 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ItemList_SetRange___")]
   public static extern void ItemList_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ItemList___")]
-  public static extern void delete_ItemList(HandleRef jarg1);
+  public static unsafe void delete_ItemList(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_ItemList___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_Clear___")]
-  public static extern void OfferFilterVector_Clear(HandleRef jarg1);
+  public static unsafe void OfferFilterVector_Clear(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_OfferFilterVector_Clear___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_Add___")]
   public static extern void OfferFilterVector_Add(HandleRef jarg1, int jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_size___")]
-  public static extern uint OfferFilterVector_size(HandleRef jarg1);
+  public static unsafe uint OfferFilterVector_size(HandleRef jarg1) {
+    uint ret = Module1.CSharp_BelrifenfBase_OfferFilterVector_size___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_capacity___")]
-  public static extern uint OfferFilterVector_capacity(HandleRef jarg1);
+  public static unsafe uint OfferFilterVector_capacity(HandleRef jarg1) {
+    uint ret = Module1.CSharp_BelrifenfBase_OfferFilterVector_capacity___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_reserve___")]
   public static extern void OfferFilterVector_reserve(HandleRef jarg1, uint jarg2);
@@ -1073,8 +1271,10 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_Repeat___")]
   public static extern IntPtr OfferFilterVector_Repeat(int jarg1, int jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_Reverse__SWIG_0___")]
-  public static extern void OfferFilterVector_Reverse__SWIG_0(HandleRef jarg1);
+  public static unsafe void OfferFilterVector_Reverse__SWIG_0(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_OfferFilterVector_Reverse__SWIG_0___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_Reverse__SWIG_1___")]
   public static extern void OfferFilterVector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
@@ -1082,17 +1282,23 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferFilterVector_SetRange___")]
   public static extern void OfferFilterVector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_OfferFilterVector___")]
-  public static extern void delete_OfferFilterVector(HandleRef jarg1);
+  public static unsafe void delete_OfferFilterVector(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_OfferFilterVector___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Offer__SWIG_0___")]
-  public static extern IntPtr new_Offer__SWIG_0();
+  public static unsafe IntPtr new_Offer__SWIG_0() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_Offer__SWIG_0___();
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Offer__SWIG_1___")]
   public static extern IntPtr new_Offer__SWIG_1(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Offer__SWIG_2___")]
-  public static extern IntPtr new_Offer__SWIG_2(HandleRef jarg1, int jarg2, bool jarg3);
+  public static unsafe IntPtr new_Offer__SWIG_2(HandleRef jarg1, int jarg2, bool jarg3) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_new_Offer__SWIG_2___((void*)jarg1.Handle, jarg2, jarg3 ? 1u : 0u);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// GetPrice returns a Price pointer that refers to this Offer's own data.
@@ -1100,17 +1306,27 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_GetPrice___")]
   public static extern IntPtr Offer_GetPrice(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_SetCondition___")]
-  public static extern void Offer_SetCondition(HandleRef jarg1, int jarg2);
+  public static unsafe void Offer_SetCondition(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Offer_SetCondition___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_GetCondition___")]
-  public static extern int Offer_GetCondition(HandleRef jarg1);
+  public static unsafe int Offer_GetCondition(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Offer_GetCondition___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_SetIsFbm___")]
-  public static extern void Offer_SetIsFbm(HandleRef jarg1, bool jarg2);
+  public static unsafe void Offer_SetIsFbm(HandleRef jarg1, bool jarg2) {
+    Module1.CSharp_BelrifenfBase_Offer_SetIsFbm___((void*)jarg1.Handle, jarg2 ? 1u : 0u);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_GetIsFbm___")]
-  public static extern bool Offer_GetIsFbm(HandleRef jarg1);
+  public static unsafe bool Offer_GetIsFbm(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Offer_GetIsFbm___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Converts the offer to Money using the int argument. The result is a new object.
@@ -1118,29 +1334,48 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_ToMoney___")]
   public static extern IntPtr Offer_ToMoney(HandleRef jarg1, int jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_Price_get___")]
-  public static extern IntPtr Offer_Price_get(HandleRef jarg1);
+  public static unsafe IntPtr Offer_Price_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Offer_Price_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_Condition_get___")]
-  public static extern int Offer_Condition_get(HandleRef jarg1);
+  public static unsafe int Offer_Condition_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Offer_Condition_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Offer_IsFbm_get___")]
-  public static extern bool Offer_IsFbm_get(HandleRef jarg1);
+  public static unsafe bool Offer_IsFbm_get(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Offer_IsFbm_get___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Offer___")]
-  public static extern void delete_Offer(HandleRef jarg1);
+  public static unsafe void delete_Offer(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_Offer___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_Clear___")]
-  public static extern void OfferList_Clear(HandleRef jarg1);
+  public static unsafe void OfferList_Clear(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_OfferList_Clear___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_Add___")]
   public static extern void OfferList_Add(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_size___")]
-  public static extern uint OfferList_size(HandleRef jarg1);
+  public static unsafe uint OfferList_size(HandleRef jarg1) {
+    uint ret = Module1.CSharp_BelrifenfBase_OfferList_size___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_capacity___")]
-  public static extern uint OfferList_capacity(HandleRef jarg1);
+  public static unsafe uint OfferList_capacity(HandleRef jarg1) {
+    uint ret = Module1.CSharp_BelrifenfBase_OfferList_capacity___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_reserve___")]
   public static extern void OfferList_reserve(HandleRef jarg1, uint jarg2);
@@ -1154,8 +1389,11 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_OfferList__SWIG_2___")]
   public static extern IntPtr new_OfferList__SWIG_2(int jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_getitemcopy___")]
-  public static extern IntPtr OfferList_getitemcopy(HandleRef jarg1, int jarg2);
+  public static unsafe IntPtr OfferList_getitemcopy(HandleRef jarg1, int jarg2) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_OfferList_getitemcopy___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_getitem___")]
   public static extern IntPtr OfferList_getitem(HandleRef jarg1, int jarg2);
@@ -1184,8 +1422,10 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_Repeat___")]
   public static extern IntPtr OfferList_Repeat(HandleRef jarg1, int jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_Reverse__SWIG_0___")]
-  public static extern void OfferList_Reverse__SWIG_0(HandleRef jarg1);
+  public static unsafe void OfferList_Reverse__SWIG_0(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_OfferList_Reverse__SWIG_0___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_Reverse__SWIG_1___")]
   public static extern void OfferList_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
@@ -1193,11 +1433,14 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_OfferList_SetRange___")]
   public static extern void OfferList_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_OfferList___")]
-  public static extern void delete_OfferList(HandleRef jarg1);
+  public static unsafe void delete_OfferList(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_OfferList___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Category__SWIG_0___")]
-  public static extern IntPtr new_Category__SWIG_0();
+  public static unsafe IntPtr new_Category__SWIG_0() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_Category__SWIG_0___();
+  }
 
   /// <summary>
   /// The id is unsigned, but Category_Id_get returns int. Ids above int.MaxValue read back as
@@ -1210,44 +1453,72 @@ partial class BelrifenBasePINVOKE {
   /// The third argument is the parent category. The child refers to it, so the parent must stay
   /// alive as long as the child.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Category__SWIG_2___")]
-  public static extern IntPtr new_Category__SWIG_2(uint jarg1, string jarg2, HandleRef jarg3);
+  public static unsafe IntPtr new_Category__SWIG_2(uint jarg1, string jarg2, HandleRef jarg3) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_new_Category__SWIG_2___(jarg1, jarg2, (void*)jarg3.Handle);
+    GC.KeepAlive(jarg3.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Category_GetId___")]
-  public static extern uint Category_GetId(HandleRef jarg1);
+  public static unsafe uint Category_GetId(HandleRef jarg1) {
+    uint ret = Module1.CSharp_BelrifenfBase_Category_GetId___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Category_GetName___")]
   public static extern string Category_GetName(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Category_HasParent___")]
-  public static extern bool Category_HasParent(HandleRef jarg1);
+  public static unsafe bool Category_HasParent(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Category_HasParent___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Call HasParent first, because a category with no parent has nothing valid to return here.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Category_GetParent___")]
-  public static extern IntPtr Category_GetParent(HandleRef jarg1);
+  public static unsafe IntPtr Category_GetParent(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Category_GetParent___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Category_Id_get___")]
-  public static extern int Category_Id_get(HandleRef jarg1);
+  public static unsafe int Category_Id_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Category_Id_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Category_Name_get___")]
-  public static extern string Category_Name_get(HandleRef jarg1);
+  public static unsafe string Category_Name_get(HandleRef jarg1) {
+    string ret = Module1.CSharp_BelrifenfBase_Category_Name_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Category___")]
-  public static extern void delete_Category(HandleRef jarg1);
+  public static unsafe void delete_Category(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_Category___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_Clear___")]
-  public static extern void CategoryList_Clear(HandleRef jarg1);
+  public static unsafe void CategoryList_Clear(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_CategoryList_Clear___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_Add___")]
   public static extern void CategoryList_Add(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_size___")]
-  public static extern uint CategoryList_size(HandleRef jarg1);
+  public static unsafe uint CategoryList_size(HandleRef jarg1) {
+    uint ret = Module1.CSharp_BelrifenfBase_CategoryList_size___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_capacity___")]
-  public static extern uint CategoryList_capacity(HandleRef jarg1);
+  public static unsafe uint CategoryList_capacity(HandleRef jarg1) {
+    uint ret = Module1.CSharp_BelrifenfBase_CategoryList_capacity___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_reserve___")]
   public static extern void CategoryList_reserve(HandleRef jarg1, uint jarg2);
@@ -1261,8 +1532,11 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_CategoryList__SWIG_2___")]
   public static extern IntPtr new_CategoryList__SWIG_2(int jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_getitemcopy___")]
-  public static extern IntPtr CategoryList_getitemcopy(HandleRef jarg1, int jarg2);
+  public static unsafe IntPtr CategoryList_getitemcopy(HandleRef jarg1, int jarg2) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_CategoryList_getitemcopy___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_getitem___")]
   public static extern IntPtr CategoryList_getitem(HandleRef jarg1, int jarg2);
@@ -1291,8 +1565,10 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_Repeat___")]
   public static extern IntPtr CategoryList_Repeat(HandleRef jarg1, int jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_Reverse__SWIG_0___")]
-  public static extern void CategoryList_Reverse__SWIG_0(HandleRef jarg1);
+  public static unsafe void CategoryList_Reverse__SWIG_0(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_CategoryList_Reverse__SWIG_0___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_Reverse__SWIG_1___")]
   public static extern void CategoryList_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
@@ -1300,8 +1576,10 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_CategoryList_SetRange___")]
   public static extern void CategoryList_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_CategoryList___")]
-  public static extern void delete_CategoryList(HandleRef jarg1);
+  public static unsafe void delete_CategoryList(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_CategoryList___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// The BarcodeFilter functions are static string-to-string conversions, with no instance handle.
@@ -1330,14 +1608,18 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_BarcodeFilter_finishIsbn13WithoutCheckDigit___")]
   public static extern void BarcodeFilter_finishIsbn13WithoutCheckDigit(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_BarcodeFilter___")]
-  public static extern IntPtr new_BarcodeFilter();
+  public static unsafe IntPtr new_BarcodeFilter() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_BarcodeFilter___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_BarcodeFilter___")]
-  public static extern void delete_BarcodeFilter(HandleRef jarg1);
+  public static unsafe void delete_BarcodeFilter(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_BarcodeFilter___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Money__SWIG_0___")]
-  public static extern IntPtr new_Money__SWIG_0();
+  public static unsafe IntPtr new_Money__SWIG_0() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_Money__SWIG_0___();
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Money__SWIG_1___")]
   public static extern IntPtr new_Money__SWIG_1(HandleRef jarg1);
@@ -1352,8 +1634,9 @@ partial class BelrifenBasePINVOKE {
   /// Cents are an int. The largest value, int.MaxValue cents, is about 21.47 million in major
   /// units. Larger totals overflow before reaching native code.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_FromCents___")]
-  public static extern IntPtr Money_FromCents(int jarg1);
+  public static unsafe IntPtr Money_FromCents(int jarg1) {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_Money_FromCents___(jarg1);
+  }
 
   /// <summary>
   /// Dollars are a double. Converting to cents means rounding a binary fraction: 0.29 is stored as
@@ -1362,44 +1645,71 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_FromDollars___")]
   public static extern IntPtr Money_FromDollars(double jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_GetCents___")]
-  public static extern int Money_GetCents(HandleRef jarg1);
+  public static unsafe int Money_GetCents(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Money_GetCents___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_GetDollars___")]
-  public static extern double Money_GetDollars(HandleRef jarg1);
+  public static unsafe double Money_GetDollars(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_Money_GetDollars___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// The int argument selects the formatting.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_ToString___")]
-  public static extern string Money_ToString(HandleRef jarg1, int jarg2);
+  public static unsafe string Money_ToString(HandleRef jarg1, int jarg2) {
+    string ret = Module1.CSharp_BelrifenfBase_Money_ToString___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_TotalCents_get___")]
-  public static extern int Money_TotalCents_get(HandleRef jarg1);
+  public static unsafe int Money_TotalCents_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Money_TotalCents_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Money_TotalDollars_get___")]
-  public static extern double Money_TotalDollars_get(HandleRef jarg1);
+  public static unsafe double Money_TotalDollars_get(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_Money_TotalDollars_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Money___")]
-  public static extern void delete_Money(HandleRef jarg1);
+  public static unsafe void delete_Money(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_Money___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_FromPounds___")]
-  public static extern IntPtr Weight_FromPounds(double jarg1);
+  public static unsafe IntPtr Weight_FromPounds(double jarg1) {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_Weight_FromPounds___(jarg1);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_FromOunces___")]
   public static extern IntPtr Weight_FromOunces(double jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_GetAsPounds___")]
-  public static extern double Weight_GetAsPounds(HandleRef jarg1);
+  public static unsafe double Weight_GetAsPounds(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_Weight_GetAsPounds___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Returns the weight in hundredths of a pound, rounded to an int. For example, 1.5 lb gives 150.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_GetAsHundredPounds___")]
-  public static extern int Weight_GetAsHundredPounds(HandleRef jarg1);
+  public static unsafe int Weight_GetAsHundredPounds(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Weight_GetAsHundredPounds___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_GetAsOunces___")]
-  public static extern double Weight_GetAsOunces(HandleRef jarg1);
+  public static unsafe double Weight_GetAsOunces(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_Weight_GetAsOunces___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// The overload with a bool takes an extra formatting flag. The shorter overload uses the native
@@ -1417,26 +1727,42 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_FormatAsOunces__SWIG_1___")]
   public static extern string Weight_FormatAsOunces__SWIG_1(HandleRef jarg1, int jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_TotalPounds_get___")]
-  public static extern double Weight_TotalPounds_get(HandleRef jarg1);
+  public static unsafe double Weight_TotalPounds_get(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_Weight_TotalPounds_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Weight_TotalOunces_get___")]
-  public static extern double Weight_TotalOunces_get(HandleRef jarg1);
+  public static unsafe double Weight_TotalOunces_get(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_Weight_TotalOunces_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Weight___")]
-  public static extern void delete_Weight(HandleRef jarg1);
+  public static unsafe void delete_Weight(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_Weight___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_Clear___")]
-  public static extern void ConditionList_Clear(HandleRef jarg1);
+  public static unsafe void ConditionList_Clear(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_ConditionList_Clear___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_Add___")]
   public static extern void ConditionList_Add(HandleRef jarg1, int jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_size___")]
-  public static extern uint ConditionList_size(HandleRef jarg1);
+  public static unsafe uint ConditionList_size(HandleRef jarg1) {
+    uint ret = Module1.CSharp_BelrifenfBase_ConditionList_size___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_capacity___")]
-  public static extern uint ConditionList_capacity(HandleRef jarg1);
+  public static unsafe uint ConditionList_capacity(HandleRef jarg1) {
+    uint ret = Module1.CSharp_BelrifenfBase_ConditionList_capacity___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_reserve___")]
   public static extern void ConditionList_reserve(HandleRef jarg1, uint jarg2);
@@ -1480,8 +1806,10 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_Repeat___")]
   public static extern IntPtr ConditionList_Repeat(int jarg1, int jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_Reverse__SWIG_0___")]
-  public static extern void ConditionList_Reverse__SWIG_0(HandleRef jarg1);
+  public static unsafe void ConditionList_Reverse__SWIG_0(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_ConditionList_Reverse__SWIG_0___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_Reverse__SWIG_1___")]
   public static extern void ConditionList_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
@@ -1489,8 +1817,10 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionList_SetRange___")]
   public static extern void ConditionList_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ConditionList___")]
-  public static extern void delete_ConditionList(HandleRef jarg1);
+  public static unsafe void delete_ConditionList(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_ConditionList___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// Condition values can be built from a display string, an encoded string or an integer code.
@@ -1502,23 +1832,29 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionHelper_createFromEncodedString___")]
   public static extern int ConditionHelper_createFromEncodedString(string jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionHelper_createFromIntegerCode___")]
-  public static extern int ConditionHelper_createFromIntegerCode(int jarg1);
+  public static int ConditionHelper_createFromIntegerCode(int jarg1) {
+    return Module1.CSharp_BelrifenfBase_ConditionHelper_createFromIntegerCode___(jarg1);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionHelper_stringFromCondition___")]
-  public static extern string ConditionHelper_stringFromCondition(int jarg1);
+  public static string ConditionHelper_stringFromCondition(int jarg1) {
+    return Module1.CSharp_BelrifenfBase_ConditionHelper_stringFromCondition___(jarg1);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ConditionHelper_encodedStringFromCondition___")]
   public static extern string ConditionHelper_encodedStringFromCondition(int jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ConditionHelper___")]
-  public static extern IntPtr new_ConditionHelper();
+  public static unsafe IntPtr new_ConditionHelper() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_ConditionHelper___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ConditionHelper___")]
-  public static extern void delete_ConditionHelper(HandleRef jarg1);
+  public static unsafe void delete_ConditionHelper(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_ConditionHelper___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Price__SWIG_0___")]
-  public static extern IntPtr new_Price__SWIG_0();
+  public static unsafe IntPtr new_Price__SWIG_0() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_Price__SWIG_0___();
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Price__SWIG_1___")]
   public static extern IntPtr new_Price__SWIG_1(HandleRef jarg1);
@@ -1527,11 +1863,13 @@ partial class BelrifenBasePINVOKE {
   /// Landed and Listed constructors take two amounts each. A landed price is the listed price plus
   /// shipping, so 1999 listed plus 399 shipping gives 2398 landed.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_FromCentsLanded___")]
-  public static extern IntPtr Price_FromCentsLanded(int jarg1, int jarg2);
+  public static unsafe IntPtr Price_FromCentsLanded(int jarg1, int jarg2) {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_Price_FromCentsLanded___(jarg1, jarg2);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_FromCentsListed___")]
-  public static extern IntPtr Price_FromCentsListed(int jarg1, int jarg2);
+  public static unsafe IntPtr Price_FromCentsListed(int jarg1, int jarg2) {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_Price_FromCentsListed___(jarg1, jarg2);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_FromDollarsLanded___")]
   public static extern IntPtr Price_FromDollarsLanded(double jarg1, double jarg2);
@@ -1548,57 +1886,98 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_GetListed___")]
   public static extern IntPtr Price_GetListed(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_GetShipping___")]
-  public static extern IntPtr Price_GetShipping(HandleRef jarg1);
+  public static unsafe IntPtr Price_GetShipping(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Price_GetShipping___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_Listed_get___")]
-  public static extern IntPtr Price_Listed_get(HandleRef jarg1);
+  public static unsafe IntPtr Price_Listed_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Price_Listed_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_Landed_get___")]
-  public static extern IntPtr Price_Landed_get(HandleRef jarg1);
+  public static unsafe IntPtr Price_Landed_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Price_Landed_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Price_Shipping_get___")]
   public static extern IntPtr Price_Shipping_get(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Price___")]
-  public static extern void delete_Price(HandleRef jarg1);
+  public static unsafe void delete_Price(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_Price___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Size3___")]
-  public static extern IntPtr new_Size3(double jarg1, double jarg2, double jarg3);
+  public static unsafe IntPtr new_Size3(double jarg1, double jarg2, double jarg3) {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_Size3___(jarg1, jarg2, jarg3);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_GetWidth___")]
-  public static extern double Size3_GetWidth(HandleRef jarg1);
+  public static unsafe double Size3_GetWidth(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_Size3_GetWidth___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_GetHeight___")]
-  public static extern double Size3_GetHeight(HandleRef jarg1);
+  public static unsafe double Size3_GetHeight(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_Size3_GetHeight___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_GetLength___")]
-  public static extern double Size3_GetLength(HandleRef jarg1);
+  public static unsafe double Size3_GetLength(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_Size3_GetLength___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Returns tenths of an inch as an int. For example, 8.25 inches gives 82 or 83 depending on the
   /// native rounding.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_GetWidthTenthInches___")]
-  public static extern int Size3_GetWidthTenthInches(HandleRef jarg1);
+  public static unsafe int Size3_GetWidthTenthInches(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Size3_GetWidthTenthInches___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_GetHeightTenthInches___")]
-  public static extern int Size3_GetHeightTenthInches(HandleRef jarg1);
+  public static unsafe int Size3_GetHeightTenthInches(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Size3_GetHeightTenthInches___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_GetLengthTenthInches___")]
-  public static extern int Size3_GetLengthTenthInches(HandleRef jarg1);
+  public static unsafe int Size3_GetLengthTenthInches(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Size3_GetLengthTenthInches___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_Width_get___")]
-  public static extern double Size3_Width_get(HandleRef jarg1);
+  public static unsafe double Size3_Width_get(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_Size3_Width_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_Height_get___")]
-  public static extern double Size3_Height_get(HandleRef jarg1);
+  public static unsafe double Size3_Height_get(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_Size3_Height_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Size3_Length_get___")]
-  public static extern double Size3_Length_get(HandleRef jarg1);
+  public static unsafe double Size3_Length_get(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_Size3_Length_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Size3___")]
-  public static extern void delete_Size3(HandleRef jarg1);
+  public static unsafe void delete_Size3(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_Size3___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// NonRanked returns the shared value for items without a rank. Use GetIsRanked to test for it
@@ -1607,8 +1986,9 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_SalesRank_NonRanked___")]
   public static extern IntPtr SalesRank_NonRanked();
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_SalesRank__SWIG_0___")]
-  public static extern IntPtr new_SalesRank__SWIG_0();
+  public static unsafe IntPtr new_SalesRank__SWIG_0() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_SalesRank__SWIG_0___();
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_SalesRank__SWIG_1___")]
   public static extern IntPtr new_SalesRank__SWIG_1(HandleRef jarg1);
@@ -1616,20 +1996,29 @@ partial class BelrifenBasePINVOKE {
   /// <summary>
   /// The rank is a long, so very large rank values fit without overflow.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_SalesRank__SWIG_2___")]
-  public static extern IntPtr new_SalesRank__SWIG_2(long jarg1);
+  public static unsafe IntPtr new_SalesRank__SWIG_2(long jarg1) {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_SalesRank__SWIG_2___(jarg1);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_SalesRank_GetRank___")]
-  public static extern long SalesRank_GetRank(HandleRef jarg1);
+  public static unsafe long SalesRank_GetRank(HandleRef jarg1) {
+    long ret = Module1.CSharp_BelrifenfBase_SalesRank_GetRank___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_SalesRank_GetString___")]
   public static extern string SalesRank_GetString(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_SalesRank_GetIsRanked___")]
-  public static extern bool SalesRank_GetIsRanked(HandleRef jarg1);
+  public static unsafe bool SalesRank_GetIsRanked(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_SalesRank_GetIsRanked___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_SalesRank___")]
-  public static extern void delete_SalesRank(HandleRef jarg1);
+  public static unsafe void delete_SalesRank(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_SalesRank___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_MarketplaceHelper_FromString___")]
   public static extern int MarketplaceHelper_FromString(string jarg1);
@@ -1640,11 +2029,14 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_MarketplaceHelper_ToMoneySymbol___")]
   public static extern string MarketplaceHelper_ToMoneySymbol(int jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_MarketplaceHelper___")]
-  public static extern IntPtr new_MarketplaceHelper();
+  public static unsafe IntPtr new_MarketplaceHelper() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_MarketplaceHelper___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_MarketplaceHelper___")]
-  public static extern void delete_MarketplaceHelper(HandleRef jarg1);
+  public static unsafe void delete_MarketplaceHelper(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_MarketplaceHelper___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// Returns a pointer to a new result for the given list and int choice.
@@ -1652,11 +2044,14 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_DuplicateResolution_resolve___")]
   public static extern IntPtr DuplicateResolution_resolve(HandleRef jarg1, int jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_DuplicateResolution___")]
-  public static extern IntPtr new_DuplicateResolution();
+  public static unsafe IntPtr new_DuplicateResolution() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_DuplicateResolution___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_DuplicateResolution___")]
-  public static extern void delete_DuplicateResolution(HandleRef jarg1);
+  public static unsafe void delete_DuplicateResolution(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_DuplicateResolution___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// Builds a URL from an int, an identifier string and another int. The output depends only on
@@ -1665,11 +2060,14 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ExternalItemUrl_urlForChoice___")]
   public static extern string ExternalItemUrl_urlForChoice(int jarg1, string jarg2, int jarg3);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ExternalItemUrl___")]
-  public static extern IntPtr new_ExternalItemUrl();
+  public static unsafe IntPtr new_ExternalItemUrl() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_ExternalItemUrl___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ExternalItemUrl___")]
-  public static extern void delete_ExternalItemUrl(HandleRef jarg1);
+  public static unsafe void delete_ExternalItemUrl(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_ExternalItemUrl___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// Load reads quantities from the given path and reports success. GetQuantity before a successful
@@ -1687,23 +2085,36 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_QuantityCache___")]
   public static extern void delete_QuantityCache(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbResult_Items_set___")]
-  public static extern void LocalAmazonDbResult_Items_set(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void LocalAmazonDbResult_Items_set(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_LocalAmazonDbResult_Items_set___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbResult_Items_get___")]
-  public static extern IntPtr LocalAmazonDbResult_Items_get(HandleRef jarg1);
+  public static unsafe IntPtr LocalAmazonDbResult_Items_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_LocalAmazonDbResult_Items_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbResult_Status_set___")]
-  public static extern void LocalAmazonDbResult_Status_set(HandleRef jarg1, int jarg2);
+  public static unsafe void LocalAmazonDbResult_Status_set(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_LocalAmazonDbResult_Status_set___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbResult_Status_get___")]
-  public static extern int LocalAmazonDbResult_Status_get(HandleRef jarg1);
+  public static unsafe int LocalAmazonDbResult_Status_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_LocalAmazonDbResult_Status_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_LocalAmazonDbResult___")]
   public static extern IntPtr new_LocalAmazonDbResult();
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_LocalAmazonDbResult___")]
-  public static extern void delete_LocalAmazonDbResult(HandleRef jarg1);
+  public static unsafe void delete_LocalAmazonDbResult(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_LocalAmazonDbResult___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_LocalAmazonDb__SWIG_0___")]
   public static extern IntPtr new_LocalAmazonDb__SWIG_0();
@@ -1756,24 +2167,32 @@ partial class BelrifenBasePINVOKE {
   /// Deletes files on disk, not just the native object. The handle stays valid, but the files it
   /// names are gone.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_DeleteFromFile___")]
-  public static extern void LocalAmazonDb_DeleteFromFile(HandleRef jarg1);
+  public static unsafe void LocalAmazonDb_DeleteFromFile(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_LocalAmazonDb_DeleteFromFile___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// Deletes the other databases' files, not this one. The bool chooses how the native code
   /// behaves.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_DeleteOthersFromFile__SWIG_0___")]
-  public static extern void LocalAmazonDb_DeleteOthersFromFile__SWIG_0(HandleRef jarg1, bool jarg2);
+  public static unsafe void LocalAmazonDb_DeleteOthersFromFile__SWIG_0(HandleRef jarg1, bool jarg2) {
+    Module1.CSharp_BelrifenfBase_LocalAmazonDb_DeleteOthersFromFile__SWIG_0___((void*)jarg1.Handle, jarg2 ? 1u : 0u);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_DeleteOthersFromFile__SWIG_1___")]
-  public static extern void LocalAmazonDb_DeleteOthersFromFile__SWIG_1(HandleRef jarg1);
+  public static unsafe void LocalAmazonDb_DeleteOthersFromFile__SWIG_1(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_LocalAmazonDb_DeleteOthersFromFile__SWIG_1___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_CreateReadyFile___")]
   public static extern void LocalAmazonDb_CreateReadyFile(HandleRef jarg1, string jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_SetRequiresSecurity___")]
-  public static extern void LocalAmazonDb_SetRequiresSecurity(HandleRef jarg1, bool jarg2);
+  public static unsafe void LocalAmazonDb_SetRequiresSecurity(HandleRef jarg1, bool jarg2) {
+    Module1.CSharp_BelrifenfBase_LocalAmazonDb_SetRequiresSecurity___((void*)jarg1.Handle, jarg2 ? 1u : 0u);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetStatus___")]
   public static extern int LocalAmazonDb_GetStatus(HandleRef jarg1, string jarg2);
@@ -1782,14 +2201,23 @@ partial class BelrifenBasePINVOKE {
   /// GetTotalSize returns a long, but TotalFileSize_get returns an int. Totals above 2 GB are only
   /// correct through GetTotalSize.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetTotalSize___")]
-  public static extern long LocalAmazonDb_GetTotalSize(HandleRef jarg1);
+  public static unsafe long LocalAmazonDb_GetTotalSize(HandleRef jarg1) {
+    long ret = Module1.CSharp_BelrifenfBase_LocalAmazonDb_GetTotalSize___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetMarketplace___")]
-  public static extern int LocalAmazonDb_GetMarketplace(HandleRef jarg1);
+  public static unsafe int LocalAmazonDb_GetMarketplace(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_LocalAmazonDb_GetMarketplace___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetTimeStamp___")]
-  public static extern long LocalAmazonDb_GetTimeStamp(HandleRef jarg1);
+  public static unsafe long LocalAmazonDb_GetTimeStamp(HandleRef jarg1) {
+    long ret = Module1.CSharp_BelrifenfBase_LocalAmazonDb_GetTimeStamp___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetName___")]
   public static extern string LocalAmazonDb_GetName(HandleRef jarg1);
@@ -1800,20 +2228,35 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetFilePath___")]
   public static extern string LocalAmazonDb_GetFilePath(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetItemCount___")]
-  public static extern int LocalAmazonDb_GetItemCount(HandleRef jarg1);
+  public static unsafe int LocalAmazonDb_GetItemCount(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_LocalAmazonDb_GetItemCount___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetIsListed___")]
-  public static extern bool LocalAmazonDb_GetIsListed(HandleRef jarg1);
+  public static unsafe bool LocalAmazonDb_GetIsListed(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_LocalAmazonDb_GetIsListed___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_TotalFileSize_get___")]
-  public static extern int LocalAmazonDb_TotalFileSize_get(HandleRef jarg1);
+  public static unsafe int LocalAmazonDb_TotalFileSize_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_LocalAmazonDb_TotalFileSize_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_Marketplace_get___")]
-  public static extern int LocalAmazonDb_Marketplace_get(HandleRef jarg1);
+  public static unsafe int LocalAmazonDb_Marketplace_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_LocalAmazonDb_Marketplace_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_TimeStamp_get___")]
-  public static extern long LocalAmazonDb_TimeStamp_get(HandleRef jarg1);
+  public static unsafe long LocalAmazonDb_TimeStamp_get(HandleRef jarg1) {
+    long ret = Module1.CSharp_BelrifenfBase_LocalAmazonDb_TimeStamp_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_Name_get___")]
   public static extern string LocalAmazonDb_Name_get(HandleRef jarg1);
@@ -2158,8 +2601,9 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings__SWIG_0___")]
   public static extern IntPtr new_ProfitEstimatorSettings__SWIG_0();
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings__SWIG_1___")]
-  public static extern IntPtr new_ProfitEstimatorSettings__SWIG_1(string jarg1);
+  public static unsafe IntPtr new_ProfitEstimatorSettings__SWIG_1(string jarg1) {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_ProfitEstimatorSettings__SWIG_1___(jarg1);
+  }
 
   /// <summary>
   /// defaultInstance returns a shared settings object per path string. Modifying it affects every
@@ -2352,8 +2796,10 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_amazonFees__SWIG_0___")]
   public static extern IntPtr ProfitEstimatorSettings_amazonFees__SWIG_0(HandleRef jarg1, int jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimatorSettings___")]
-  public static extern void delete_ProfitEstimatorSettings(HandleRef jarg1);
+  public static unsafe void delete_ProfitEstimatorSettings(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_ProfitEstimatorSettings___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
 }
 

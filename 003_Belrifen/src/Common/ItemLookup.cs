@@ -8,6 +8,8 @@ using Belrifen.Common.com.belrifen.api.productsearch;
 
 namespace Belrifen.Common
 {
+    using LocalAmazonDb = Belrifen.Base.LocalAmazonDb;
+
     public class ItemLookupResult
     {
         public List<Item> Items { get; set; }

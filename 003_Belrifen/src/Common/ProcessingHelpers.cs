@@ -321,7 +321,7 @@ namespace Belrifen.Common
             item.SortOffers();
             
 
-            item.TotalOfferCount = asin.TotalOffers;
+            item.TotalOfferCount = (int)asin.TotalOffers;
             item.SalesRank = new SalesRank(asin.SalesRank);
             item.Asin = asin.Asin;
             DateTime dt;

@@ -1,0 +1,12 @@
+namespace Belrifen.Base {
+
+public enum Condition {
+  None,
+  New,
+  LikeNew,
+  VeryGood,
+  Good,
+  Acceptable
+}
+
+}

@@ -1,0 +1,6 @@
+namespace Belrifen.Base {
+
+public enum DisplayColumn {
+}
+
+}

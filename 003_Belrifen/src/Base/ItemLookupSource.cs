@@ -1,0 +1,8 @@
+namespace Belrifen.Base {
+
+public enum ItemLookupSource {
+  Online,
+  LocalDatabase
+}
+
+}

@@ -1,0 +1,9 @@
+namespace Belrifen.Base {
+
+public enum LocalAmazonDbResultStatus {
+  Success,
+  QueryNotFound,
+  IOError
+}
+
+}

@@ -1,0 +1,10 @@
+namespace Belrifen.Base {
+
+public enum Marketplace {
+  US,
+  UK,
+  Any,
+  None
+}
+
+}

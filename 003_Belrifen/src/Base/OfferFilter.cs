@@ -1,0 +1,10 @@
+namespace Belrifen.Base {
+
+public enum OfferFilter {
+  None,
+  New,
+  Used,
+  Collectible
+}
+
+}

@@ -1,0 +1,8 @@
+namespace Belrifen.Base {
+
+public enum PriceDisplayType {
+  Listed,
+  Landed
+}
+
+}

@@ -1,0 +1,10 @@
+namespace Belrifen.Common
+{
+    public enum ItemLookupMethod
+    {
+        CachedOnly,
+        CachedWithOnlineFallback,
+        OnlineOnly,
+        UseGlobalCatalog
+    }
+}

@@ -1,0 +1,12 @@
+namespace Belrifen.InventoryEvaluator
+{
+    public enum DuplicateItemResolverMethod
+    {
+        LetUserPick,
+        Skip,
+        HighestRank,
+        LowestRank,
+        MostOffers,
+        LeastOffers
+    }
+}
