@@ -1,5 +1,97 @@
 namespace Belrifen.Common.com.belrifen.api.productsearch {
     using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="MainServiceSoap", Namespace="http://tempuri.org/")]
+    public partial class MainService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private bool useDefaultCredentialsSetExplicitly;
+        
+        /// <remarks/>
+        public MainService() {
+            this.Url = global::Belrifen.Common.Properties.Settings.Default.Belrifen_Common_com_belrifen_api_productsearch_MainService;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        /// <remarks/>
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
+        }
+        
+        /// <remarks/>
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Authenticate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string Authenticate(string encryptedCredentials, string deviceId) {
+            object[] results = this.Invoke("Authenticate", new object[] {
+                        encryptedCredentials,
+                        deviceId});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LiveSearchWithBarcode", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Product LiveSearchWithBarcode(string query, int marketplace, out string error) {
+            object[] results = this.Invoke("LiveSearchWithBarcode", new object[] {
+                        query,
+                        marketplace});
+            error = ((string)(results[1]));
+            return ((Product)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LiveSearchWithTitle", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Product[] LiveSearchWithTitle(string query, int marketplace, string catalog, out string error) {
+            object[] results = this.Invoke("LiveSearchWithTitle", new object[] {
+                        query,
+                        marketplace,
+                        catalog});
+            error = ((string)(results[1]));
+            return ((Product[])(results[0]));
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
+    }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2046.0")]
@@ -494,6 +586,107 @@ namespace Belrifen.Common.com.belrifen.api.productsearch {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2046.0")]
     [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum mws_catalog {
+        
+        /// <remarks/>
+        AutomotivePartsandAccessories,
+        
+        /// <remarks/>
+        BabyProduct,
+        
+        /// <remarks/>
+        Book,
+        
+        /// <remarks/>
+        CE,
+        
+        /// <remarks/>
+        Classical,
+        
+        /// <remarks/>
+        DVD,
+        
+        /// <remarks/>
+        EverythingElse,
+        
+        /// <remarks/>
+        Home,
+        
+        /// <remarks/>
+        HomeImprovement,
+        
+        /// <remarks/>
+        Kitchen,
+        
+        /// <remarks/>
+        Music,
+        
+        /// <remarks/>
+        MusicalInstruments,
+        
+        /// <remarks/>
+        OfficeProduct,
+        
+        /// <remarks/>
+        PersonalComputer,
+        
+        /// <remarks/>
+        Photography,
+        
+        /// <remarks/>
+        Software,
+        
+        /// <remarks/>
+        Sports,
+        
+        /// <remarks/>
+        Test,
+        
+        /// <remarks/>
+        Toy,
+        
+        /// <remarks/>
+        Unknown,
+        
+        /// <remarks/>
+        Video,
+        
+        /// <remarks/>
+        VideoGames,
+        
+        /// <remarks/>
+        Watch,
+        
+        /// <remarks/>
+        Wireless,
+        
+        /// <remarks/>
+        PetProducts,
+        
+        /// <remarks/>
+        Beauty,
+        
+        /// <remarks/>
+        Grocery,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum Market {
+        
+        /// <remarks/>
+        US,
+        
+        /// <remarks/>
+        UK,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2046.0")]
+    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
@@ -675,6 +868,38 @@ namespace Belrifen.Common.com.belrifen.api.productsearch {
                 this.typeField = value;
             }
         }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum ConditionLevel {
+        
+        /// <remarks/>
+        ACCEPTABLE,
+        
+        /// <remarks/>
+        GOOD,
+        
+        /// <remarks/>
+        LIKE_NEW,
+        
+        /// <remarks/>
+        NEW,
+        
+        /// <remarks/>
+        UNKNOWN,
+        
+        /// <remarks/>
+        VERY_GOOD,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2046.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum ConditionType {
     }
 
     /// <remarks/>
