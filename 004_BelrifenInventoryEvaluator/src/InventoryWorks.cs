@@ -455,6 +455,7 @@ namespace Belrifen.InventoryEvaluator
             else if (itemLookupResult.Items.Count == 1)
             {
                 record.Item = itemLookupResult.Items[0].Clone();
+                record.IsMatched = true;
                 return record;
             }
             else
@@ -464,6 +465,7 @@ namespace Belrifen.InventoryEvaluator
                 if (item != null)
                 {
                     record.Item = item.Clone();
+                    record.IsMatched = true;
                     return record;
                 }
                 else

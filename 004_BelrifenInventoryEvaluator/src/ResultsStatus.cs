@@ -17,6 +17,6 @@ namespace Belrifen.InventoryEvaluator
         public decimal LowestPriceStandardDeviation { get; set; }
         public decimal SalesRankStandardDeviatio { get; set; }
         public string TimeStamp { get; set; }
-        public NotFoundItems NotFoundItems { get; set; }
+        public NotFoundItems NotFoundItems { get; set; } = new NotFoundItems();
     }
 }
