@@ -10,7 +10,305 @@ namespace MelneNix.bridge3 {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ClientTblDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnuser_name;
+            
+            private global::System.Data.DataColumn columnuser_password;
+            
+            private global::System.Data.DataColumn columnuser_email;
+            
+            private global::System.Data.DataColumn columnfirst_name;
+            
+            private global::System.Data.DataColumn columnlast_name;
+            
+            private global::System.Data.DataColumn columnregistration_date;
+            
+            private global::System.Data.DataColumn columnuser_address_line1;
+            
+            private global::System.Data.DataColumn columnuser_address_line2;
+            
+            private global::System.Data.DataColumn columnuser_address_city;
+            
+            private global::System.Data.DataColumn columnuser_address_state;
+            
+            private global::System.Data.DataColumn columnuser_address_zip;
+            
+            private global::System.Data.DataColumn columnuser_address_country;
+            
+            private global::System.Data.DataColumn columnuser_phone_number;
+            
+            private global::System.Data.DataColumn columnaccount_type;
+            
+            private global::System.Data.DataColumn columnaccount_status;
+            
+            private global::System.Data.DataColumn columnregistration_ip;
+            
+            private global::System.Data.DataColumn columnregistered_device_id;
+            
+            private global::System.Data.DataColumn columnsecurity_key;
+            
+            private global::System.Data.DataColumn columncoupon_code;
+            
+            private global::System.Data.DataColumn columnreferrer_email;
+            
+            private global::System.Data.DataColumn columnwaiting_to_start_trial;
+            
+            private global::System.Data.DataColumn columnemail_verified;
+            
+            private global::System.Data.DataColumn columnsubscription_charge_date;
+            
+            private global::System.Data.DataColumn columnpda;
+            
+            private global::System.Data.DataColumn columnpdaOther;
+            
+            private global::System.Data.DataColumn columnscanner;
+            
+            private global::System.Data.DataColumn columnscannerOther;
+            
+            private global::System.Data.DataColumn columndevice_quantity;
+            
+            private global::System.Data.DataColumn columnisInTrial;
+            
+            private global::System.Data.DataColumn columnupdate_path;
+            
+            private global::System.Data.DataColumn columnpaidReferral;
+            
+            private global::System.Data.DataColumn columnliability_agreement_flag;
+            
+            private global::System.Data.DataColumn columnbeta_tester_flag;
+            
+            private global::System.Data.DataColumn columnforce_install_flag;
+            
+            private global::System.Data.DataColumn columnbillingMethod;
+            
+            private global::System.Data.DataColumn columnbillingFrequency;
+            
+            private global::System.Data.DataColumn columnbillingAmount;
+            
+            private global::System.Data.DataColumn columnbillingAddress1;
+            
+            private global::System.Data.DataColumn columnbillingAddress2;
+            
+            private global::System.Data.DataColumn columnbillingCity;
+            
+            private global::System.Data.DataColumn columnbillingState;
+            
+            private global::System.Data.DataColumn columnbillingZip;
+            
+            private global::System.Data.DataColumn columnlastfour;
+            
+            private global::System.Data.DataColumn columnexpDate;
+            
+            private global::System.Data.DataColumn columncardHolderName;
+            
+            private global::System.Data.DataColumn columnsalesContact;
+            
+            private global::System.Data.DataColumn columncreditCard;
+            
+            private global::System.Data.DataColumn columnserviceLevel;
+            
+            private global::System.Data.DataColumn columnbillingCountry;
+            
+            private global::System.Data.DataColumn columnus_market_flag;
+            
+            private global::System.Data.DataColumn columnuk_market_flag;
+            
+            private global::System.Data.DataColumn columnca_market_flag;
+            
+            private global::System.Data.DataColumn columnfr_market_flag;
+            
+            private global::System.Data.DataColumn columnde_market_flag;
+            
+            private global::System.Data.DataColumn columnjp_market_flag;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ClientTblDataTable() {
+                this.TableName = "ClientTbl";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ClientTblDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn user_nameColumn {
+                get {
+                    return this.columnuser_name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn user_passwordColumn {
+                get {
+                    return this.columnuser_password;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn user_emailColumn {
+                get {
+                    return this.columnuser_email;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn first_nameColumn {
+                get {
+                    return this.columnfirst_name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn last_nameColumn {
+                get {
+                    return this.columnlast_name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn registration_dateColumn {
+                get {
+                    return this.columnregistration_date;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn user_address_line1Column {
+                get {
+                    return this.columnuser_address_line1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn user_address_line2Column {
+                get {
+                    return this.columnuser_address_line2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn user_address_cityColumn {
+                get {
+                    return this.columnuser_address_city;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn user_address_stateColumn {
+                get {
+                    return this.columnuser_address_state;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn user_address_zipColumn {
+                get {
+                    return this.columnuser_address_zip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn user_address_countryColumn {
+                get {
+                    return this.columnuser_address_country;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn user_phone_numberColumn {
+                get {
+                    return this.columnuser_phone_number;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn account_typeColumn {
+                get {
+                    return this.columnaccount_type;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn account_statusColumn {
+                get {
+                    return this.columnaccount_status;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn registration_ipColumn {
+                get {
+                    return this.columnregistration_ip;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn registered_device_idColumn {
+                get {
+                    return this.columnregistered_device_id;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn security_keyColumn {
+                get {
+                    return this.columnsecurity_key;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn coupon_codeColumn {
+                get {
+                    return this.columncoupon_code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn referrer_emailColumn {
+                get {
+                    return this.columnreferrer_email;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn waiting_to_start_trialColumn {
+                get {
+                    return this.columnwaiting_to_start_trial;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn email_verifiedColumn {
+                get {
+                    return this.columnemail_verified;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn subscription_charge_dateColumn {

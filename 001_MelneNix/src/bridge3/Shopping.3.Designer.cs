@@ -8,7 +8,46 @@ namespace MelneNix.bridge3 {
     ///</summary>
     public partial class Shopping : DataSet {
         
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class DBRequestTblDataTable : DataTable, System.Collections.IEnumerable {
+            
+            private DataColumn columnid;
+            
+            private DataColumn columnuser_name;
+            
+            private DataColumn columntime_stamp;
+            
+            private DataColumn columndata_ready_flag;
+            
+            private DataColumn columnstatus;
+            
+            private DataColumn columnuser_cancelled;
+            
+            private DataColumn columnclient_status;
+            
+            private DataColumn columnzip_url;
+            
+            private DataColumn columnregistered_device_id;
+            
+            private DataColumn columnmarket_name;
+            
+            private DataColumn columnip;
+            
+            private DBRequestTblRowChangeEventHandler ca;
+            
+            private DBRequestTblRowChangeEventHandler cb;
+            
+            private DBRequestTblRowChangeEventHandler cc;
+            
+            private DBRequestTblRowChangeEventHandler cd;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DBRequestTblDataTable() {
+                this.TableName = "DBRequestTbl";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DBRequestTblDataTable(DataTable table) {

@@ -2,9 +2,6 @@ namespace MelneNix.bridge3 {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("Shopping")]
     public partial class Shopping : global::System.Data.DataSet {
 		
 		/// <summary>

@@ -1308,7 +1308,8 @@ namespace MelneNix {
         CA = 2,
         DE = 3,
         FR = 4,
-        JP = 5
+        JP = 5,
+        NA = 6
     };
 
     /// <summary>
