@@ -1302,6 +1302,8 @@ namespace MelneNix
         public search_type_result determine_search_type_and_format_search_term(string data, bool ean_to_isbn_private_store_flag)
         {
             search_type_result result = new search_type_result();
+            // Unless a case below reads data as a code, it is searched as a title.
+            result.search_term = data;
             try
             {
                 switch (data.Length)
@@ -1329,7 +1331,7 @@ namespace MelneNix
                             }
                             catch
                             {
-                                // A failed parse leaves result at its defaults.
+                                // A failed parse leaves result as a title search for data.
                                 break;
                             }
                         }
@@ -1717,7 +1719,7 @@ namespace MelneNix
                         result.search_operation = operation_code.FOUND;
                         mresult.bsr_list.Add(result);
                         //Search below and above for more results
-                        for (int i = ((int)middle_point) - 1; i > 0; i--)
+                        for (int i = ((int)middle_point) - 1; i >= 0; i--)
                         {
                             barcode_search_result temp_result = get_record_by_file_possition(i, _market, _barcode_type, br, original_data, _db_location);
                             ulong temp_barcode = 0L;
