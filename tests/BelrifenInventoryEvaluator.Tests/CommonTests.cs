@@ -54,5 +54,11 @@ namespace Belrifen.Tests
             Assert.Equal("036000291452", increment_upc("036000291445"));
             Assert.Equal("B0000000A0", increment_asin("b00000009z"));
         }
+
+        [Fact]
+        public void Bridge3Constructs()
+        {
+            new Belrifen.Common.com.belrifen.bridge3.bridge3().Dispose();
+        }
     }
 }

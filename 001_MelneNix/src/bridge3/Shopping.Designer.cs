@@ -43,6 +43,14 @@ namespace MelneNix.bridge3 {
         
         private DBRequestTblDataTable tableDBRequestTbl;
         
+        private HardwareDataTable tableHardware;
+        
+        private HardwareHistoryDataTable tableHardwareHistory;
+        
+        private PriceProfileDataTable tablePriceProfile;
+        
+        private PriceProfileRangeDataTable tablePriceProfileRange;
+        
         private global::System.Data.DataRelation relationFK_InvoiceItemTbl_InvoiceTbl;
         
         private global::System.Data.DataRelation relationFK_Product_ProductCategory;
@@ -178,6 +186,34 @@ namespace MelneNix.bridge3 {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public HardwareDataTable Hardware {
+            get {
+                return this.tableHardware;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public HardwareHistoryDataTable HardwareHistory {
+            get {
+                return this.tableHardwareHistory;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PriceProfileDataTable PriceProfile {
+            get {
+                return this.tablePriceProfile;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PriceProfileRangeDataTable PriceProfileRange {
+            get {
+                return this.tablePriceProfileRange;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -279,6 +315,18 @@ namespace MelneNix.bridge3 {
                 }
                 if ((ds.Tables["DBRequestTbl"] != null)) {
                     base.Tables.Add(new DBRequestTblDataTable(ds.Tables["DBRequestTbl"]));
+                }
+                if ((ds.Tables["Hardware"] != null)) {
+                    base.Tables.Add(new HardwareDataTable(ds.Tables["Hardware"]));
+                }
+                if ((ds.Tables["HardwareHistory"] != null)) {
+                    base.Tables.Add(new HardwareHistoryDataTable(ds.Tables["HardwareHistory"]));
+                }
+                if ((ds.Tables["PriceProfile"] != null)) {
+                    base.Tables.Add(new PriceProfileDataTable(ds.Tables["PriceProfile"]));
+                }
+                if ((ds.Tables["PriceProfileRange"] != null)) {
+                    base.Tables.Add(new PriceProfileRangeDataTable(ds.Tables["PriceProfileRange"]));
                 }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
@@ -406,6 +454,30 @@ namespace MelneNix.bridge3 {
                     this.tableDBRequestTbl.InitVars();
                 }
             }
+            this.tableHardware = ((HardwareDataTable)(base.Tables["Hardware"]));
+            if ((initTable == true)) {
+                if ((this.tableHardware != null)) {
+                    this.tableHardware.InitVars();
+                }
+            }
+            this.tableHardwareHistory = ((HardwareHistoryDataTable)(base.Tables["HardwareHistory"]));
+            if ((initTable == true)) {
+                if ((this.tableHardwareHistory != null)) {
+                    this.tableHardwareHistory.InitVars();
+                }
+            }
+            this.tablePriceProfile = ((PriceProfileDataTable)(base.Tables["PriceProfile"]));
+            if ((initTable == true)) {
+                if ((this.tablePriceProfile != null)) {
+                    this.tablePriceProfile.InitVars();
+                }
+            }
+            this.tablePriceProfileRange = ((PriceProfileRangeDataTable)(base.Tables["PriceProfileRange"]));
+            if ((initTable == true)) {
+                if ((this.tablePriceProfileRange != null)) {
+                    this.tablePriceProfileRange.InitVars();
+                }
+            }
             this.relationFK_InvoiceItemTbl_InvoiceTbl = this.Relations["FK_InvoiceItemTbl_InvoiceTbl"];
             this.relationFK_Product_ProductCategory = this.Relations["FK_Product_ProductCategory"];
             this.relationProduct_ProductRelation = this.Relations["Product_ProductRelation"];
@@ -452,6 +524,14 @@ namespace MelneNix.bridge3 {
             base.Tables.Add(this.tablecdr);
             this.tableDBRequestTbl = new DBRequestTblDataTable();
             base.Tables.Add(this.tableDBRequestTbl);
+            this.tableHardware = new HardwareDataTable();
+            base.Tables.Add(this.tableHardware);
+            this.tableHardwareHistory = new HardwareHistoryDataTable();
+            base.Tables.Add(this.tableHardwareHistory);
+            this.tablePriceProfile = new PriceProfileDataTable();
+            base.Tables.Add(this.tablePriceProfile);
+            this.tablePriceProfileRange = new PriceProfileRangeDataTable();
+            base.Tables.Add(this.tablePriceProfileRange);
             global::System.Data.ForeignKeyConstraint fkc;
             fkc = new global::System.Data.ForeignKeyConstraint("FK_InvoiceItemTbl_InvoiceTbl", new global::System.Data.DataColumn[] {
                         this.tableInvoiceTbl.invoiceIDColumn}, new global::System.Data.DataColumn[] {
@@ -559,6 +639,26 @@ namespace MelneNix.bridge3 {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeDBRequestTbl() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeHardware() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeHardwareHistory() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializePriceProfile() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializePriceProfileRange() {
             return false;
         }
         

@@ -4,6 +4,7 @@ namespace Belrifen.Common.com.belrifen.bridge3 {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using Shopping = global::MelneNix.bridge3.Shopping;
 
     public partial class bridge3 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
@@ -65,13 +66,13 @@ namespace Belrifen.Common.com.belrifen.bridge3 {
         }
         
         [SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/SelectDeviceRegistrationTable", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        public Belrifen.Common.com.belrifen.bridge3.Shopping.DeviceRegistrationTblDataTable SelectDeviceRegistrationTable(string sessionHash, string userName) {
+        public Shopping.DeviceRegistrationTblDataTable SelectDeviceRegistrationTable(string sessionHash, string userName) {
             // The returned table is cast directly from element zero, so a response whose shape
             // does not match the typed table fails here with an invalid cast.
             object[] results = this.Invoke("SelectDeviceRegistrationTable", new object[] {
                         sessionHash,
                         userName});
-            return ((Belrifen.Common.com.belrifen.bridge3.Shopping.DeviceRegistrationTblDataTable)(results[0]));
+            return ((Shopping.DeviceRegistrationTblDataTable)(results[0]));
         }
         
         public void SelectDeviceRegistrationTableAsync(string sessionHash, string userName) {
@@ -95,13 +96,13 @@ namespace Belrifen.Common.com.belrifen.bridge3 {
         }
         
         [SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/SelectDeviceRegistrationTableByID", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        public Belrifen.Common.com.belrifen.bridge3.Shopping.DeviceRegistrationTblDataTable SelectDeviceRegistrationTableByID(string sessionHash, int id) {
+        public Shopping.DeviceRegistrationTblDataTable SelectDeviceRegistrationTableByID(string sessionHash, int id) {
             // The id travels as an int in the SOAP body, unlike the other lookups which send
             // strings.
             object[] results = this.Invoke("SelectDeviceRegistrationTableByID", new object[] {
                         sessionHash,
                         id});
-            return ((Belrifen.Common.com.belrifen.bridge3.Shopping.DeviceRegistrationTblDataTable)(results[0]));
+            return ((Shopping.DeviceRegistrationTblDataTable)(results[0]));
         }
 
         public void SelectDeviceRegistrationTableByIDAsync(string sessionHash, int id) {
@@ -125,13 +126,13 @@ namespace Belrifen.Common.com.belrifen.bridge3 {
         }
         
         [SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/SelectDeviceRegistrationTableBysearch", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        public Belrifen.Common.com.belrifen.bridge3.Shopping.DeviceRegistrationTblDataTable SelectDeviceRegistrationTableBysearch(string sessionHash, string search) {
+        public Shopping.DeviceRegistrationTblDataTable SelectDeviceRegistrationTableBysearch(string sessionHash, string search) {
             // The search text is passed through as given; any matching rules are applied by the
             // service.
             object[] results = this.Invoke("SelectDeviceRegistrationTableBysearch", new object[] {
                         sessionHash,
                         search});
-            return ((Belrifen.Common.com.belrifen.bridge3.Shopping.DeviceRegistrationTblDataTable)(results[0]));
+            return ((Shopping.DeviceRegistrationTblDataTable)(results[0]));
         }
         
         public void SelectDeviceRegistrationTableBysearchAsync(string sessionHash, string search) {

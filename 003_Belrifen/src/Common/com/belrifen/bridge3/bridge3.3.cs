@@ -5,6 +5,10 @@ namespace Belrifen.Common.com.belrifen.bridge3 {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.Data;
+    using Shopping = global::MelneNix.bridge3.Shopping;
+    using InvoiceItem = global::MelneNix.bridge3.InvoiceItem;
+    using AuthorizeDotNetRequest = global::MelneNix.bridge3.AuthorizeDotNetRequest;
+    using AuthorizeDotNetResponse = global::MelneNix.bridge3.AuthorizeDotNetResponse;
     
     
     public partial class bridge3 : System.Web.Services.Protocols.SoapHttpClientProtocol {

@@ -1,4 +1,9 @@
 namespace Belrifen.Common.com.belrifen.bridge3 {
+    using Request = global::MelneNix.bridge3.Request;
+    using Response = global::MelneNix.bridge3.Response;
+    using Shopping = global::MelneNix.bridge3.Shopping;
+    
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -796,6 +801,626 @@ namespace Belrifen.Common.com.belrifen.bridge3 {
                         adminUserName,
                         adminPassword,
                         userName}, this.AuthenticateClientUsingAdminOperationCompleted, userState);
+        }
+        
+        private void OnAuthenticateClientUsingAdminOperationCompleted(object arg) {
+            if ((this.AuthenticateClientUsingAdminCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AuthenticateClientUsingAdminCompleted(this, new AuthenticateClientUsingAdminCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/CreateClient", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool CreateClient(string sessionHash, string userName, string password, string firstName, string lastName, string email, string addressLine1, string addressLine2, string addressCity, string addressState, string addressZip, string addressCountry, string phoneNumber, string couponCode, string referrerEmail, string accountType, string pda, string pdaOther, string scanner, string scannerOther) {
+            object[] results = this.Invoke("CreateClient", new object[] {
+                        sessionHash,
+                        userName,
+                        password,
+                        firstName,
+                        lastName,
+                        email,
+                        addressLine1,
+                        addressLine2,
+                        addressCity,
+                        addressState,
+                        addressZip,
+                        addressCountry,
+                        phoneNumber,
+                        couponCode,
+                        referrerEmail,
+                        accountType,
+                        pda,
+                        pdaOther,
+                        scanner,
+                        scannerOther});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CreateClientAsync(string sessionHash, string userName, string password, string firstName, string lastName, string email, string addressLine1, string addressLine2, string addressCity, string addressState, string addressZip, string addressCountry, string phoneNumber, string couponCode, string referrerEmail, string accountType, string pda, string pdaOther, string scanner, string scannerOther) {
+            this.CreateClientAsync(sessionHash, userName, password, firstName, lastName, email, addressLine1, addressLine2, addressCity, addressState, addressZip, addressCountry, phoneNumber, couponCode, referrerEmail, accountType, pda, pdaOther, scanner, scannerOther, null);
+        }
+        
+        /// <remarks/>
+        public void CreateClientAsync(string sessionHash, string userName, string password, string firstName, string lastName, string email, string addressLine1, string addressLine2, string addressCity, string addressState, string addressZip, string addressCountry, string phoneNumber, string couponCode, string referrerEmail, string accountType, string pda, string pdaOther, string scanner, string scannerOther, object userState) {
+            if ((this.CreateClientOperationCompleted == null)) {
+                this.CreateClientOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateClientOperationCompleted);
+            }
+            this.InvokeAsync("CreateClient", new object[] {
+                        sessionHash,
+                        userName,
+                        password,
+                        firstName,
+                        lastName,
+                        email,
+                        addressLine1,
+                        addressLine2,
+                        addressCity,
+                        addressState,
+                        addressZip,
+                        addressCountry,
+                        phoneNumber,
+                        couponCode,
+                        referrerEmail,
+                        accountType,
+                        pda,
+                        pdaOther,
+                        scanner,
+                        scannerOther}, this.CreateClientOperationCompleted, userState);
+        }
+        
+        private void OnCreateClientOperationCompleted(object arg) {
+            if ((this.CreateClientCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateClientCompleted(this, new CreateClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/GetClientRowIdBase36", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetClientRowIdBase36(string sessionHash, string userName) {
+            object[] results = this.Invoke("GetClientRowIdBase36", new object[] {
+                        sessionHash,
+                        userName});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetClientRowIdBase36Async(string sessionHash, string userName) {
+            this.GetClientRowIdBase36Async(sessionHash, userName, null);
+        }
+        
+        /// <remarks/>
+        public void GetClientRowIdBase36Async(string sessionHash, string userName, object userState) {
+            if ((this.GetClientRowIdBase36OperationCompleted == null)) {
+                this.GetClientRowIdBase36OperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetClientRowIdBase36OperationCompleted);
+            }
+            this.InvokeAsync("GetClientRowIdBase36", new object[] {
+                        sessionHash,
+                        userName}, this.GetClientRowIdBase36OperationCompleted, userState);
+        }
+        
+        private void OnGetClientRowIdBase36OperationCompleted(object arg) {
+            if ((this.GetClientRowIdBase36Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetClientRowIdBase36Completed(this, new GetClientRowIdBase36CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/GetDeviceRowIdBase36", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetDeviceRowIdBase36(string sessionHash, string deviceId) {
+            object[] results = this.Invoke("GetDeviceRowIdBase36", new object[] {
+                        sessionHash,
+                        deviceId});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetDeviceRowIdBase36Async(string sessionHash, string deviceId) {
+            this.GetDeviceRowIdBase36Async(sessionHash, deviceId, null);
+        }
+        
+        /// <remarks/>
+        public void GetDeviceRowIdBase36Async(string sessionHash, string deviceId, object userState) {
+            if ((this.GetDeviceRowIdBase36OperationCompleted == null)) {
+                this.GetDeviceRowIdBase36OperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDeviceRowIdBase36OperationCompleted);
+            }
+            this.InvokeAsync("GetDeviceRowIdBase36", new object[] {
+                        sessionHash,
+                        deviceId}, this.GetDeviceRowIdBase36OperationCompleted, userState);
+        }
+        
+        private void OnGetDeviceRowIdBase36OperationCompleted(object arg) {
+            if ((this.GetDeviceRowIdBase36Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetDeviceRowIdBase36Completed(this, new GetDeviceRowIdBase36CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/SendPasswordResetEmail", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool SendPasswordResetEmail(string hostUrl, string userName) {
+            object[] results = this.Invoke("SendPasswordResetEmail", new object[] {
+                        hostUrl,
+                        userName});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void SendPasswordResetEmailAsync(string hostUrl, string userName) {
+            this.SendPasswordResetEmailAsync(hostUrl, userName, null);
+        }
+        
+        /// <remarks/>
+        public void SendPasswordResetEmailAsync(string hostUrl, string userName, object userState) {
+            if ((this.SendPasswordResetEmailOperationCompleted == null)) {
+                this.SendPasswordResetEmailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSendPasswordResetEmailOperationCompleted);
+            }
+            this.InvokeAsync("SendPasswordResetEmail", new object[] {
+                        hostUrl,
+                        userName}, this.SendPasswordResetEmailOperationCompleted, userState);
+        }
+        
+        private void OnSendPasswordResetEmailOperationCompleted(object arg) {
+            if ((this.SendPasswordResetEmailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SendPasswordResetEmailCompleted(this, new SendPasswordResetEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/IsPasswordResetTokenValid", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool IsPasswordResetTokenValid(string token) {
+            object[] results = this.Invoke("IsPasswordResetTokenValid", new object[] {
+                        token});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void IsPasswordResetTokenValidAsync(string token) {
+            this.IsPasswordResetTokenValidAsync(token, null);
+        }
+        
+        /// <remarks/>
+        public void IsPasswordResetTokenValidAsync(string token, object userState) {
+            if ((this.IsPasswordResetTokenValidOperationCompleted == null)) {
+                this.IsPasswordResetTokenValidOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIsPasswordResetTokenValidOperationCompleted);
+            }
+            this.InvokeAsync("IsPasswordResetTokenValid", new object[] {
+                        token}, this.IsPasswordResetTokenValidOperationCompleted, userState);
+        }
+        
+        private void OnIsPasswordResetTokenValidOperationCompleted(object arg) {
+            if ((this.IsPasswordResetTokenValidCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.IsPasswordResetTokenValidCompleted(this, new IsPasswordResetTokenValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/ResetPassword", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool ResetPassword(string token, string newPassword) {
+            object[] results = this.Invoke("ResetPassword", new object[] {
+                        token,
+                        newPassword});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ResetPasswordAsync(string token, string newPassword) {
+            this.ResetPasswordAsync(token, newPassword, null);
+        }
+        
+        /// <remarks/>
+        public void ResetPasswordAsync(string token, string newPassword, object userState) {
+            if ((this.ResetPasswordOperationCompleted == null)) {
+                this.ResetPasswordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnResetPasswordOperationCompleted);
+            }
+            this.InvokeAsync("ResetPassword", new object[] {
+                        token,
+                        newPassword}, this.ResetPasswordOperationCompleted, userState);
+        }
+        
+        private void OnResetPasswordOperationCompleted(object arg) {
+            if ((this.ResetPasswordCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ResetPasswordCompleted(this, new ResetPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/ChangePassword", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool ChangePassword(string sessionHash, string oldPassword, string newPassword) {
+            object[] results = this.Invoke("ChangePassword", new object[] {
+                        sessionHash,
+                        oldPassword,
+                        newPassword});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ChangePasswordAsync(string sessionHash, string oldPassword, string newPassword) {
+            this.ChangePasswordAsync(sessionHash, oldPassword, newPassword, null);
+        }
+        
+        /// <remarks/>
+        public void ChangePasswordAsync(string sessionHash, string oldPassword, string newPassword, object userState) {
+            if ((this.ChangePasswordOperationCompleted == null)) {
+                this.ChangePasswordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnChangePasswordOperationCompleted);
+            }
+            this.InvokeAsync("ChangePassword", new object[] {
+                        sessionHash,
+                        oldPassword,
+                        newPassword}, this.ChangePasswordOperationCompleted, userState);
+        }
+        
+        private void OnChangePasswordOperationCompleted(object arg) {
+            if ((this.ChangePasswordCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ChangePasswordCompleted(this, new ChangePasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/DeleteClientAccount", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool DeleteClientAccount(string sessionHash, string userName) {
+            object[] results = this.Invoke("DeleteClientAccount", new object[] {
+                        sessionHash,
+                        userName});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void DeleteClientAccountAsync(string sessionHash, string userName) {
+            this.DeleteClientAccountAsync(sessionHash, userName, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteClientAccountAsync(string sessionHash, string userName, object userState) {
+            if ((this.DeleteClientAccountOperationCompleted == null)) {
+                this.DeleteClientAccountOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteClientAccountOperationCompleted);
+            }
+            this.InvokeAsync("DeleteClientAccount", new object[] {
+                        sessionHash,
+                        userName}, this.DeleteClientAccountOperationCompleted, userState);
+        }
+        
+        private void OnDeleteClientAccountOperationCompleted(object arg) {
+            if ((this.DeleteClientAccountCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteClientAccountCompleted(this, new DeleteClientAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/AuthenticateDevice", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AuthenticateDevice(string deviceId, string purpose) {
+            object[] results = this.Invoke("AuthenticateDevice", new object[] {
+                        deviceId,
+                        purpose});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void AuthenticateDeviceAsync(string deviceId, string purpose) {
+            this.AuthenticateDeviceAsync(deviceId, purpose, null);
+        }
+        
+        /// <remarks/>
+        public void AuthenticateDeviceAsync(string deviceId, string purpose, object userState) {
+            if ((this.AuthenticateDeviceOperationCompleted == null)) {
+                this.AuthenticateDeviceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAuthenticateDeviceOperationCompleted);
+            }
+            this.InvokeAsync("AuthenticateDevice", new object[] {
+                        deviceId,
+                        purpose}, this.AuthenticateDeviceOperationCompleted, userState);
+        }
+        
+        private void OnAuthenticateDeviceOperationCompleted(object arg) {
+            if ((this.AuthenticateDeviceCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AuthenticateDeviceCompleted(this, new AuthenticateDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/IsSessionHashValid", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool IsSessionHashValid(string sessionHash) {
+            object[] results = this.Invoke("IsSessionHashValid", new object[] {
+                        sessionHash});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void IsSessionHashValidAsync(string sessionHash) {
+            this.IsSessionHashValidAsync(sessionHash, null);
+        }
+        
+        /// <remarks/>
+        public void IsSessionHashValidAsync(string sessionHash, object userState) {
+            if ((this.IsSessionHashValidOperationCompleted == null)) {
+                this.IsSessionHashValidOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIsSessionHashValidOperationCompleted);
+            }
+            this.InvokeAsync("IsSessionHashValid", new object[] {
+                        sessionHash}, this.IsSessionHashValidOperationCompleted, userState);
+        }
+        
+        private void OnIsSessionHashValidOperationCompleted(object arg) {
+            if ((this.IsSessionHashValidCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.IsSessionHashValidCompleted(this, new IsSessionHashValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/IsSessionHashValidAdmin", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool IsSessionHashValidAdmin(string sessionHash) {
+            object[] results = this.Invoke("IsSessionHashValidAdmin", new object[] {
+                        sessionHash});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void IsSessionHashValidAdminAsync(string sessionHash) {
+            this.IsSessionHashValidAdminAsync(sessionHash, null);
+        }
+        
+        /// <remarks/>
+        public void IsSessionHashValidAdminAsync(string sessionHash, object userState) {
+            if ((this.IsSessionHashValidAdminOperationCompleted == null)) {
+                this.IsSessionHashValidAdminOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIsSessionHashValidAdminOperationCompleted);
+            }
+            this.InvokeAsync("IsSessionHashValidAdmin", new object[] {
+                        sessionHash}, this.IsSessionHashValidAdminOperationCompleted, userState);
+        }
+        
+        private void OnIsSessionHashValidAdminOperationCompleted(object arg) {
+            if ((this.IsSessionHashValidAdminCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.IsSessionHashValidAdminCompleted(this, new IsSessionHashValidAdminCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/EncryptCredentials", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string EncryptCredentials(string securityKey1, string securityKey2, string userName, string userPass, string amazonEmail, string amazonPassword, string amazonSellerId) {
+            object[] results = this.Invoke("EncryptCredentials", new object[] {
+                        securityKey1,
+                        securityKey2,
+                        userName,
+                        userPass,
+                        amazonEmail,
+                        amazonPassword,
+                        amazonSellerId});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void EncryptCredentialsAsync(string securityKey1, string securityKey2, string userName, string userPass, string amazonEmail, string amazonPassword, string amazonSellerId) {
+            this.EncryptCredentialsAsync(securityKey1, securityKey2, userName, userPass, amazonEmail, amazonPassword, amazonSellerId, null);
+        }
+        
+        /// <remarks/>
+        public void EncryptCredentialsAsync(string securityKey1, string securityKey2, string userName, string userPass, string amazonEmail, string amazonPassword, string amazonSellerId, object userState) {
+            if ((this.EncryptCredentialsOperationCompleted == null)) {
+                this.EncryptCredentialsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEncryptCredentialsOperationCompleted);
+            }
+            this.InvokeAsync("EncryptCredentials", new object[] {
+                        securityKey1,
+                        securityKey2,
+                        userName,
+                        userPass,
+                        amazonEmail,
+                        amazonPassword,
+                        amazonSellerId}, this.EncryptCredentialsOperationCompleted, userState);
+        }
+        
+        private void OnEncryptCredentialsOperationCompleted(object arg) {
+            if ((this.EncryptCredentialsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.EncryptCredentialsCompleted(this, new EncryptCredentialsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/DecryptCredentials", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void DecryptCredentials(string securityKey1, string securityKey2, string message, ref string userName, ref string userPass, ref string amazonEmail, ref string amazonPassword, ref string amazonSellerId) {
+            object[] results = this.Invoke("DecryptCredentials", new object[] {
+                        securityKey1,
+                        securityKey2,
+                        message,
+                        userName,
+                        userPass,
+                        amazonEmail,
+                        amazonPassword,
+                        amazonSellerId});
+            userName = ((string)(results[0]));
+            userPass = ((string)(results[1]));
+            amazonEmail = ((string)(results[2]));
+            amazonPassword = ((string)(results[3]));
+            amazonSellerId = ((string)(results[4]));
+        }
+        
+        /// <remarks/>
+        public void DecryptCredentialsAsync(string securityKey1, string securityKey2, string message, string userName, string userPass, string amazonEmail, string amazonPassword, string amazonSellerId) {
+            this.DecryptCredentialsAsync(securityKey1, securityKey2, message, userName, userPass, amazonEmail, amazonPassword, amazonSellerId, null);
+        }
+        
+        /// <remarks/>
+        public void DecryptCredentialsAsync(string securityKey1, string securityKey2, string message, string userName, string userPass, string amazonEmail, string amazonPassword, string amazonSellerId, object userState) {
+            if ((this.DecryptCredentialsOperationCompleted == null)) {
+                this.DecryptCredentialsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDecryptCredentialsOperationCompleted);
+            }
+            this.InvokeAsync("DecryptCredentials", new object[] {
+                        securityKey1,
+                        securityKey2,
+                        message,
+                        userName,
+                        userPass,
+                        amazonEmail,
+                        amazonPassword,
+                        amazonSellerId}, this.DecryptCredentialsOperationCompleted, userState);
+        }
+        
+        private void OnDecryptCredentialsOperationCompleted(object arg) {
+            if ((this.DecryptCredentialsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DecryptCredentialsCompleted(this, new DecryptCredentialsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/GetSecurityKey", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetSecurityKey(string deviceId) {
+            object[] results = this.Invoke("GetSecurityKey", new object[] {
+                        deviceId});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetSecurityKeyAsync(string deviceId) {
+            this.GetSecurityKeyAsync(deviceId, null);
+        }
+        
+        /// <remarks/>
+        public void GetSecurityKeyAsync(string deviceId, object userState) {
+            if ((this.GetSecurityKeyOperationCompleted == null)) {
+                this.GetSecurityKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSecurityKeyOperationCompleted);
+            }
+            this.InvokeAsync("GetSecurityKey", new object[] {
+                        deviceId}, this.GetSecurityKeyOperationCompleted, userState);
+        }
+        
+        private void OnGetSecurityKeyOperationCompleted(object arg) {
+            if ((this.GetSecurityKeyCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSecurityKeyCompleted(this, new GetSecurityKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/IsDeviceValid", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool IsDeviceValid(string deviceId) {
+            object[] results = this.Invoke("IsDeviceValid", new object[] {
+                        deviceId});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void IsDeviceValidAsync(string deviceId) {
+            this.IsDeviceValidAsync(deviceId, null);
+        }
+        
+        /// <remarks/>
+        public void IsDeviceValidAsync(string deviceId, object userState) {
+            if ((this.IsDeviceValidOperationCompleted == null)) {
+                this.IsDeviceValidOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIsDeviceValidOperationCompleted);
+            }
+            this.InvokeAsync("IsDeviceValid", new object[] {
+                        deviceId}, this.IsDeviceValidOperationCompleted, userState);
+        }
+        
+        private void OnIsDeviceValidOperationCompleted(object arg) {
+            if ((this.IsDeviceValidCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.IsDeviceValidCompleted(this, new IsDeviceValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/UpdateDeviceRegistrationTable", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int UpdateDeviceRegistrationTable(string sessionHash, Shopping.DeviceRegistrationTblDataTable deviceRegistrationTable) {
+            object[] results = this.Invoke("UpdateDeviceRegistrationTable", new object[] {
+                        sessionHash,
+                        deviceRegistrationTable});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void UpdateDeviceRegistrationTableAsync(string sessionHash, Shopping.DeviceRegistrationTblDataTable deviceRegistrationTable) {
+            this.UpdateDeviceRegistrationTableAsync(sessionHash, deviceRegistrationTable, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateDeviceRegistrationTableAsync(string sessionHash, Shopping.DeviceRegistrationTblDataTable deviceRegistrationTable, object userState) {
+            if ((this.UpdateDeviceRegistrationTableOperationCompleted == null)) {
+                this.UpdateDeviceRegistrationTableOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateDeviceRegistrationTableOperationCompleted);
+            }
+            this.InvokeAsync("UpdateDeviceRegistrationTable", new object[] {
+                        sessionHash,
+                        deviceRegistrationTable}, this.UpdateDeviceRegistrationTableOperationCompleted, userState);
+        }
+        
+        private void OnUpdateDeviceRegistrationTableOperationCompleted(object arg) {
+            if ((this.UpdateDeviceRegistrationTableCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateDeviceRegistrationTableCompleted(this, new UpdateDeviceRegistrationTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/RegisterDevice", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string RegisterDevice(string sessionHash, string deviceId, string deviceType, string softwareVersion) {
+            object[] results = this.Invoke("RegisterDevice", new object[] {
+                        sessionHash,
+                        deviceId,
+                        deviceType,
+                        softwareVersion});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void RegisterDeviceAsync(string sessionHash, string deviceId, string deviceType, string softwareVersion) {
+            this.RegisterDeviceAsync(sessionHash, deviceId, deviceType, softwareVersion, null);
+        }
+        
+        /// <remarks/>
+        public void RegisterDeviceAsync(string sessionHash, string deviceId, string deviceType, string softwareVersion, object userState) {
+            if ((this.RegisterDeviceOperationCompleted == null)) {
+                this.RegisterDeviceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRegisterDeviceOperationCompleted);
+            }
+            this.InvokeAsync("RegisterDevice", new object[] {
+                        sessionHash,
+                        deviceId,
+                        deviceType,
+                        softwareVersion}, this.RegisterDeviceOperationCompleted, userState);
+        }
+        
+        private void OnRegisterDeviceOperationCompleted(object arg) {
+            if ((this.RegisterDeviceCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RegisterDeviceCompleted(this, new RegisterDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/Main/UpdateDeviceInfo", RequestNamespace="https://bridge3.belrifen.com/Main", ResponseNamespace="https://bridge3.belrifen.com/Main", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UpdateDeviceInfo(string sessionHash, string deviceId, string deviceType, string softwareVersion) {
+            object[] results = this.Invoke("UpdateDeviceInfo", new object[] {
+                        sessionHash,
+                        deviceId,
+                        deviceType,
+                        softwareVersion});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void UpdateDeviceInfoAsync(string sessionHash, string deviceId, string deviceType, string softwareVersion) {
+            this.UpdateDeviceInfoAsync(sessionHash, deviceId, deviceType, softwareVersion, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateDeviceInfoAsync(string sessionHash, string deviceId, string deviceType, string softwareVersion, object userState) {
+            if ((this.UpdateDeviceInfoOperationCompleted == null)) {
+                this.UpdateDeviceInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateDeviceInfoOperationCompleted);
+            }
+            this.InvokeAsync("UpdateDeviceInfo", new object[] {
+                        sessionHash,
+                        deviceId,
+                        deviceType,
+                        softwareVersion}, this.UpdateDeviceInfoOperationCompleted, userState);
         }
     }
 }

@@ -4,6 +4,9 @@ namespace Belrifen.Common.com.belrifen.bridge3 {
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    using Shopping = global::MelneNix.bridge3.Shopping;
+    using Invoice = global::MelneNix.bridge3.Invoice;
+    using AuthorizeDotNetResponse = global::MelneNix.bridge3.AuthorizeDotNetResponse;
     
     
     /// <remarks/>
