@@ -452,6 +452,7 @@ namespace Belrifen.InventoryEvaluator
             else if (itemLookupResult.Items.Count == 1)
             {
                 record.Item = itemLookupResult.Items[0].Clone();
+                record.IsMatched = true;
                 return record;
             }
             else
@@ -461,6 +462,7 @@ namespace Belrifen.InventoryEvaluator
                 if (item != null)
                 {
                     record.Item = item.Clone();
+                    record.IsMatched = true;
                     return record;
                 }
                 else

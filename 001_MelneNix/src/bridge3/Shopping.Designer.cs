@@ -43,6 +43,14 @@ namespace MelneNix.bridge3 {
         
         private DBRequestTblDataTable tableDBRequestTbl;
         
+        private HardwareDataTable tableHardware;
+        
+        private HardwareHistoryDataTable tableHardwareHistory;
+        
+        private PriceProfileDataTable tablePriceProfile;
+        
+        private PriceProfileRangeDataTable tablePriceProfileRange;
+        
         private global::System.Data.DataRelation relationFK_InvoiceItemTbl_InvoiceTbl;
         
         private global::System.Data.DataRelation relationFK_Product_ProductCategory;
@@ -178,6 +186,34 @@ namespace MelneNix.bridge3 {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public HardwareDataTable Hardware {
+            get {
+                return this.tableHardware;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public HardwareHistoryDataTable HardwareHistory {
+            get {
+                return this.tableHardwareHistory;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PriceProfileDataTable PriceProfile {
+            get {
+                return this.tablePriceProfile;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PriceProfileRangeDataTable PriceProfileRange {
+            get {
+                return this.tablePriceProfileRange;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
             get {
                 return this._schemaSerializationMode;
@@ -279,6 +315,18 @@ namespace MelneNix.bridge3 {
                 }
                 if ((ds.Tables["DBRequestTbl"] != null)) {
                     base.Tables.Add(new DBRequestTblDataTable(ds.Tables["DBRequestTbl"]));
+                }
+                if ((ds.Tables["Hardware"] != null)) {
+                    base.Tables.Add(new HardwareDataTable(ds.Tables["Hardware"]));
+                }
+                if ((ds.Tables["HardwareHistory"] != null)) {
+                    base.Tables.Add(new HardwareHistoryDataTable(ds.Tables["HardwareHistory"]));
+                }
+                if ((ds.Tables["PriceProfile"] != null)) {
+                    base.Tables.Add(new PriceProfileDataTable(ds.Tables["PriceProfile"]));
+                }
+                if ((ds.Tables["PriceProfileRange"] != null)) {
+                    base.Tables.Add(new PriceProfileRangeDataTable(ds.Tables["PriceProfileRange"]));
                 }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
@@ -406,6 +454,30 @@ namespace MelneNix.bridge3 {
                     this.tableDBRequestTbl.InitVars();
                 }
             }
+            this.tableHardware = ((HardwareDataTable)(base.Tables["Hardware"]));
+            if ((initTable == true)) {
+                if ((this.tableHardware != null)) {
+                    this.tableHardware.InitVars();
+                }
+            }
+            this.tableHardwareHistory = ((HardwareHistoryDataTable)(base.Tables["HardwareHistory"]));
+            if ((initTable == true)) {
+                if ((this.tableHardwareHistory != null)) {
+                    this.tableHardwareHistory.InitVars();
+                }
+            }
+            this.tablePriceProfile = ((PriceProfileDataTable)(base.Tables["PriceProfile"]));
+            if ((initTable == true)) {
+                if ((this.tablePriceProfile != null)) {
+                    this.tablePriceProfile.InitVars();
+                }
+            }
+            this.tablePriceProfileRange = ((PriceProfileRangeDataTable)(base.Tables["PriceProfileRange"]));
+            if ((initTable == true)) {
+                if ((this.tablePriceProfileRange != null)) {
+                    this.tablePriceProfileRange.InitVars();
+                }
+            }
             this.relationFK_InvoiceItemTbl_InvoiceTbl = this.Relations["FK_InvoiceItemTbl_InvoiceTbl"];
             this.relationFK_Product_ProductCategory = this.Relations["FK_Product_ProductCategory"];
             this.relationProduct_ProductRelation = this.Relations["Product_ProductRelation"];
@@ -452,6 +524,14 @@ namespace MelneNix.bridge3 {
             base.Tables.Add(this.tablecdr);
             this.tableDBRequestTbl = new DBRequestTblDataTable();
             base.Tables.Add(this.tableDBRequestTbl);
+            this.tableHardware = new HardwareDataTable();
+            base.Tables.Add(this.tableHardware);
+            this.tableHardwareHistory = new HardwareHistoryDataTable();
+            base.Tables.Add(this.tableHardwareHistory);
+            this.tablePriceProfile = new PriceProfileDataTable();
+            base.Tables.Add(this.tablePriceProfile);
+            this.tablePriceProfileRange = new PriceProfileRangeDataTable();
+            base.Tables.Add(this.tablePriceProfileRange);
             global::System.Data.ForeignKeyConstraint fkc;
             fkc = new global::System.Data.ForeignKeyConstraint("FK_InvoiceItemTbl_InvoiceTbl", new global::System.Data.DataColumn[] {
                         this.tableInvoiceTbl.invoiceIDColumn}, new global::System.Data.DataColumn[] {
@@ -559,6 +639,26 @@ namespace MelneNix.bridge3 {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private bool ShouldSerializeDBRequestTbl() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeHardware() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeHardwareHistory() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializePriceProfile() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializePriceProfileRange() {
             return false;
         }
         
@@ -739,6 +839,175 @@ namespace MelneNix.bridge3 {
                 rowProductCategoryRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowProductCategoryRow);
                 return rowProductCategoryRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductCategoryRow FindByproductCategoryID(long productCategoryID) {
+                return ((ProductCategoryRow)(this.Rows.Find(new object[] {
+                            productCategoryID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                ProductCategoryDataTable cln = ((ProductCategoryDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ProductCategoryDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnproductCategoryID = base.Columns["productCategoryID"];
+                this.columntitle = base.Columns["title"];
+                this.columndescription = base.Columns["description"];
+                this.columnenabled = base.Columns["enabled"];
+                this.columnwebOrder = base.Columns["webOrder"];
+                this.columnshowOnSignUp = base.Columns["showOnSignUp"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnproductCategoryID = new global::System.Data.DataColumn("productCategoryID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnproductCategoryID);
+                this.columntitle = new global::System.Data.DataColumn("title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntitle);
+                this.columndescription = new global::System.Data.DataColumn("description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndescription);
+                this.columnenabled = new global::System.Data.DataColumn("enabled", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnenabled);
+                this.columnwebOrder = new global::System.Data.DataColumn("webOrder", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnwebOrder);
+                this.columnshowOnSignUp = new global::System.Data.DataColumn("showOnSignUp", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnshowOnSignUp);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnproductCategoryID}, true));
+                this.columnproductCategoryID.AutoIncrement = true;
+                this.columnproductCategoryID.AllowDBNull = false;
+                this.columnproductCategoryID.ReadOnly = true;
+                this.columnproductCategoryID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductCategoryRow NewProductCategoryRow() {
+                return ((ProductCategoryRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ProductCategoryRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ProductCategoryRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ProductCategoryRowChanged != null)) {
+                    this.ProductCategoryRowChanged(this, new ProductCategoryRowChangeEvent(((ProductCategoryRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ProductCategoryRowChanging != null)) {
+                    this.ProductCategoryRowChanging(this, new ProductCategoryRowChangeEvent(((ProductCategoryRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ProductCategoryRowDeleted != null)) {
+                    this.ProductCategoryRowDeleted(this, new ProductCategoryRowChangeEvent(((ProductCategoryRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ProductCategoryRowDeleting != null)) {
+                    this.ProductCategoryRowDeleting(this, new ProductCategoryRowChangeEvent(((ProductCategoryRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveProductCategoryRow(ProductCategoryRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                Shopping ds = new Shopping();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "ProductCategoryDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

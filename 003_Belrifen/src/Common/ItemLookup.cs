@@ -8,8 +8,6 @@ using Belrifen.Common.com.belrifen.api.productsearch;
 
 namespace Belrifen.Common
 {
-    using LocalAmazonDb = Belrifen.Base.LocalAmazonDb;
-
     public class ItemLookupResult
     {
         public List<Item> Items { get; set; }
@@ -48,7 +46,7 @@ namespace Belrifen.Common
 
 
         public ItemLookupResult LookupForQuery(string query, ItemLookupMethod lookupMethod,
-                                               LocalAmazonDb localAmazonDb)
+                                               Belrifen.Base.LocalAmazonDb localAmazonDb)
         {
             var timer = System.Diagnostics.Stopwatch.StartNew();
             // The marketplace number is sent to the service, so the Any and None placeholders are
@@ -102,7 +100,7 @@ namespace Belrifen.Common
         }
 
 
-        ItemLookupResult CachedLookupForQuery(string query, LocalAmazonDb localAmazonDb)
+        ItemLookupResult CachedLookupForQuery(string query, Belrifen.Base.LocalAmazonDb localAmazonDb)
         {
             var itemResults = new List<Item>();
             if (string.IsNullOrEmpty(query))
