@@ -58,6 +58,12 @@ namespace Belrifen.Common.NativeApi
 
                 result_bytes = (long)lpFreeBytesAvailable;
             }
+            else if (Environment.OSVersion.Platform == System.PlatformID.Unix)
+            {
+                // Neither library exists off Windows; the free space is that of the mount holding
+                // the directory.
+                result_bytes = new DriveInfo(di.FullName).AvailableFreeSpace;
+            }
             else
             {
                 GetDiskFreeSpaceEx_winnt(directory,
