@@ -1,0 +1,110 @@
+// Stand-in: the host for the servers the program calls that can't be had here, the database
+// download service (bridge.Service) with the file server its URLs name, and the product search
+// service (productsearch MainService). HttpListener on 127.0.0.1; SOAP 1.1 document/literal.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Xml.Linq;
+
+namespace StandIns
+{
+    public static class Program
+    {
+        static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+
+        // The data (catalogue.xml, databases/) is copied next to the program by the build.
+        internal static readonly string DataDir = AppDomain.CurrentDomain.BaseDirectory;
+
+        static readonly Dictionary<string, Func<XElement, Uri, object[]>> Operations =
+            new Dictionary<string, Func<XElement, Uri, object[]>>
+            {
+                { "GetCurrentDBURL", DownloadService.GetCurrentDBURL },
+                { "Authenticate", ProductSearchService.Authenticate },
+                { "LiveSearchWithBarcode", ProductSearchService.LiveSearchWithBarcode },
+                { "LiveSearchWithTitle", ProductSearchService.LiveSearchWithTitle },
+            };
+
+        static void Main(string[] args)
+        {
+            int port = args.Length > 0 ? int.Parse(args[0]) : 8089;
+            Start(port);
+            Console.WriteLine("Stand-ins at http://127.0.0.1:{0}/ : download service http://127.0.0.1:{0}/service.asmx, " +
+                              "product search http://127.0.0.1:{0}/productsearch/MainService.asmx, files under /files/", port);
+            Thread.Sleep(Timeout.Infinite);
+        }
+
+        // Serves on http://127.0.0.1:<port>/ until the listener is stopped.
+        public static HttpListener Start(int port)
+        {
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    HttpListenerContext context;
+                    try { context = listener.GetContext(); }
+                    catch (Exception) { return; }
+                    ThreadPool.QueueUserWorkItem(_ => Serve(context));
+                }
+            }) { IsBackground = true }.Start();
+            return listener;
+        }
+
+        static void Serve(HttpListenerContext context)
+        {
+            try
+            {
+                if (context.Request.HttpMethod == "POST")
+                    AnswerSoap(context);
+                else
+                    DownloadService.ServeFile(context);
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine(e.Message); // mostly a client that hung up
+            }
+            finally
+            {
+                try { context.Response.Close(); } catch (Exception) { }
+            }
+        }
+
+        // Dispatches on the first element of the body; answers <OpResponse> in the request's
+        // namespace holding what the operation returns, or a soap:Fault with HTTP 500.
+        static void AnswerSoap(HttpListenerContext context)
+        {
+            XElement answer;
+            try
+            {
+                XElement op = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
+                if (!Operations.TryGetValue(op.Name.LocalName, out var operation))
+                    throw new ArgumentException("Unknown operation " + op.Name.LocalName);
+                answer = new XElement(op.Name.Namespace + (op.Name.LocalName + "Response"), operation(op, context.Request.Url));
+            }
+            catch (Exception e)
+            {
+                context.Response.StatusCode = 500;
+                answer = new XElement(Soap + "Fault",
+                    new XElement("faultcode", "soap:Server"),
+                    new XElement("faultstring", e.Message));
+            }
+            var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
+                new XElement(Soap + "Body", answer));
+            byte[] bytes = Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.ContentLength64 = bytes.Length;
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+        }
+
+        internal static string Arg(XElement op, string name)
+        {
+            return (string)op.Element(op.Name.Namespace + name) ?? "";
+        }
+    }
+}
