@@ -900,6 +900,9 @@ namespace Belrifen.Common.com.belrifen.api.productsearch {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum ConditionType {
+        
+        /// <remarks/>
+        UNKNOWN,
     }
 
     /// <remarks/>
