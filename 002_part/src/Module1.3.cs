@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Runtime.InteropServices;
 
 internal partial class Module1 {
@@ -68,6 +69,17 @@ internal partial class Module1 {
   /// Total prices an offer like Landed, its price with shipping.
   /// </summary>
   internal enum PriceDisplayType { Listed, Landed, Total }
+
+  internal enum Catalog {
+    Books, Music, Videos, DVD, VideoGames, Software, Electronics, PersonalComputer, Photography, Toys, Baby, Home,
+    Kitchen, Tools, Automotive, MusicalInstruments, Office, Sports, Watches, PetSupplies, Beauty, Grocery, Other
+  }
+
+  internal enum ItemLookupSource { Online, LocalDatabase }
+
+  internal enum LocalAmazonDbStatus { StatusNotExistent, StatusNotReady, StatusNotRegistered, StatusOk }
+
+  internal enum LocalAmazonDbResultStatus { Success, QueryNotFound, IOError }
 
   /// <summary>
   /// Native new and delete over the process heap. The block comes back zeroed, so a constructor
@@ -443,15 +455,29 @@ internal partial class Module1 {
   }
 
   internal static unsafe void LocalAmazonDbDeleteFromFile(LocalAmazonDb* database) {
-    throw new NotImplementedException("LocalAmazonDbDeleteFromFile");
+    foreach (string file in LocalAmazonDbFiles(database, *(long*)((byte*)database + 64) + ".*")) {
+      File.Delete(file);
+    }
   }
 
+  /// <summary>
+  /// Deletes the files of the marketplace's other databases in the directory, and this database's
+  /// own files too unless keepCurrent.
+  /// </summary>
   internal static unsafe void LocalAmazonDbDeleteOthersFromFile(LocalAmazonDb* database, bool keepCurrent) {
-    throw new NotImplementedException("LocalAmazonDbDeleteOthersFromFile");
+    foreach (string file in LocalAmazonDbFiles(database, "*")) {
+      if (!keepCurrent || LocalAmazonDbFileTimeStamp(file, *(Marketplace*)((byte*)database + 60)) != *(long*)((byte*)database + 64)) {
+        File.Delete(file);
+      }
+    }
   }
 
   internal static unsafe long LocalAmazonDbGetTotalSize(LocalAmazonDb* database) {
-    throw new NotImplementedException("LocalAmazonDbGetTotalSize");
+    long size = 0;
+    foreach (string file in LocalAmazonDbFiles(database, *(long*)((byte*)database + 64) + ".*")) {
+      size += new FileInfo(file).Length;
+    }
+    return size;
   }
 
   /// <summary>

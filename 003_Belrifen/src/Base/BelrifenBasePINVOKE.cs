@@ -2129,8 +2129,11 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_FindDatabase__SWIG_0___")]
   public static extern IntPtr LocalAmazonDb_FindDatabase__SWIG_0(string jarg1, HandleRef jarg2, int jarg3, bool jarg4);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_FindDatabase__SWIG_1___")]
-  public static extern IntPtr LocalAmazonDb_FindDatabase__SWIG_1(string jarg1, HandleRef jarg2, int jarg3);
+  public static unsafe IntPtr LocalAmazonDb_FindDatabase__SWIG_1(string jarg1, HandleRef jarg2, int jarg3) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_LocalAmazonDb_FindDatabase__SWIG_1___(jarg1, (void*)jarg2.Handle, jarg3);
+    GC.KeepAlive(jarg2.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_FindDatabase__SWIG_2___")]
   public static extern IntPtr LocalAmazonDb_FindDatabase__SWIG_2(string jarg1, HandleRef jarg2);
@@ -2138,8 +2141,11 @@ partial class BelrifenBasePINVOKE {
   /// <summary>
   /// The last argument is a 64-bit value, which keeps large numbers intact.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_FindDatabase__SWIG_3___")]
-  public static extern IntPtr LocalAmazonDb_FindDatabase__SWIG_3(string jarg1, HandleRef jarg2, int jarg3, long jarg4);
+  public static unsafe IntPtr LocalAmazonDb_FindDatabase__SWIG_3(string jarg1, HandleRef jarg2, int jarg3, long jarg4) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_LocalAmazonDb_FindDatabase__SWIG_3___(jarg1, (void*)jarg2.Handle, jarg3, jarg4);
+    GC.KeepAlive(jarg2.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetDatabasesInDirectory___")]
   public static extern IntPtr LocalAmazonDb_GetDatabasesInDirectory(string jarg1, HandleRef jarg2, int jarg3);
@@ -2148,8 +2154,11 @@ partial class BelrifenBasePINVOKE {
   /// GetItemsFor* return a result holding both items and a status. Read the status before trusting
   /// the items.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetItemsForQuery___")]
-  public static extern IntPtr LocalAmazonDb_GetItemsForQuery(HandleRef jarg1, string jarg2);
+  public static unsafe IntPtr LocalAmazonDb_GetItemsForQuery(HandleRef jarg1, string jarg2) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_LocalAmazonDb_GetItemsForQuery___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetItemsForBarcode___")]
   public static extern IntPtr LocalAmazonDb_GetItemsForBarcode(HandleRef jarg1, string jarg2);
@@ -2186,16 +2195,21 @@ partial class BelrifenBasePINVOKE {
     GC.KeepAlive(jarg1.Wrapper);
   }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_CreateReadyFile___")]
-  public static extern void LocalAmazonDb_CreateReadyFile(HandleRef jarg1, string jarg2);
+  public static unsafe void LocalAmazonDb_CreateReadyFile(HandleRef jarg1, string jarg2) {
+    Module1.CSharp_BelrifenfBase_LocalAmazonDb_CreateReadyFile___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   public static unsafe void LocalAmazonDb_SetRequiresSecurity(HandleRef jarg1, bool jarg2) {
     Module1.CSharp_BelrifenfBase_LocalAmazonDb_SetRequiresSecurity___((void*)jarg1.Handle, jarg2 ? 1u : 0u);
     GC.KeepAlive(jarg1.Wrapper);
   }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_GetStatus___")]
-  public static extern int LocalAmazonDb_GetStatus(HandleRef jarg1, string jarg2);
+  public static unsafe int LocalAmazonDb_GetStatus(HandleRef jarg1, string jarg2) {
+    int ret = Module1.CSharp_BelrifenfBase_LocalAmazonDb_GetStatus___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// GetTotalSize returns a long, but TotalFileSize_get returns an int. Totals above 2 GB are only
@@ -2261,8 +2275,11 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_Name_get___")]
   public static extern string LocalAmazonDb_Name_get(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_RawName_get___")]
-  public static extern string LocalAmazonDb_RawName_get(HandleRef jarg1);
+  public static unsafe string LocalAmazonDb_RawName_get(HandleRef jarg1) {
+    string ret = Module1.CSharp_BelrifenfBase_LocalAmazonDb_RawName_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_FilePath_get___")]
   public static extern string LocalAmazonDb_FilePath_get(HandleRef jarg1);
@@ -2270,8 +2287,10 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDb_ItemCount_get___")]
   public static extern int LocalAmazonDb_ItemCount_get(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_LocalAmazonDb___")]
-  public static extern void delete_LocalAmazonDb(HandleRef jarg1);
+  public static unsafe void delete_LocalAmazonDb(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_LocalAmazonDb___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_LocalAmazonDbList_Clear___")]
   public static extern void LocalAmazonDbList_Clear(HandleRef jarg1);
