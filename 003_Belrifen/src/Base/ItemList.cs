@@ -8,6 +8,8 @@ namespace Belrifen.Base {
 public class ItemList : IDisposable, System.Collections.Generic.IEnumerable<Item> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  // The object whose memory a borrowed list points into, kept alive as long as the list.
+  internal object swigOwner;
 
   internal ItemList(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;

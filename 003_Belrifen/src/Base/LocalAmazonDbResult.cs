@@ -36,12 +36,12 @@ public class LocalAmazonDbResult : IDisposable {
   }
 
   /// <summary>
-  /// The items stay inside this result, so the list is valid only while the result lives.
+  /// The items stay inside this result; the list keeps the result alive.
   /// </summary>
   public ItemList Items {
     get {
       IntPtr cPtr = BelrifenBasePINVOKE.LocalAmazonDbResult_Items_get(swigCPtr);
-      return (cPtr == IntPtr.Zero) ? null : new ItemList(cPtr, false);
+      return (cPtr == IntPtr.Zero) ? null : new ItemList(cPtr, false) { swigOwner = this };
     } 
   }
 
