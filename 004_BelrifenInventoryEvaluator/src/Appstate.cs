@@ -51,6 +51,9 @@ namespace Belrifen.InventoryEvaluator
                     if (!di.Exists)
                     {
                         di.Create();
+                        // Mono keeps the "missing" state read by Exists until a refresh, and setting
+                        // the attributes would then throw.
+                        di.Refresh();
                         // The directory is hidden only when this call creates it.
                         di.Attributes = FileAttributes.Hidden;
                     }

@@ -67,6 +67,8 @@ namespace Belrifen.InventoryEvaluator
 
             _appstate = Appstate.DeSerializeNow();
             _databaseManager = new DatabaseManager(DeviceId.Value(), _appstate.DatabasePath, Settings.Default.Marketplace, () => _appstate.EncryptedCreds, ReportDatabaseState);
+            _databaseManager.InsertLogMessageEvent += InsertLogMessage;
+            _databaseManager.SetProgressBarEvent += SetProgressBar;
             _databaseUpdater = new DatabaseUpdater(_databaseManager, InsertProcessingMessage, EnableAllControls, InsertLogMessage, SetProgressBar, ShowRegistrationMessage);
             _inventoryWorks = new InventoryWorks(ReportColumnList, _databaseUpdater, _databaseManager,
                 () => new ItemLookup(_appstate.EncryptedCreds, DeviceId.Value(), Settings.Default.Marketplace),
@@ -173,7 +175,7 @@ namespace Belrifen.InventoryEvaluator
             results_status_label.Text = string.Format(
                 "Lowest value: {0}   Lowest new value: {1}   Average rank: {2}   Quantity: {3}   Not found: {4}   Non-ranked: {5}",
                 UIHelper.ConvertPriceToString(rsc.TotalLowestValue, market), UIHelper.ConvertPriceToString(rsc.TotalLowestNewValue, market),
-                UIHelper.ConvertRank(rsc.AverageRank, false), rsc.TotalQuantity, rsc.TotalNotFoundItems, rsc.TotalNonRankedItems);
+                UIHelper.ConvertRank(rsc.AverageRank, false), rsc.TotalQuantity, _inventoryWorks.TotalNotFound, rsc.TotalNonRankedItems);
             var headers = new List<string> { "Query", "Quantity" };
             headers.AddRange(rsc.NotFoundItems.ExtraColumnHeaders ?? Enumerable.Empty<string>());
             foreach (var header in headers)
