@@ -19,13 +19,16 @@ namespace StandIns
         // The data (catalogue.xml, databases/) is copied next to the program by the build.
         internal static readonly string DataDir = AppDomain.CurrentDomain.BaseDirectory;
 
+        const string Tempuri = "{http://tempuri.org/}";
+
+        // Keyed by the operation's element name with its namespace ("{namespace}name").
         static readonly Dictionary<string, Func<XElement, Uri, object[]>> Operations =
             new Dictionary<string, Func<XElement, Uri, object[]>>
             {
-                { "GetCurrentDBURL", DownloadService.GetCurrentDBURL },
-                { "Authenticate", ProductSearchService.Authenticate },
-                { "LiveSearchWithBarcode", ProductSearchService.LiveSearchWithBarcode },
-                { "LiveSearchWithTitle", ProductSearchService.LiveSearchWithTitle },
+                { Tempuri + "GetCurrentDBURL", DownloadService.GetCurrentDBURL },
+                { Tempuri + "Authenticate", ProductSearchService.Authenticate },
+                { Tempuri + "LiveSearchWithBarcode", ProductSearchService.LiveSearchWithBarcode },
+                { Tempuri + "LiveSearchWithTitle", ProductSearchService.LiveSearchWithTitle },
             };
 
         static void Main(string[] args)
@@ -83,7 +86,7 @@ namespace StandIns
             try
             {
                 XElement op = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
-                if (!Operations.TryGetValue(op.Name.LocalName, out var operation))
+                if (!Operations.TryGetValue(op.Name.ToString(), out var operation))
                     throw new ArgumentException("Unknown operation " + op.Name.LocalName);
                 answer = new XElement(op.Name.Namespace + (op.Name.LocalName + "Response"), operation(op, context.Request.Url));
             }
