@@ -38,7 +38,7 @@ internal partial class Module1 {
   /// A vector is three pointers, begin, end and end of storage, so its header is as wide as three
   /// pointers. A string slot holds one pointer to a native copy of the string, or null for "".
   /// </summary>
-  internal static class std {
+  internal static partial class std {
     internal unsafe struct ItemVector { internal byte* begin, end, storageEnd; }
     internal unsafe struct OfferVector { internal byte* begin, end, storageEnd; }
     internal unsafe struct CategoryVector { internal byte* begin, end, storageEnd; }
@@ -683,22 +683,20 @@ internal partial class Module1 {
 
   /// <summary>
   /// The settings object is laid out as LocalAmazonDb holds it from offset 24: the use-item-costs
-  /// flag at 0, the file path at 4 and the fee container at 28. Fees are read from no file yet, so
-  /// only the empty path, which asks for the defaults, is taken.
+  /// flag at 0, the file path at 4 and the fee container at 28. The values come from the file at
+  /// the path; with no file (the empty path among them) they are the defaults.
   /// </summary>
   internal static unsafe void* CSharp_BelrifenfBase_new_ProfitEstimatorSettings__SWIG_1___(string jarg1) {
     if (IsNullString(jarg1)) {
       return null;
     }
-    if (jarg1.Length != 0) {
-      throw new NotImplementedException("ProfitEstimatorSettings from a file");
-    }
-    return @new(36u);
+    return ProfitEstimatorSettingsConstructor(jarg1);
   }
 
   internal static unsafe void CSharp_BelrifenfBase_delete_ProfitEstimatorSettings___(void* jarg1) {
     if (jarg1 != null) {
       NativeStringSet((std.NativeString*)((byte*)jarg1 + 4), null);
+      delete(*(void**)((byte*)jarg1 + 28), 4 * 872u);
       delete(jarg1, 36u);
     }
   }

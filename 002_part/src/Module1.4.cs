@@ -39,6 +39,7 @@ internal partial class Module1 {
     NativeStringSet((std.NativeString*)db, path);
     Buffer.MemoryCopy(settings, db + 24, 36, 36);
     NativeStringDeepen((std.NativeString*)(db + 28));
+    ProfitEstimatorSettingsDeepen(db + 24);
     *(int*)(db + 60) = (int)marketplace;
     *(long*)(db + 64) = timeStamp;
     if (File.Exists(path + ".info")) {
@@ -195,6 +196,7 @@ internal partial class Module1 {
     if (jarg1 != null) {
       NativeStringSet((std.NativeString*)jarg1, null);
       NativeStringSet((std.NativeString*)((byte*)jarg1 + 28), null);
+      delete(*(void**)((byte*)jarg1 + 52), 4 * 872u);
       NativeStringSet((std.NativeString*)((byte*)jarg1 + 72), null);
       delete(jarg1, 104u);
     }

@@ -125,14 +125,20 @@ partial class BelrifenBasePINVOKE {
   /// Frees the native vector. Pointers obtained earlier through getitem on this vector are invalid
   /// afterwards.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_TriggerVector___")]
-  public static extern void delete_TriggerVector(HandleRef jarg1);
+  public static unsafe void delete_TriggerVector(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_TriggerVector___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerCatalogMap__SWIG_0___")]
-  public static extern IntPtr new_TriggerCatalogMap__SWIG_0();
+  public static unsafe IntPtr new_TriggerCatalogMap__SWIG_0() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_TriggerCatalogMap__SWIG_0___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerCatalogMap__SWIG_1___")]
-  public static extern IntPtr new_TriggerCatalogMap__SWIG_1(HandleRef jarg1);
+  public static unsafe IntPtr new_TriggerCatalogMap__SWIG_1(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_new_TriggerCatalogMap__SWIG_1___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// The size is returned as IntPtr, so its width follows the process bitness: 4 bytes in a 32-bit
@@ -141,11 +147,16 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_size___")]
   public static extern IntPtr TriggerCatalogMap_size(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_empty___")]
-  public static extern bool TriggerCatalogMap_empty(HandleRef jarg1);
+  public static unsafe bool TriggerCatalogMap_empty(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_TriggerCatalogMap_empty___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_Clear___")]
-  public static extern void TriggerCatalogMap_Clear(HandleRef jarg1);
+  public static unsafe void TriggerCatalogMap_Clear(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_TriggerCatalogMap_Clear___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// Looks up a value by key and returns a pointer to the map's own entry rather than to a copy.
@@ -160,14 +171,26 @@ partial class BelrifenBasePINVOKE {
   /// Call ContainsKey before getitem when the key may be absent, because getitem has no return
   /// value that signals a missing key.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_ContainsKey___")]
-  public static extern bool TriggerCatalogMap_ContainsKey(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe bool TriggerCatalogMap_ContainsKey(HandleRef jarg1, HandleRef jarg2) {
+    bool ret = Module1.CSharp_BelrifenfBase_TriggerCatalogMap_ContainsKey___((void*)jarg1.Handle, (void*)jarg2.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_Add___")]
-  public static extern void TriggerCatalogMap_Add(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  public static unsafe void TriggerCatalogMap_Add(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3) {
+    Module1.CSharp_BelrifenfBase_TriggerCatalogMap_Add___((void*)jarg1.Handle, (void*)jarg2.Handle, (void*)jarg3.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+    GC.KeepAlive(jarg3.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_Remove___")]
-  public static extern bool TriggerCatalogMap_Remove(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe bool TriggerCatalogMap_Remove(HandleRef jarg1, HandleRef jarg2) {
+    bool ret = Module1.CSharp_BelrifenfBase_TriggerCatalogMap_Remove___((void*)jarg1.Handle, (void*)jarg2.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// An iterator from create_iterator_begin is native memory. It must be passed to destroy_iterator
@@ -189,8 +212,10 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerCatalogMap_destroy_iterator___")]
   public static extern void TriggerCatalogMap_destroy_iterator(HandleRef jarg1, IntPtr jarg2);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_TriggerCatalogMap___")]
-  public static extern void delete_TriggerCatalogMap(HandleRef jarg1);
+  public static unsafe void delete_TriggerCatalogMap(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_TriggerCatalogMap___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_IndexCPositions_Clear___")]
   public static extern void IndexCPositions_Clear(HandleRef jarg1);
@@ -697,17 +722,27 @@ partial class BelrifenBasePINVOKE {
   /// The leading underscore in _quantityFbm and _quantityFba is part of the exported field name and
   /// must be kept as is.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item__quantityFbm_set___")]
-  public static extern void Item__quantityFbm_set(HandleRef jarg1, int jarg2);
+  public static unsafe void Item__quantityFbm_set(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Item__quantityFbm_set___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item__quantityFbm_get___")]
-  public static extern int Item__quantityFbm_get(HandleRef jarg1);
+  public static unsafe int Item__quantityFbm_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Item__quantityFbm_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item__quantityFba_set___")]
-  public static extern void Item__quantityFba_set(HandleRef jarg1, int jarg2);
+  public static unsafe void Item__quantityFba_set(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Item__quantityFba_set___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Item__quantityFba_get___")]
-  public static extern int Item__quantityFba_get(HandleRef jarg1);
+  public static unsafe int Item__quantityFba_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Item__quantityFba_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Each optional field comes in a group of four: Set, Get, Null and Has. Calling Get when Has is
@@ -1980,18 +2015,22 @@ partial class BelrifenBasePINVOKE {
   }
 
   /// <summary>
-  /// NonRanked returns the shared value for items without a rank. Use GetIsRanked to test for it
-  /// instead of comparing the rank number.
+  /// NonRanked returns a new value for items without a rank, which the caller owns. Use GetIsRanked
+  /// to test for it instead of comparing the rank number.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_SalesRank_NonRanked___")]
-  public static extern IntPtr SalesRank_NonRanked();
+  public static unsafe IntPtr SalesRank_NonRanked() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_SalesRank_NonRanked___();
+  }
 
   public static unsafe IntPtr new_SalesRank__SWIG_0() {
     return (IntPtr)Module1.CSharp_BelrifenfBase_new_SalesRank__SWIG_0___();
   }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_SalesRank__SWIG_1___")]
-  public static extern IntPtr new_SalesRank__SWIG_1(HandleRef jarg1);
+  public static unsafe IntPtr new_SalesRank__SWIG_1(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_new_SalesRank__SWIG_1___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// The rank is a long, so very large rank values fit without overflow.
@@ -2006,8 +2045,11 @@ partial class BelrifenBasePINVOKE {
     return ret;
   }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_SalesRank_GetString___")]
-  public static extern string SalesRank_GetString(HandleRef jarg1);
+  public static unsafe string SalesRank_GetString(HandleRef jarg1) {
+    string ret = Module1.CSharp_BelrifenfBase_SalesRank_GetString___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   public static unsafe bool SalesRank_GetIsRanked(HandleRef jarg1) {
     bool ret = Module1.CSharp_BelrifenfBase_SalesRank_GetIsRanked___((void*)jarg1.Handle) != 0;
@@ -2073,17 +2115,26 @@ partial class BelrifenBasePINVOKE {
   /// Load reads quantities from the given path and reports success. GetQuantity before a successful
   /// Load reads from an empty cache.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_QuantityCache_Load___")]
-  public static extern bool QuantityCache_Load(HandleRef jarg1, string jarg2);
+  public static unsafe bool QuantityCache_Load(HandleRef jarg1, string jarg2) {
+    bool ret = Module1.CSharp_BelrifenfBase_QuantityCache_Load___((void*)jarg1.Handle, jarg2) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_QuantityCache_GetQuantity___")]
-  public static extern int QuantityCache_GetQuantity(HandleRef jarg1, string jarg2);
+  public static unsafe int QuantityCache_GetQuantity(HandleRef jarg1, string jarg2) {
+    int ret = Module1.CSharp_BelrifenfBase_QuantityCache_GetQuantity___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_QuantityCache___")]
-  public static extern IntPtr new_QuantityCache();
+  public static unsafe IntPtr new_QuantityCache() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_QuantityCache___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_QuantityCache___")]
-  public static extern void delete_QuantityCache(HandleRef jarg1);
+  public static unsafe void delete_QuantityCache(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_QuantityCache___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   public static unsafe void LocalAmazonDbResult_Items_set(HandleRef jarg1, HandleRef jarg2) {
     Module1.CSharp_BelrifenfBase_LocalAmazonDbResult_Items_set___((void*)jarg1.Handle, (void*)jarg2.Handle);
@@ -2371,203 +2422,336 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_CategoryTreeReader___")]
   public static extern void delete_CategoryTreeReader(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_Trigger___")]
-  public static extern IntPtr new_Trigger();
+  public static unsafe IntPtr new_Trigger() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_Trigger___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetCatalog___")]
-  public static extern void Trigger_SetCatalog(HandleRef jarg1, int jarg2);
+  public static unsafe void Trigger_SetCatalog(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetCatalog___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetCatalog___")]
-  public static extern int Trigger_GetCatalog(HandleRef jarg1);
+  public static unsafe int Trigger_GetCatalog(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Trigger_GetCatalog___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetOffer___")]
-  public static extern void Trigger_SetOffer(HandleRef jarg1, string jarg2);
+  public static unsafe void Trigger_SetOffer(HandleRef jarg1, string jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetOffer___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetOffer___")]
-  public static extern string Trigger_GetOffer(HandleRef jarg1);
+  public static unsafe string Trigger_GetOffer(HandleRef jarg1) {
+    string ret = Module1.CSharp_BelrifenfBase_Trigger_GetOffer___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetEvaluatePriceAs___")]
-  public static extern void Trigger_SetEvaluatePriceAs(HandleRef jarg1, int jarg2);
+  public static unsafe void Trigger_SetEvaluatePriceAs(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetEvaluatePriceAs___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetEvaluatePriceAs___")]
-  public static extern int Trigger_GetEvaluatePriceAs(HandleRef jarg1);
+  public static unsafe int Trigger_GetEvaluatePriceAs(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Trigger_GetEvaluatePriceAs___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// SetMaxRank takes an int, but GetMaxRank returns a pointer to an object, so the getter's result
   /// is not the same type as the setter's argument.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMaxRank___")]
-  public static extern void Trigger_SetMaxRank(HandleRef jarg1, int jarg2);
+  public static unsafe void Trigger_SetMaxRank(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetMaxRank___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMaxRank___")]
-  public static extern IntPtr Trigger_GetMaxRank(HandleRef jarg1);
+  public static unsafe IntPtr Trigger_GetMaxRank(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Trigger_GetMaxRank___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Minimum price and maximum weight are passed as Money and Weight handles, not raw numbers.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMinPrice___")]
-  public static extern void Trigger_SetMinPrice(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void Trigger_SetMinPrice(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetMinPrice___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMinPrice___")]
-  public static extern IntPtr Trigger_GetMinPrice(HandleRef jarg1);
+  public static unsafe IntPtr Trigger_GetMinPrice(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Trigger_GetMinPrice___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMaxOffers___")]
-  public static extern void Trigger_SetMaxOffers(HandleRef jarg1, int jarg2);
+  public static unsafe void Trigger_SetMaxOffers(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetMaxOffers___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMaxOffers___")]
-  public static extern int Trigger_GetMaxOffers(HandleRef jarg1);
+  public static unsafe int Trigger_GetMaxOffers(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Trigger_GetMaxOffers___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMaxWeight___")]
-  public static extern void Trigger_SetMaxWeight(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void Trigger_SetMaxWeight(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetMaxWeight___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMaxWeight___")]
-  public static extern IntPtr Trigger_GetMaxWeight(HandleRef jarg1);
+  public static unsafe IntPtr Trigger_GetMaxWeight(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_Trigger_GetMaxWeight___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMaxFbaQuantity___")]
-  public static extern void Trigger_SetMaxFbaQuantity(HandleRef jarg1, int jarg2);
+  public static unsafe void Trigger_SetMaxFbaQuantity(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetMaxFbaQuantity___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMaxFbaQuantity___")]
-  public static extern int Trigger_GetMaxFbaQuantity(HandleRef jarg1);
+  public static unsafe int Trigger_GetMaxFbaQuantity(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Trigger_GetMaxFbaQuantity___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMaxFbmQuantity___")]
-  public static extern void Trigger_SetMaxFbmQuantity(HandleRef jarg1, int jarg2);
+  public static unsafe void Trigger_SetMaxFbmQuantity(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetMaxFbmQuantity___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMaxFbmQuantity___")]
-  public static extern int Trigger_GetMaxFbmQuantity(HandleRef jarg1);
+  public static unsafe int Trigger_GetMaxFbmQuantity(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Trigger_GetMaxFbmQuantity___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMaxTotalQuantity___")]
-  public static extern void Trigger_SetMaxTotalQuantity(HandleRef jarg1, int jarg2);
+  public static unsafe void Trigger_SetMaxTotalQuantity(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetMaxTotalQuantity___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMaxTotalQuantity___")]
-  public static extern int Trigger_GetMaxTotalQuantity(HandleRef jarg1);
+  public static unsafe int Trigger_GetMaxTotalQuantity(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_Trigger_GetMaxTotalQuantity___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetIsEnabled___")]
-  public static extern void Trigger_SetIsEnabled(HandleRef jarg1, bool jarg2);
+  public static unsafe void Trigger_SetIsEnabled(HandleRef jarg1, bool jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetIsEnabled___((void*)jarg1.Handle, jarg2 ? 1u : 0u);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetIsEnabled___")]
-  public static extern bool Trigger_GetIsEnabled(HandleRef jarg1);
+  public static unsafe bool Trigger_GetIsEnabled(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Trigger_GetIsEnabled___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetSound___")]
-  public static extern void Trigger_SetSound(HandleRef jarg1, string jarg2);
+  public static unsafe void Trigger_SetSound(HandleRef jarg1, string jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetSound___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetSound___")]
-  public static extern string Trigger_GetSound(HandleRef jarg1);
+  public static unsafe string Trigger_GetSound(HandleRef jarg1) {
+    string ret = Module1.CSharp_BelrifenfBase_Trigger_GetSound___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetColor___")]
-  public static extern void Trigger_SetColor(HandleRef jarg1, string jarg2);
+  public static unsafe void Trigger_SetColor(HandleRef jarg1, string jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetColor___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetColor___")]
-  public static extern string Trigger_GetColor(HandleRef jarg1);
+  public static unsafe string Trigger_GetColor(HandleRef jarg1) {
+    string ret = Module1.CSharp_BelrifenfBase_Trigger_GetColor___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetMessage___")]
-  public static extern void Trigger_SetMessage(HandleRef jarg1, string jarg2);
+  public static unsafe void Trigger_SetMessage(HandleRef jarg1, string jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetMessage___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetMessage___")]
-  public static extern string Trigger_GetMessage(HandleRef jarg1);
+  public static unsafe string Trigger_GetMessage(HandleRef jarg1) {
+    string ret = Module1.CSharp_BelrifenfBase_Trigger_GetMessage___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Decides whether an item with no lookup results is accepted by this trigger.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_SetOnNoResultsAccept___")]
-  public static extern void Trigger_SetOnNoResultsAccept(HandleRef jarg1, bool jarg2);
+  public static unsafe void Trigger_SetOnNoResultsAccept(HandleRef jarg1, bool jarg2) {
+    Module1.CSharp_BelrifenfBase_Trigger_SetOnNoResultsAccept___((void*)jarg1.Handle, jarg2 ? 1u : 0u);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_Trigger_GetOnNoResultsAccept___")]
-  public static extern bool Trigger_GetOnNoResultsAccept(HandleRef jarg1);
+  public static unsafe bool Trigger_GetOnNoResultsAccept(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_Trigger_GetOnNoResultsAccept___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_Trigger___")]
-  public static extern void delete_Trigger(HandleRef jarg1);
+  public static unsafe void delete_Trigger(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_Trigger___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerResult__SWIG_0___")]
-  public static extern IntPtr new_TriggerResult__SWIG_0();
+  public static unsafe IntPtr new_TriggerResult__SWIG_0() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_TriggerResult__SWIG_0___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerResult__SWIG_1___")]
-  public static extern IntPtr new_TriggerResult__SWIG_1(int jarg1);
+  public static unsafe IntPtr new_TriggerResult__SWIG_1(int jarg1) {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_TriggerResult__SWIG_1___(jarg1);
+  }
 
   /// <summary>
-  /// Returns the shared invalid result. GetIsValid on it reports false, and it must not be deleted.
+  /// Returns a new invalid result, which the caller owns. GetIsValid on it reports false.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_Invalid___")]
-  public static extern IntPtr TriggerResult_Invalid();
+  public static unsafe IntPtr TriggerResult_Invalid() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_TriggerResult_Invalid___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_GetStatus___")]
-  public static extern int TriggerResult_GetStatus(HandleRef jarg1);
+  public static unsafe int TriggerResult_GetStatus(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_TriggerResult_GetStatus___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_SetResult___")]
-  public static extern void TriggerResult_SetResult(HandleRef jarg1, string jarg2);
+  public static unsafe void TriggerResult_SetResult(HandleRef jarg1, string jarg2) {
+    Module1.CSharp_BelrifenfBase_TriggerResult_SetResult___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_GetResult___")]
-  public static extern string TriggerResult_GetResult(HandleRef jarg1);
+  public static unsafe string TriggerResult_GetResult(HandleRef jarg1) {
+    string ret = Module1.CSharp_BelrifenfBase_TriggerResult_GetResult___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_SetColor___")]
-  public static extern void TriggerResult_SetColor(HandleRef jarg1, string jarg2);
+  public static unsafe void TriggerResult_SetColor(HandleRef jarg1, string jarg2) {
+    Module1.CSharp_BelrifenfBase_TriggerResult_SetColor___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_GetColor___")]
-  public static extern string TriggerResult_GetColor(HandleRef jarg1);
+  public static unsafe string TriggerResult_GetColor(HandleRef jarg1) {
+    string ret = Module1.CSharp_BelrifenfBase_TriggerResult_GetColor___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_SetSound___")]
-  public static extern void TriggerResult_SetSound(HandleRef jarg1, string jarg2);
+  public static unsafe void TriggerResult_SetSound(HandleRef jarg1, string jarg2) {
+    Module1.CSharp_BelrifenfBase_TriggerResult_SetSound___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_GetSound___")]
-  public static extern string TriggerResult_GetSound(HandleRef jarg1);
+  public static unsafe string TriggerResult_GetSound(HandleRef jarg1) {
+    string ret = Module1.CSharp_BelrifenfBase_TriggerResult_GetSound___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerResult_GetIsValid___")]
-  public static extern bool TriggerResult_GetIsValid(HandleRef jarg1);
+  public static unsafe bool TriggerResult_GetIsValid(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_TriggerResult_GetIsValid___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_TriggerResult___")]
-  public static extern void delete_TriggerResult(HandleRef jarg1);
+  public static unsafe void delete_TriggerResult(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_TriggerResult___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_TriggerManager___")]
-  public static extern IntPtr new_TriggerManager();
+  public static unsafe IntPtr new_TriggerManager() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_TriggerManager___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_ClearAllTriggers___")]
-  public static extern void TriggerManager_ClearAllTriggers(HandleRef jarg1);
+  public static unsafe void TriggerManager_ClearAllTriggers(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_TriggerManager_ClearAllTriggers___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// Load and Save take a path and return nothing, so failures are not reported through these
   /// calls.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_Load___")]
-  public static extern void TriggerManager_Load(HandleRef jarg1, string jarg2);
+  public static unsafe void TriggerManager_Load(HandleRef jarg1, string jarg2) {
+    Module1.CSharp_BelrifenfBase_TriggerManager_Load___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_Save___")]
-  public static extern void TriggerManager_Save(HandleRef jarg1, string jarg2);
+  public static unsafe void TriggerManager_Save(HandleRef jarg1, string jarg2) {
+    Module1.CSharp_BelrifenfBase_TriggerManager_Save___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// Returns the trigger list for the given catalog int. The vector belongs to the manager and
   /// stays valid only while the manager lives and its triggers are unchanged.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_GetTriggerVector___")]
-  public static extern IntPtr TriggerManager_GetTriggerVector(HandleRef jarg1, int jarg2);
+  public static unsafe IntPtr TriggerManager_GetTriggerVector(HandleRef jarg1, int jarg2) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_TriggerManager_GetTriggerVector___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// AddTrigger and RemoveTrigger work per catalog. RemoveTrigger's second int is the position
   /// within that catalog's list.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_AddTrigger___")]
-  public static extern void TriggerManager_AddTrigger(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  public static unsafe void TriggerManager_AddTrigger(HandleRef jarg1, int jarg2, HandleRef jarg3) {
+    Module1.CSharp_BelrifenfBase_TriggerManager_AddTrigger___((void*)jarg1.Handle, jarg2, (void*)jarg3.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg3.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_RemoveTrigger___")]
-  public static extern void TriggerManager_RemoveTrigger(HandleRef jarg1, int jarg2, int jarg3);
+  public static unsafe void TriggerManager_RemoveTrigger(HandleRef jarg1, int jarg2, int jarg3) {
+    Module1.CSharp_BelrifenfBase_TriggerManager_RemoveTrigger___((void*)jarg1.Handle, jarg2, jarg3);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// Evaluates an Item against the triggers, using a bool flag and an int, and returns a result
   /// pointer.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_EvaluateItem___")]
-  public static extern IntPtr TriggerManager_EvaluateItem(HandleRef jarg1, HandleRef jarg2, bool jarg3, int jarg4);
+  public static unsafe IntPtr TriggerManager_EvaluateItem(HandleRef jarg1, HandleRef jarg2, bool jarg3, int jarg4) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_TriggerManager_EvaluateItem___((void*)jarg1.Handle, (void*)jarg2.Handle, jarg3 ? 1u : 0u, jarg4);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+    return ret;
+  }
 
   /// <summary>
-  /// These adjustments change the shipping on the stored triggers for one catalog by the given
-  /// Money amount.
+  /// These adjustments set the shipping on the stored triggers of each catalog to the shipping
+  /// credit the settings hold for the marketplace and that catalog.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_AddShippingAdjustToFbaListedTriggers___")]
-  public static extern void TriggerManager_AddShippingAdjustToFbaListedTriggers(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  public static unsafe void TriggerManager_AddShippingAdjustToFbaListedTriggers(HandleRef jarg1, int jarg2, HandleRef jarg3) {
+    Module1.CSharp_BelrifenfBase_TriggerManager_AddShippingAdjustToFbaListedTriggers___((void*)jarg1.Handle, jarg2, (void*)jarg3.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg3.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_TriggerManager_AddShippingAdjustListedTriggers___")]
-  public static extern void TriggerManager_AddShippingAdjustListedTriggers(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  public static unsafe void TriggerManager_AddShippingAdjustListedTriggers(HandleRef jarg1, int jarg2, HandleRef jarg3) {
+    Module1.CSharp_BelrifenfBase_TriggerManager_AddShippingAdjustListedTriggers___((void*)jarg1.Handle, jarg2, (void*)jarg3.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg3.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_TriggerManager___")]
-  public static extern void delete_TriggerManager(HandleRef jarg1);
+  public static unsafe void delete_TriggerManager(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_TriggerManager___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimation_estimation_set___")]
   public static extern void ProfitEstimation_estimation_set(HandleRef jarg1, HandleRef jarg2);
@@ -2611,209 +2795,347 @@ partial class BelrifenBasePINVOKE {
   [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimator___")]
   public static extern void delete_ProfitEstimator(HandleRef jarg1);
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings__useItemCosts_set___")]
-  public static extern void ProfitEstimatorSettings__useItemCosts_set(HandleRef jarg1, bool jarg2);
+  public static unsafe void ProfitEstimatorSettings__useItemCosts_set(HandleRef jarg1, bool jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings__useItemCosts_set___((void*)jarg1.Handle, jarg2 ? 1u : 0u);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings__useItemCosts_get___")]
-  public static extern bool ProfitEstimatorSettings__useItemCosts_get(HandleRef jarg1);
+  public static unsafe bool ProfitEstimatorSettings__useItemCosts_get(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings__useItemCosts_get___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings__SWIG_0___")]
-  public static extern IntPtr new_ProfitEstimatorSettings__SWIG_0();
+  public static unsafe IntPtr new_ProfitEstimatorSettings__SWIG_0() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_ProfitEstimatorSettings__SWIG_0___();
+  }
 
   public static unsafe IntPtr new_ProfitEstimatorSettings__SWIG_1(string jarg1) {
     return (IntPtr)Module1.CSharp_BelrifenfBase_new_ProfitEstimatorSettings__SWIG_1___(jarg1);
   }
 
   /// <summary>
-  /// defaultInstance returns a shared settings object per path string. Modifying it affects every
-  /// other user of that instance.
+  /// defaultInstance returns a new settings object for the path string, which the caller owns.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_defaultInstance___")]
-  public static extern IntPtr ProfitEstimatorSettings_defaultInstance(string jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_defaultInstance(string jarg1) {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_defaultInstance___(jarg1);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_offerIndex_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_FbaFees_offerIndex_set(HandleRef jarg1, int jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_FbaFees_offerIndex_set(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_offerIndex_set___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_offerIndex_get___")]
-  public static extern int ProfitEstimatorSettings_AmazonFees_FbaFees_offerIndex_get(HandleRef jarg1);
+  public static unsafe int ProfitEstimatorSettings_AmazonFees_FbaFees_offerIndex_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_offerIndex_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_pickAndPack_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_FbaFees_pickAndPack_set(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_FbaFees_pickAndPack_set(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_pickAndPack_set___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_pickAndPack_get___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbaFees_pickAndPack_get(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_FbaFees_pickAndPack_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_pickAndPack_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_weightBasedFee_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_FbaFees_weightBasedFee_set(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_FbaFees_weightBasedFee_set(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_weightBasedFee_set___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_weightBasedFee_get___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbaFees_weightBasedFee_get(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_FbaFees_weightBasedFee_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_weightBasedFee_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// The leading underscore is there because a C# identifier cannot begin with a digit. The
   /// EntryPoint name must keep it too.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees__30DayStorage_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_FbaFees__30DayStorage_set(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_FbaFees__30DayStorage_set(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees__30DayStorage_set___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees__30DayStorage_get___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbaFees__30DayStorage_get(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_FbaFees__30DayStorage_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees__30DayStorage_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_inboundShipping_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_FbaFees_inboundShipping_set(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_FbaFees_inboundShipping_set(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_inboundShipping_set___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_inboundShipping_get___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbaFees_inboundShipping_get(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_FbaFees_inboundShipping_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbaFees_inboundShipping_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees_FbaFees___")]
-  public static extern IntPtr new_ProfitEstimatorSettings_AmazonFees_FbaFees();
+  public static unsafe IntPtr new_ProfitEstimatorSettings_AmazonFees_FbaFees() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees_FbaFees___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees_FbaFees___")]
-  public static extern void delete_ProfitEstimatorSettings_AmazonFees_FbaFees(HandleRef jarg1);
+  public static unsafe void delete_ProfitEstimatorSettings_AmazonFees_FbaFees(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees_FbaFees___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_offerIndex_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_FbmFees_offerIndex_set(HandleRef jarg1, int jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_FbmFees_offerIndex_set(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_offerIndex_set___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_offerIndex_get___")]
-  public static extern int ProfitEstimatorSettings_AmazonFees_FbmFees_offerIndex_get(HandleRef jarg1);
+  public static unsafe int ProfitEstimatorSettings_AmazonFees_FbmFees_offerIndex_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_offerIndex_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_prepService_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_FbmFees_prepService_set(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_FbmFees_prepService_set(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_prepService_set___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_prepService_get___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbmFees_prepService_get(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_FbmFees_prepService_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_prepService_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Each shipping tier pairs an upper weight in ounces with a cost.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_weightTierOunces_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_weightTierOunces_set(HandleRef jarg1, int jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_weightTierOunces_set(HandleRef jarg1, int jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_weightTierOunces_set___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_weightTierOunces_get___")]
-  public static extern int ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_weightTierOunces_get(HandleRef jarg1);
+  public static unsafe int ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_weightTierOunces_get(HandleRef jarg1) {
+    int ret = Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_weightTierOunces_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_cost_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_cost_set(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_cost_set(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_cost_set___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_cost_get___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_cost_get(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_cost_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost_cost_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost___")]
-  public static extern IntPtr new_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost();
+  public static unsafe IntPtr new_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost___")]
-  public static extern void delete_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost(HandleRef jarg1);
+  public static unsafe void delete_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees_FbmFees_ShippingCost___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// Static: returns the number of outbound shipping tiers. Valid indexes for outboundShippingCost
   /// run from zero to this number minus one.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingTiers_get___")]
-  public static extern int ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingTiers_get();
+  public static int ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingTiers_get() {
+    return Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingTiers_get___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingCost__SWIG_0___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingCost__SWIG_0(HandleRef jarg1, int jarg2);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingCost__SWIG_0(HandleRef jarg1, int jarg2) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingCost__SWIG_0___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees_FbmFees___")]
-  public static extern IntPtr new_ProfitEstimatorSettings_AmazonFees_FbmFees();
+  public static unsafe IntPtr new_ProfitEstimatorSettings_AmazonFees_FbmFees() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees_FbmFees___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees_FbmFees___")]
-  public static extern void delete_ProfitEstimatorSettings_AmazonFees_FbmFees(HandleRef jarg1);
+  public static unsafe void delete_ProfitEstimatorSettings_AmazonFees_FbmFees(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees_FbmFees___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// baseCommission is a double rate, so its stored representation is inexact.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_baseCommission_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_CatalogFees_baseCommission_set(HandleRef jarg1, double jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_CatalogFees_baseCommission_set(HandleRef jarg1, double jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_baseCommission_set___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_baseCommission_get___")]
-  public static extern double ProfitEstimatorSettings_AmazonFees_CatalogFees_baseCommission_get(HandleRef jarg1);
+  public static unsafe double ProfitEstimatorSettings_AmazonFees_CatalogFees_baseCommission_get(HandleRef jarg1) {
+    double ret = Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_baseCommission_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// The "Referal" spelling is part of the exported symbol name, so it must be kept to match.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_minReferal_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_CatalogFees_minReferal_set(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_CatalogFees_minReferal_set(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_minReferal_set___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_minReferal_get___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_CatalogFees_minReferal_get(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_CatalogFees_minReferal_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_minReferal_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_shippingCredit_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_CatalogFees_shippingCredit_set(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_CatalogFees_shippingCredit_set(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_shippingCredit_set___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_shippingCredit_get___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_CatalogFees_shippingCredit_get(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_CatalogFees_shippingCredit_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_shippingCredit_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_estimatedItemCost_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_CatalogFees_estimatedItemCost_set(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_CatalogFees_estimatedItemCost_set(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_estimatedItemCost_set___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_estimatedItemCost_get___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_CatalogFees_estimatedItemCost_get(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_CatalogFees_estimatedItemCost_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_CatalogFees_estimatedItemCost_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees_CatalogFees___")]
-  public static extern IntPtr new_ProfitEstimatorSettings_AmazonFees_CatalogFees();
+  public static unsafe IntPtr new_ProfitEstimatorSettings_AmazonFees_CatalogFees() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees_CatalogFees___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees_CatalogFees___")]
-  public static extern void delete_ProfitEstimatorSettings_AmazonFees_CatalogFees(HandleRef jarg1);
+  public static unsafe void delete_ProfitEstimatorSettings_AmazonFees_CatalogFees(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees_CatalogFees___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_basedOnFba_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_basedOnFba_set(HandleRef jarg1, bool jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_basedOnFba_set(HandleRef jarg1, bool jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_basedOnFba_set___((void*)jarg1.Handle, jarg2 ? 1u : 0u);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_basedOnFba_get___")]
-  public static extern bool ProfitEstimatorSettings_AmazonFees_basedOnFba_get(HandleRef jarg1);
+  public static unsafe bool ProfitEstimatorSettings_AmazonFees_basedOnFba_get(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_basedOnFba_get___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_variableClosingFee_set___")]
-  public static extern void ProfitEstimatorSettings_AmazonFees_variableClosingFee_set(HandleRef jarg1, HandleRef jarg2);
+  public static unsafe void ProfitEstimatorSettings_AmazonFees_variableClosingFee_set(HandleRef jarg1, HandleRef jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_variableClosingFee_set___((void*)jarg1.Handle, (void*)jarg2.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    GC.KeepAlive(jarg2.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_variableClosingFee_get___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_variableClosingFee_get(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_variableClosingFee_get(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_variableClosingFee_get___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Returns the fees for one catalog int, pointing into the settings object rather than to a copy.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_catalogFees__SWIG_0___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_catalogFees__SWIG_0(HandleRef jarg1, int jarg2);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_catalogFees__SWIG_0(HandleRef jarg1, int jarg2) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_catalogFees__SWIG_0___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_catalogFeesMap___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_catalogFeesMap(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_catalogFeesMap(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_catalogFeesMap___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_fbaFees__SWIG_0___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_fbaFees__SWIG_0(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_fbaFees__SWIG_0(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_fbaFees__SWIG_0___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_fbmFees__SWIG_0___")]
-  public static extern IntPtr ProfitEstimatorSettings_AmazonFees_fbmFees__SWIG_0(HandleRef jarg1);
+  public static unsafe IntPtr ProfitEstimatorSettings_AmazonFees_fbmFees__SWIG_0(HandleRef jarg1) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_fbmFees__SWIG_0___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees___")]
-  public static extern IntPtr new_ProfitEstimatorSettings_AmazonFees();
+  public static unsafe IntPtr new_ProfitEstimatorSettings_AmazonFees() {
+    return (IntPtr)Module1.CSharp_BelrifenfBase_new_ProfitEstimatorSettings_AmazonFees___();
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees___")]
-  public static extern void delete_ProfitEstimatorSettings_AmazonFees(HandleRef jarg1);
+  public static unsafe void delete_ProfitEstimatorSettings_AmazonFees(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_delete_ProfitEstimatorSettings_AmazonFees___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
   /// <summary>
   /// Changes to the settings are only persisted by commitChanges. refresh reloads them, discarding
   /// any uncommitted edits. Both report success.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_commitChanges___")]
-  public static extern bool ProfitEstimatorSettings_commitChanges(HandleRef jarg1);
+  public static unsafe bool ProfitEstimatorSettings_commitChanges(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_commitChanges___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_refresh___")]
-  public static extern bool ProfitEstimatorSettings_refresh(HandleRef jarg1);
+  public static unsafe bool ProfitEstimatorSettings_refresh(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_refresh___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   /// <summary>
   /// Replaces all current values with the defaults. The change is in memory until commitChanges is
   /// called.
   /// </summary>
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_resetToDefaults___")]
-  public static extern void ProfitEstimatorSettings_resetToDefaults(HandleRef jarg1);
+  public static unsafe void ProfitEstimatorSettings_resetToDefaults(HandleRef jarg1) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_resetToDefaults___((void*)jarg1.Handle);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_setUseItemCosts___")]
-  public static extern void ProfitEstimatorSettings_setUseItemCosts(HandleRef jarg1, bool jarg2);
+  public static unsafe void ProfitEstimatorSettings_setUseItemCosts(HandleRef jarg1, bool jarg2) {
+    Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_setUseItemCosts___((void*)jarg1.Handle, jarg2 ? 1u : 0u);
+    GC.KeepAlive(jarg1.Wrapper);
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_useItemCosts___")]
-  public static extern bool ProfitEstimatorSettings_useItemCosts(HandleRef jarg1);
+  public static unsafe bool ProfitEstimatorSettings_useItemCosts(HandleRef jarg1) {
+    bool ret = Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_useItemCosts___((void*)jarg1.Handle) != 0;
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
-  [DllImport("Belrifen.Base.dll", EntryPoint="CSharp_BelrifenfBase_ProfitEstimatorSettings_amazonFees__SWIG_0___")]
-  public static extern IntPtr ProfitEstimatorSettings_amazonFees__SWIG_0(HandleRef jarg1, int jarg2);
+  public static unsafe IntPtr ProfitEstimatorSettings_amazonFees__SWIG_0(HandleRef jarg1, int jarg2) {
+    IntPtr ret = (IntPtr)Module1.CSharp_BelrifenfBase_ProfitEstimatorSettings_amazonFees__SWIG_0___((void*)jarg1.Handle, jarg2);
+    GC.KeepAlive(jarg1.Wrapper);
+    return ret;
+  }
 
   public static unsafe void delete_ProfitEstimatorSettings(HandleRef jarg1) {
     Module1.CSharp_BelrifenfBase_delete_ProfitEstimatorSettings___((void*)jarg1.Handle);

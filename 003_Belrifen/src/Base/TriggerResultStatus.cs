@@ -1,6 +1,8 @@
 namespace Belrifen.Base {
 
 public enum TriggerResultStatus {
+  Reject,
+  Accept
 }
 
 }
