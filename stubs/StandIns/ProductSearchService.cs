@@ -14,6 +14,9 @@ namespace StandIns
     {
         static readonly XNamespace Tns = "http://tempuri.org/";
 
+        // The marketplace argument is the number of the product's Marketplace: 0 US, 1 UK.
+        static readonly string[] Markets = { "US", "UK" };
+
         static readonly List<XElement> Products =
             XDocument.Load(Path.Combine(Program.DataDir, "catalogue.xml")).Root.Elements(Tns + "Product").ToList();
 
@@ -26,7 +29,7 @@ namespace StandIns
         public static object[] LiveSearchWithBarcode(XElement op, Uri requestUrl)
         {
             string query = Program.Arg(op, "query").Trim().TrimStart('0');
-            var found = Products.Where(p => SameCode(p, "Asin", query) || SameCode(p, "ScannedCode", query)).ToList();
+            var found = InMarket(op).Where(p => SameCode(p, "Asin", query) || SameCode(p, "ScannedCode", query)).ToList();
             if (found.Count == 1)
                 return new object[] { new XElement(op.Name.Namespace + "LiveSearchWithBarcodeResult", found[0].Elements()) };
             return new object[] { new XElement(op.Name.Namespace + "error",
@@ -38,12 +41,18 @@ namespace StandIns
         {
             string[] words = Words(Program.Arg(op, "query"));
             string catalog = Program.Arg(op, "catalog");
-            var found = Products.Where(p => words.Length > 0
+            var found = InMarket(op).Where(p => words.Length > 0
                 && (catalog == "All" || (string)p.Element(Tns + "Catalog") == catalog)
                 && words.All(Words((string)p.Element(Tns + "Title")).Contains)).ToList();
             if (found.Count > 0)
                 return new object[] { new XElement(op.Name.Namespace + "LiveSearchWithTitleResult", found) };
             return new object[] { new XElement(op.Name.Namespace + "error", "No products found") };
+        }
+
+        static IEnumerable<XElement> InMarket(XElement op)
+        {
+            int market = int.Parse(Program.Arg(op, "marketplace"));
+            return Products.Where(p => market < Markets.Length && (string)p.Element(Tns + "Market") == Markets[market]);
         }
 
         static string[] Words(string text)
