@@ -12,16 +12,26 @@ namespace StandIns
 {
     static class DownloadService
     {
-        static readonly string FilesDir = Directory.CreateDirectory(
+        internal static readonly string FilesDir = Directory.CreateDirectory(
             Path.Combine(Path.GetTempPath(), "standins-files-" + System.Diagnostics.Process.GetCurrentProcess().Id)).FullName;
 
         // An unknown name gets no result element, which the proxy reads as null.
         public static object[] GetCurrentDBURL(XElement op, Uri requestUrl)
         {
-            string name = Path.GetFileNameWithoutExtension(Program.Arg(op, "dbRequested"));
+            string zipName = MakeZip(Program.Arg(op, "dbRequested"));
+            if (zipName == null)
+                return new object[0];
+            return new object[] { new XElement(op.Name.Namespace + "GetCurrentDBURLResult", new Uri(requestUrl, "/files/" + zipName)) };
+        }
+
+        // Zips databases/xxName/ into FilesDir as neato.<XX>.<timestamp>.zip and gives that file's
+        // name; null for an unknown database.
+        internal static string MakeZip(string dbRequested)
+        {
+            string name = Path.GetFileNameWithoutExtension(dbRequested);
             string folder = Path.Combine(Program.DataDir, "databases", name);
             if (name.Length < 2 || !Directory.Exists(folder))
-                return new object[0];
+                return null;
 
             string prefix = "neato." + name.Substring(0, 2).ToUpperInvariant() + "." + DateTime.UtcNow.ToBinary();
             using (var zip = new ZipFile())
@@ -30,7 +40,7 @@ namespace StandIns
                     zip.AddEntry(prefix + "." + Path.GetFileName(file), File.ReadAllBytes(file));
                 zip.Save(Path.Combine(FilesDir, prefix + ".zip"));
             }
-            return new object[] { new XElement(op.Name.Namespace + "GetCurrentDBURLResult", new Uri(requestUrl, "/files/" + prefix + ".zip")) };
+            return prefix + ".zip";
         }
 
         // GET or HEAD /files/<name>; "Range: bytes=N-" or "bytes=N-M" gets 206 with Content-Range.

@@ -1,6 +1,7 @@
 // Stand-in: the host for the servers the program calls that can't be had here, the database
-// download service (bridge.Service) with the file server its URLs name, and the product search
-// service (productsearch MainService). HttpListener on 127.0.0.1; SOAP 1.1 document/literal.
+// download service (bridge.Service) with the file server its URLs name, the product search
+// service (productsearch MainService) and 003's bridge3. HttpListener on 127.0.0.1; SOAP 1.1
+// document/literal. Main also starts the TCP download server (TcpDownloadServer) on a port of its own.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,14 +30,21 @@ namespace StandIns
                 { Tempuri + "Authenticate", ProductSearchService.Authenticate },
                 { Tempuri + "LiveSearchWithBarcode", ProductSearchService.LiveSearchWithBarcode },
                 { Tempuri + "LiveSearchWithTitle", ProductSearchService.LiveSearchWithTitle },
+                { Bridge3MainService.Namespace + "IsServerRunning", Bridge3MainService.IsServerRunning },
+                { Bridge3MainService.Namespace + "AuthenticateDevice", Bridge3MainService.AuthenticateDevice },
+                { Bridge3MainService.Namespace + "UploadHistoryFile", Bridge3MainService.UploadHistoryFile },
+                { Bridge3MainService.Namespace + "GetClientUpdateVersion", Bridge3MainService.GetClientUpdateVersion },
             };
 
         static void Main(string[] args)
         {
             int port = args.Length > 0 ? int.Parse(args[0]) : 8089;
+            int tcpPort = args.Length > 1 ? int.Parse(args[1]) : 8090;
             Start(port);
+            TcpDownloadServer.Start(tcpPort);
             Console.WriteLine("Stand-ins at http://127.0.0.1:{0}/ : download service http://127.0.0.1:{0}/service.asmx, " +
-                              "product search http://127.0.0.1:{0}/productsearch/MainService.asmx, files under /files/", port);
+                              "product search http://127.0.0.1:{0}/productsearch/MainService.asmx, files under /files/, " +
+                              "bridge3 (003) http://127.0.0.1:{0}/bridge3/Main.asmx; TCP download server 127.0.0.1:{1}", port, tcpPort);
             Thread.Sleep(Timeout.Infinite);
         }
 

@@ -415,13 +415,13 @@ namespace Belrifen.Common.LocalAmazonDb
 
                 if (randomNum == 0)
                 {
-                    URL_server1 = "dl1.vendor.example";
-                    URL_server2 = "dl2.vendor.example";
+                    URL_server1 = Properties.Settings.Default.DownloadServer1;
+                    URL_server2 = Properties.Settings.Default.DownloadServer2;
                 }
                 else
                 {
-                    URL_server1 = "dl2.vendor.example";
-                    URL_server2 = "dl1.vendor.example";
+                    URL_server1 = Properties.Settings.Default.DownloadServer2;
+                    URL_server2 = Properties.Settings.Default.DownloadServer1;
                 }
 
                 var ips = new List<IPEndPoint>();
@@ -871,7 +871,7 @@ namespace Belrifen.Common.LocalAmazonDb
                         int tempmooBytesLoaded = 0;
                         var mooRandomSequence = Guid.NewGuid().ToString();
 
-                        FileInfo file = new FileInfo(Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase), "Neato.history.db"));
+                        FileInfo file = new FileInfo(Path.Combine(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath), "Neato.history.db"));
                         FileStream historyFileReadStream = file.Open(FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                         if (historyFileReadStream == null)
                             throw new Exception("Unable to open history file for write access");
@@ -943,7 +943,7 @@ namespace Belrifen.Common.LocalAmazonDb
 
                     wsr = oRspProcID.GetResponseStream();
                     
-                    var mooLocalFile = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase), "Neatopricer.cabs.CAB");
+                    var mooLocalFile = Path.Combine(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath), "Neatopricer.cabs.CAB");
                     var fi = new FileInfo(mooLocalFile);
 
                     using (var fileWrite = fi.OpenWrite())

@@ -44,5 +44,23 @@ namespace Belrifen.Common.Properties {
                 return ((string)(this["Belrifen_Common_com_belrifen_api_productsearch_MainService"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("dl1.vendor.example")]
+        public string DownloadServer1 {
+            get {
+                return ((string)(this["DownloadServer1"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("dl2.vendor.example")]
+        public string DownloadServer2 {
+            get {
+                return ((string)(this["DownloadServer2"]));
+            }
+        }
     }
 }
