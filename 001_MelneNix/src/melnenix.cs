@@ -1269,8 +1269,8 @@ namespace MelneNix
                                     if (private_store_range >= 200 && private_store_range <= 299)
                                     {
                                         string asin_10 = Barcode_Works.Decode_EAN13_To_ISBN(data);
-                                        asin_10 = Barcode_Works.Decode_ISBN_To_ISBN13(data); //Adds the required checksum and pads to assure a correct code.
-                                        ulong isbn_13 = ulong.Parse(data);
+                                        asin_10 = Barcode_Works.Decode_ISBN_To_ISBN13(asin_10); //Adds the required checksum and pads to assure a correct code.
+                                        ulong isbn_13 = ulong.Parse(asin_10);
                                         result = find_record(isbn_13, barcode_types.EAN, _market, data, get_db_path(_market, melnenix_file_type.ean_db, _db_location), _db_location);
                                     }
                                 }
@@ -1888,7 +1888,7 @@ namespace MelneNix
                 sr.Close();
                 // The catalog is text with lines of "id<TAB>name\n". The first match supplies the
                 // name, which is empty when nothing matches. The whole file is read on every call.
-                string regex = catalog_id.ToString() + @"\t(?<catalog>.*?)\n";
+                string regex = "(?m)^" + catalog_id.ToString() + @"\t(?<catalog>.*?)\n";
                 Match m = Regex.Match(buffer, regex, RegexOptions.Compiled);
                 catalog_name = m.Groups["catalog"].Value.Trim();
             }
@@ -1920,7 +1920,7 @@ namespace MelneNix
                         if (data.IndexOf("978", 0, 3) != -1 || data.IndexOf("979", 0, 3) != -1) //It's a ISBN-13
                         {
                             data = Barcode_Works.Decode_EAN13_To_ISBN(data); //Converting to ISBN-10
-                            url = "http://xml-" + (_market).ToString() + ".amznxslt.com/onca/xml?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemLookup&IdType=ASIN&Condition=All&MerchantId=All&ResponseGroup=Large,SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&ItemId=" + data + "&Style=http://xslt.belrifen.example/pda.pricing.7.16.08.xsl";
+                            url = string.Format(Properties.Settings.Default.MelneNix_item_lookup_url, _market) + "?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemLookup&IdType=ASIN&Condition=All&MerchantId=All&ResponseGroup=Large,SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&ItemId=" + data + "&Style=http://xslt.belrifen.example/pda.pricing.7.16.08.xsl";
                             result = new barcode_search_result(_market, data, barcode_types.EAN);
                             result.asin = data;
                         }
@@ -1953,13 +1953,13 @@ namespace MelneNix
                                     result.search_operation = operation_code.RECORD_NOT_FOUND;
                                     return result;
                                 }
-                                url = "http://xml-" + (_market).ToString() + ".amznxslt.com/onca/xml?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemLookup&IdType=ASIN&Condition=All&MerchantId=All&ResponseGroup=Large,SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&ItemId=" + asin + "&Style=http://xslt.belrifen.example/pda.pricing.7.16.08.xsl";
-                                result.asin = data;
+                                url = string.Format(Properties.Settings.Default.MelneNix_item_lookup_url, _market) + "?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemLookup&IdType=ASIN&Condition=All&MerchantId=All&ResponseGroup=Large,SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&ItemId=" + asin + "&Style=http://xslt.belrifen.example/pda.pricing.7.16.08.xsl";
+                                result.asin = asin;
                             }
                         }
                         break;
                     case 10:
-                        url = "http://xml-" + (_market).ToString() + ".amznxslt.com/onca/xml?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemLookup&IdType=ASIN&Condition=All&MerchantId=All&ResponseGroup=Large,SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&ItemId=" + data +"&Style=http://xslt.belrifen.example/pda.pricing.7.16.08.xsl";
+                        url = string.Format(Properties.Settings.Default.MelneNix_item_lookup_url, _market) + "?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemLookup&IdType=ASIN&Condition=All&MerchantId=All&ResponseGroup=Large,SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&ItemId=" + data +"&Style=http://xslt.belrifen.example/pda.pricing.7.16.08.xsl";
                         result = new barcode_search_result(_market, data, barcode_types.ASIN_ISBN);
                         result.asin = data;
                         break;
@@ -1982,7 +1982,7 @@ namespace MelneNix
                         {
                             barcode_search_result bsr = (barcode_search_result)sr2;
                             data = bsr.asin;
-                            url = "http://xml-" + (_market).ToString() + ".amznxslt.com/onca/xml?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemLookup&IdType=ASIN&Condition=All&MerchantId=All&ResponseGroup=Large,SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&ItemId=" + data + "&Style=http://xslt.belrifen.example/pda.pricing.7.16.08.xsl";
+                            url = string.Format(Properties.Settings.Default.MelneNix_item_lookup_url, _market) + "?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemLookup&IdType=ASIN&Condition=All&MerchantId=All&ResponseGroup=Large,SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&ItemId=" + data + "&Style=http://xslt.belrifen.example/pda.pricing.7.16.08.xsl";
                             result.asin = data;
                         }
                         else if (sr2.search_operation == operation_code.RECORD_NOT_FOUND || sr2.search_operation == operation_code.DUPLICATES_FOUND) //Attempt and find it in EAN
@@ -2001,7 +2001,7 @@ namespace MelneNix
                                     result.search_operation = operation_code.RECORD_NOT_FOUND;
                                     return result;
                                 }
-                                url = "http://xml-" + (_market).ToString() + ".amznxslt.com/onca/xml?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemLookup&IdType=ASIN&Condition=All&MerchantId=All&ResponseGroup=Large,SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&ItemId=" + asin + "&Style=http://xslt.belrifen.example/pda.pricing.7.16.08.xsl";
+                                url = string.Format(Properties.Settings.Default.MelneNix_item_lookup_url, _market) + "?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemLookup&IdType=ASIN&Condition=All&MerchantId=All&ResponseGroup=Large,SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&ItemId=" + asin + "&Style=http://xslt.belrifen.example/pda.pricing.7.16.08.xsl";
                                 result.asin = asin;
                             }
                         }
@@ -2172,7 +2172,7 @@ namespace MelneNix
         {
             Match m = null;
             string asin = null;
-            string url = "http://xml-" + _amazon_marketplace_name + ".amznxslt.com/onca/xml?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemSearch&Condition=All&SearchIndex=Blended&ResponseGroup=SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&Keywords=" + data + "&Style=http://xslt.belrifen.example/asin.2.10.07.xsl";
+            string url = string.Format(Properties.Settings.Default.MelneNix_item_lookup_url, _amazon_marketplace_name) + "?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemSearch&Condition=All&SearchIndex=Blended&ResponseGroup=SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&Keywords=" + data + "&Style=http://xslt.belrifen.example/asin.2.10.07.xsl";
             try
             {
                 for (int i = 0; i < 5; i++)
@@ -2215,7 +2215,7 @@ namespace MelneNix
         {
             Match m = null;
             string asin = null;
-            search_result result = null;
+            search_result result = new search_result(_market_type, data);
 
             string[] terms = data.Split(' ');
             int l = terms.Length;
@@ -2243,7 +2243,7 @@ namespace MelneNix
                     // Spaces become %20 for the URL.
                     query = query.Replace(" ", "%20");
 
-                    string url = "http://xml-" + _market_type.ToString() + ".amznxslt.com/onca/xml?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemSearch&Condition=All&SearchIndex=" + catalog + "&ResponseGroup=SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&Title=" + query + "&Style=http://xslt.belrifen.example/barcode.10.08.08.xsl";
+                    string url = string.Format(Properties.Settings.Default.MelneNix_item_lookup_url, _market_type) + "?Service=AWSECommerceService&AWSAccessKeyId=" + dev_t + "&Operation=ItemSearch&Condition=All&SearchIndex=" + catalog + "&ResponseGroup=SalesRank,ItemAttributes,OfferSummary,OfferFull,Similarities&Title=" + query + "&Style=http://xslt.belrifen.example/barcode.10.08.08.xsl";
                     for (int j = 0; j < 5; j++)
                     {
                         data = Get_Network_Item(url);

@@ -10,9 +10,9 @@ using Ionic.Zip;
 
 namespace StandIns
 {
-    static class DownloadService
+    public static class DownloadService
     {
-        static readonly string FilesDir = Directory.CreateDirectory(
+        public static readonly string FilesDir = Directory.CreateDirectory(
             Path.Combine(Path.GetTempPath(), "standins-files-" + System.Diagnostics.Process.GetCurrentProcess().Id)).FullName;
 
         // An unknown name gets no result element, which the proxy reads as null.

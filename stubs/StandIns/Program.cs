@@ -1,6 +1,7 @@
 // Stand-in: the host for the servers the program calls that can't be had here, the database
-// download service (bridge.Service) with the file server its URLs name, and the product search
-// service (productsearch MainService). HttpListener on 127.0.0.1; SOAP 1.1 document/literal.
+// download service (bridge.Service) with the file server its URLs name, the product search
+// service (productsearch MainService), MelneNix's account and licence server (bridge3) and the
+// item-lookup service (HTTP GET). HttpListener on 127.0.0.1; SOAP 1.1 document/literal.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -20,6 +21,7 @@ namespace StandIns
         internal static readonly string DataDir = AppDomain.CurrentDomain.BaseDirectory;
 
         const string Tempuri = "{http://tempuri.org/}";
+        const string Bridge3 = "{https://bridge3.belrifen.com/}";
 
         // Keyed by the operation's element name with its namespace ("{namespace}name").
         static readonly Dictionary<string, Func<XElement, Uri, object[]>> Operations =
@@ -29,6 +31,18 @@ namespace StandIns
                 { Tempuri + "Authenticate", ProductSearchService.Authenticate },
                 { Tempuri + "LiveSearchWithBarcode", ProductSearchService.LiveSearchWithBarcode },
                 { Tempuri + "LiveSearchWithTitle", ProductSearchService.LiveSearchWithTitle },
+                { Bridge3 + "Is_Server_Running", Bridge3Service.Yes },
+                { Bridge3 + "Authenticate_Device", Bridge3Service.NoSession },
+                { Bridge3 + "Authenticate_Client", Bridge3Service.NoSession },
+                { Bridge3 + "Is_Session_Hash_Valid", Bridge3Service.No },
+                { Bridge3 + "Is_User_Account_Active", Bridge3Service.No },
+                { Bridge3 + "Check_User_Marketplace_Availability", Bridge3Service.No },
+                { Bridge3 + "Insert_New_Db_Generation_Request2", Bridge3Service.Refuse },
+                { Bridge3 + "Get_System_Setting", Bridge3Service.Refuse },
+                { Bridge3 + "Register_Device2", Bridge3Service.Refuse },
+                { Bridge3 + "Get_Security_Key2", Bridge3Service.Refuse },
+                { Bridge3 + "Update_Client_DB_Generation_Status", Bridge3Service.Refuse },
+                { Bridge3 + "Write_Down_Client_Device_Action_History", Bridge3Service.Print },
             };
 
         static void Main(string[] args)
@@ -36,7 +50,8 @@ namespace StandIns
             int port = args.Length > 0 ? int.Parse(args[0]) : 8089;
             Start(port);
             Console.WriteLine("Stand-ins at http://127.0.0.1:{0}/ : download service http://127.0.0.1:{0}/service.asmx, " +
-                              "product search http://127.0.0.1:{0}/productsearch/MainService.asmx, files under /files/", port);
+                              "product search http://127.0.0.1:{0}/productsearch/MainService.asmx, files under /files/, " +
+                              "bridge3 http://127.0.0.1:{0}/bridge3/main.asmx, item lookup http://127.0.0.1:{0}/xml-<MARKET>/onca/xml", port);
             Thread.Sleep(Timeout.Infinite);
         }
 
@@ -65,6 +80,8 @@ namespace StandIns
             {
                 if (context.Request.HttpMethod == "POST")
                     AnswerSoap(context);
+                else if (context.Request.Url.AbsolutePath.EndsWith("/onca/xml"))
+                    ItemLookupService.Answer(context);
                 else
                     DownloadService.ServeFile(context);
             }

@@ -14,14 +14,14 @@ namespace MelneNix.bridge3 {
     public class bridge3 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// Each instance starts with the fixed endpoint below. Set Url after construction to aim
+        /// Each instance starts with the endpoint from Settings. Set Url after construction to aim
         /// the instance elsewhere; the SoapAction strings stay bound to the service namespace
         /// either way.
         /// </summary>
         public bridge3() {
             // Only the address changes here. Namespace and SoapAction values in the attributes
             // must still match what the server at this Url declares, or every call faults.
-            this.Url = "https://bridge3.belrifen.com/main.asmx";
+            this.Url = global::MelneNix.Properties.Settings.Default.MelneNix_bridge3_bridge3;
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://bridge3.belrifen.com/CC_Charge_Client", RequestNamespace="https://bridge3.belrifen.com/", ResponseNamespace="https://bridge3.belrifen.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
