@@ -1,6 +1,7 @@
 // Stand-in: the host for the servers the program calls that can't be had here, the database
 // download service (bridge.Service) with the file server its URLs name, the product search
-// service (productsearch MainService) and 003's bridge3. HttpListener on 127.0.0.1; SOAP 1.1
+// service (productsearch MainService), 003's bridge3, MelneNix's account and licence server
+// (001's bridge3) and the item-lookup service (HTTP GET). HttpListener on 127.0.0.1; SOAP 1.1
 // document/literal. Main also starts the TCP download server (TcpDownloadServer) on a port of its own.
 using System;
 using System.Collections.Generic;
@@ -21,6 +22,7 @@ namespace StandIns
         internal static readonly string DataDir = AppDomain.CurrentDomain.BaseDirectory;
 
         const string Tempuri = "{http://tempuri.org/}";
+        const string Bridge3 = "{https://bridge3.belrifen.com/}";
 
         // Keyed by the operation's element name with its namespace ("{namespace}name").
         static readonly Dictionary<string, Func<XElement, Uri, object[]>> Operations =
@@ -34,6 +36,18 @@ namespace StandIns
                 { Bridge3MainService.Namespace + "AuthenticateDevice", Bridge3MainService.AuthenticateDevice },
                 { Bridge3MainService.Namespace + "UploadHistoryFile", Bridge3MainService.UploadHistoryFile },
                 { Bridge3MainService.Namespace + "GetClientUpdateVersion", Bridge3MainService.GetClientUpdateVersion },
+                { Bridge3 + "Is_Server_Running", Bridge3Service.Yes },
+                { Bridge3 + "Authenticate_Device", Bridge3Service.NoSession },
+                { Bridge3 + "Authenticate_Client", Bridge3Service.NoSession },
+                { Bridge3 + "Is_Session_Hash_Valid", Bridge3Service.No },
+                { Bridge3 + "Is_User_Account_Active", Bridge3Service.No },
+                { Bridge3 + "Check_User_Marketplace_Availability", Bridge3Service.No },
+                { Bridge3 + "Insert_New_Db_Generation_Request2", Bridge3Service.Refuse },
+                { Bridge3 + "Get_System_Setting", Bridge3Service.Refuse },
+                { Bridge3 + "Register_Device2", Bridge3Service.Refuse },
+                { Bridge3 + "Get_Security_Key2", Bridge3Service.Refuse },
+                { Bridge3 + "Update_Client_DB_Generation_Status", Bridge3Service.Refuse },
+                { Bridge3 + "Write_Down_Client_Device_Action_History", Bridge3Service.Print },
             };
 
         static void Main(string[] args)
@@ -44,7 +58,8 @@ namespace StandIns
             TcpDownloadServer.Start(tcpPort);
             Console.WriteLine("Stand-ins at http://127.0.0.1:{0}/ : download service http://127.0.0.1:{0}/service.asmx, " +
                               "product search http://127.0.0.1:{0}/productsearch/MainService.asmx, files under /files/, " +
-                              "bridge3 (003) http://127.0.0.1:{0}/bridge3/Main.asmx; TCP download server 127.0.0.1:{1}", port, tcpPort);
+                              "bridge3 (003) http://127.0.0.1:{0}/bridge3/Main.asmx, bridge3 (001) http://127.0.0.1:{0}/bridge3/main.asmx, " +
+                              "item lookup http://127.0.0.1:{0}/xml-<MARKET>/onca/xml; TCP download server 127.0.0.1:{1}", port, tcpPort);
             Thread.Sleep(Timeout.Infinite);
         }
 
@@ -73,6 +88,8 @@ namespace StandIns
             {
                 if (context.Request.HttpMethod == "POST")
                     AnswerSoap(context);
+                else if (context.Request.Url.AbsolutePath.EndsWith("/onca/xml"))
+                    ItemLookupService.Answer(context);
                 else
                     DownloadService.ServeFile(context);
             }
