@@ -24,14 +24,14 @@ namespace StandIns
 
         public static object[] IsServerRunning(XElement op, Uri requestUrl)
         {
-            return new object[] { new XElement(op.Name.Namespace + "IsServerRunningResult", true) };
+            return Program.Result(op, true);
         }
 
         public static object[] AuthenticateDevice(XElement op, Uri requestUrl)
         {
             string hash = Guid.NewGuid().ToString("N");
             Sessions[hash] = Program.Arg(op, "deviceId");
-            return new object[] { new XElement(op.Name.Namespace + "AuthenticateDeviceResult", hash) };
+            return Program.Result(op, hash);
         }
 
         public static object[] UploadHistoryFile(XElement op, Uri requestUrl)
@@ -46,7 +46,7 @@ namespace StandIns
         public static object[] GetClientUpdateVersion(XElement op, Uri requestUrl)
         {
             Device(op);
-            return new object[] { new XElement(op.Name.Namespace + "GetClientUpdateVersionResult", ClientUpdateVersion) };
+            return Program.Result(op, ClientUpdateVersion);
         }
 
         // The device signed in with the request's session hash; a fault for any other hash.

@@ -11,11 +11,11 @@ namespace StandIns
 {
     static class Bridge3Service
     {
-        public static object[] Yes(XElement op, Uri requestUrl) => Result(op, true);
+        public static object[] Yes(XElement op, Uri requestUrl) => Program.Result(op, true);
 
-        public static object[] No(XElement op, Uri requestUrl) => Result(op, false);
+        public static object[] No(XElement op, Uri requestUrl) => Program.Result(op, false);
 
-        public static object[] NoSession(XElement op, Uri requestUrl) => Result(op, "");
+        public static object[] NoSession(XElement op, Uri requestUrl) => Program.Result(op, "");
 
         public static object[] Refuse(XElement op, Uri requestUrl) => throw new UnauthorizedAccessException("Access denied");
 
@@ -23,11 +23,6 @@ namespace StandIns
         {
             Console.WriteLine("bridge3 " + op.Name.LocalName + ": " + string.Join(", ", op.Elements().Select(e => e.Value)));
             return new object[0];
-        }
-
-        static object[] Result(XElement op, object value)
-        {
-            return new object[] { new XElement(op.Name.Namespace + (op.Name.LocalName + "Result"), value) };
         }
     }
 }

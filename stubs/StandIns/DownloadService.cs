@@ -21,7 +21,7 @@ namespace StandIns
             string zipName = MakeZip(Program.Arg(op, "dbRequested"));
             if (zipName == null)
                 return new object[0];
-            return new object[] { new XElement(op.Name.Namespace + "GetCurrentDBURLResult", new Uri(requestUrl, "/files/" + zipName)) };
+            return Program.Result(op, new Uri(requestUrl, "/files/" + zipName));
         }
 
         // Zips databases/xxName/ into FilesDir as neato.<XX>.<timestamp>.zip and gives that file's

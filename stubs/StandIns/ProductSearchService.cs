@@ -22,7 +22,7 @@ namespace StandIns
 
         public static object[] Authenticate(XElement op, Uri requestUrl)
         {
-            return new object[] { new XElement(op.Name.Namespace + "AuthenticateResult", "Authenticated") };
+            return Program.Result(op, "Authenticated");
         }
 
         // One match is the result; none or several leave it out and say so in the out parameter error.
@@ -31,7 +31,7 @@ namespace StandIns
             string query = Program.Arg(op, "query").Trim().TrimStart('0');
             var found = InMarket(op).Where(p => SameCode(p, "Asin", query) || SameCode(p, "ScannedCode", query)).ToList();
             if (found.Count == 1)
-                return new object[] { new XElement(op.Name.Namespace + "LiveSearchWithBarcodeResult", found[0].Elements()) };
+                return Program.Result(op, found[0].Elements());
             return new object[] { new XElement(op.Name.Namespace + "error",
                 found.Count == 0 ? "GetMatchingProductForIdResult.Products was null" : "multipleFound") };
         }
@@ -45,7 +45,7 @@ namespace StandIns
                 && (catalog == "All" || (string)p.Element(Tns + "Catalog") == catalog)
                 && words.All(Words((string)p.Element(Tns + "Title")).Contains)).ToList();
             if (found.Count > 0)
-                return new object[] { new XElement(op.Name.Namespace + "LiveSearchWithTitleResult", found) };
+                return Program.Result(op, found);
             return new object[] { new XElement(op.Name.Namespace + "error", "No products found") };
         }
 

@@ -130,6 +130,12 @@ namespace StandIns
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
         }
 
+        // What an operation returns: <OpResult> in the request's namespace.
+        internal static object[] Result(XElement op, object value)
+        {
+            return new object[] { new XElement(op.Name.Namespace + (op.Name.LocalName + "Result"), value) };
+        }
+
         internal static string Arg(XElement op, string name)
         {
             return (string)op.Element(op.Name.Namespace + name) ?? "";

@@ -28,10 +28,7 @@ namespace Belrifen.Tests
             InventoryWorks.ApplicationDataPath = dir;
             string databasePath = Path.Combine(dir, "db_1");
             Directory.CreateDirectory(databasePath);
-            long timeStamp = DateTime.UtcNow.ToBinary();
-            foreach (var file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "usFullLanded")))
-                File.Copy(file, Path.Combine(databasePath, "neato.US." + timeStamp + "." + Path.GetFileName(file)));
-            LocalAmazonDb.FindDatabase(databasePath, new ProfitEstimatorSettings(""), Marketplace.US).CreateReadyFile("device");
+            LocalAmazonDbTests.Ready(databasePath, DateTime.UtcNow.ToBinary());
             Appstate.Serialize(new Appstate { DatabasePath = databasePath });
             Settings.Default.Reload();
         }

@@ -27,15 +27,16 @@ namespace Belrifen.Tests
             Directory.Delete(dir, true);
         }
 
-        private void Install(long timeStamp)
+        // Used by the other tests that need the database in place, too.
+        internal static void Install(string dir, long timeStamp)
         {
             foreach (var file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "usFullLanded")))
                 File.Copy(file, Path.Combine(dir, "neato.US." + timeStamp + "." + Path.GetFileName(file)));
         }
 
-        private LocalAmazonDb Ready(long timeStamp)
+        internal static LocalAmazonDb Ready(string dir, long timeStamp)
         {
-            Install(timeStamp);
+            Install(dir, timeStamp);
             var db = LocalAmazonDb.FindDatabase(dir, new ProfitEstimatorSettings(""), Marketplace.US, timeStamp);
             db.CreateReadyFile("device");
             return db;
@@ -48,8 +49,8 @@ namespace Belrifen.Tests
             var manager = new DatabaseManager("device", dir, Marketplace.US, null, (message, needsUpdate) => messages.Add(message));
 
             Assert.False(manager.RefreshCurrentDatabse(Marketplace.US));
-            Install(Old);
-            Install(New);
+            Install(dir, Old);
+            Install(dir, New);
             Assert.False(manager.RefreshCurrentDatabse(Marketplace.US));
             manager.CurrentDatabase.CreateReadyFile("device");
             Assert.True(manager.RefreshCurrentDatabse(Marketplace.US));
@@ -67,7 +68,7 @@ namespace Belrifen.Tests
         [InlineData("0000000000000", LocalAmazonDbResultStatus.QueryNotFound, "")]
         public void GetItemsForQueryFindsItemsByBarcodeOrAsin(string query, LocalAmazonDbResultStatus status, string asins)
         {
-            var result = Ready(New).GetItemsForQuery(query);
+            var result = Ready(dir, New).GetItemsForQuery(query);
             Assert.Equal(status, result.Status);
             Assert.Equal(asins, string.Join(" ", result.Items.Select(i => i.Asin)));
         }
@@ -75,7 +76,7 @@ namespace Belrifen.Tests
         [Fact]
         public void FoundItemsDumpTheirRecord()
         {
-            var db = Ready(New);
+            var db = Ready(dir, New);
             object[] Dump(string query) =>
                 new InventoryEvaluator.Record(new InputRow(query, 1, new List<string>()), Marketplace.US) { Item = db.GetItemsForQuery(query).Items[0] }.Dump(1, PriceDisplayType.Landed);
 
@@ -101,7 +102,7 @@ namespace Belrifen.Tests
         [Fact]
         public void DamagedItemsAreNotMadeReadyAndGiveIOError()
         {
-            Install(New);
+            Install(dir, New);
             string items = Path.Combine(dir, "neato.US." + New + ".items");
             File.WriteAllText(items, "1600100007\t9781600100000\tBooks\n");
             var db = LocalAmazonDb.FindDatabase(dir, new ProfitEstimatorSettings(""), Marketplace.US);
@@ -115,8 +116,8 @@ namespace Belrifen.Tests
         [Fact]
         public void DeleteOthersFromFileKeepsOnlyTheCurrentDatabase()
         {
-            Ready(Old);
-            var db = Ready(New);
+            Ready(dir, Old);
+            var db = Ready(dir, New);
             db.DeleteOthersFromFile(true);
 
             Assert.Equal(new[] { "info", "items", "ready.device" }.Select(p => "neato.US." + New + "." + p),

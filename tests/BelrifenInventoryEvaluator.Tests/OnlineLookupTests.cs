@@ -49,10 +49,7 @@ namespace Belrifen.Tests
             Directory.CreateDirectory(dir);
             try
             {
-                foreach (var file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "usFullLanded")))
-                    File.Copy(file, Path.Combine(dir, "neato.US.1." + Path.GetFileName(file)));
-                var db = LocalAmazonDb.FindDatabase(dir, new ProfitEstimatorSettings(""), Marketplace.US);
-                db.CreateReadyFile("device");
+                var db = LocalAmazonDbTests.Ready(dir, 1);
 
                 Assert.Equal(ItemLookupSource.LocalDatabase,
                     lookup.LookupForQuery("064366542949", ItemLookupMethod.CachedWithOnlineFallback, db).Items.Single().ItemLookupSource);
