@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using Belrifen.Base;
@@ -16,7 +15,7 @@ namespace Belrifen.Tests
     // DatabaseManager.Update on the program's path (port 80) against the download stand-in.
     public class DataUpdateTests : IDisposable
     {
-        static readonly string Host = StandInTests.StartStandIns();
+        static readonly string Host = StandInTests.Host;
         private readonly string dir = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid().ToString("N"));
         private readonly DatabaseManager manager;
 
@@ -68,12 +67,9 @@ namespace Belrifen.Tests
         public void ADamagedZipIsNotUnzipped()
         {
             // A server whose download URL names a file that is not a zip.
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            string url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/";
+            string url = "http://127.0.0.1:" + StandInTests.FreePort() + "/";
             var http = new HttpListener();
             http.Prefixes.Add(url);
-            listener.Stop();
             http.Start();
             Task.Run(() =>
             {

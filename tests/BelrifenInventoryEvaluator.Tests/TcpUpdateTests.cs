@@ -15,7 +15,7 @@ namespace Belrifen.Tests
     // bridge3, then the TCP download, against the stand-ins; every server name points at 127.0.0.1.
     public class TcpUpdateTests : IDisposable
     {
-        static readonly string Host = StandInTests.StartStandIns();
+        static readonly string Host = StandInTests.Host;
         static readonly int Port = ((IPEndPoint)TcpDownloadServer.Start(0).LocalEndpoint).Port;
         private readonly string dir = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid().ToString("N"));
         private readonly string history = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Neato.history.db");
