@@ -61,6 +61,7 @@ namespace Belrifen.InventoryEvaluator
 
         private DatabaseManager _databaseManager;
         private string _inputData = "";
+        private Task _inputGridLoad = Task.CompletedTask;
 
         private string _barcodeColumnName = "";
 
@@ -164,7 +165,7 @@ namespace Belrifen.InventoryEvaluator
 
         public void LoadInputGridData(string inputData)
         {
-            ThreadPool.QueueUserWorkItem(c =>
+            _inputGridLoad = _inputGridLoad.ContinueWith(c =>
             {
                 try
                 {

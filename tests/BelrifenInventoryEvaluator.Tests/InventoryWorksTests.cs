@@ -45,19 +45,40 @@ namespace Belrifen.Tests
             {
                 var loop = new UiLoop();
                 SynchronizationContext.SetSynchronizationContext(loop);
-                MainForm._appstate = Appstate.DeSerializeNow();
-                var manager = new DatabaseManager("device", MainForm._appstate.DatabasePath, Marketplace.US, () => "", (m, n) => { });
-                var updater = new DatabaseUpdater(manager, m => { }, f => { }, m => { }, (t, c, v, s) => { }, () => { });
-                works = new InventoryWorks(l => { }, updater, manager, () => new ItemLookup("", "device", Marketplace.US),
-                    m => { }, (t, c, v, s) => { }, (m, n) => { }, (t, c) => { }, messages.Add, p => { }, rows.Add,
-                    loop.Exit, f => { }, h => { }, r => { }, (r, m) => status = r ?? status, t => { }, f => { },
-                    t => { }, f => { }, () => { }, f => { }, pick);
+                works = NewWorks(loop.Exit, pick, h => { }, r => { }, f => { });
                 works.Start(input, "UPC", quantityColumn, null, false, Marketplace.US);
                 loop.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             Assert.True(thread.Join(TimeSpan.FromSeconds(60)));
+        }
+
+        private InventoryWorks NewWorks(InventoryWorks.SignalEndOfProcessingDelegate exit, DuplicateItemResolver.LetUserPickDuplicatesDelegate pick,
+            InventoryWorks.SetupInputGridColumnsDelegate setupInputGrid, InventoryWorks.InsertInputGridRowDelegate insertInputRow, InventoryWorks.ToggleInputGridLayoutDelegate toggleInputGrid)
+        {
+            MainForm._appstate = Appstate.DeSerializeNow();
+            var manager = new DatabaseManager("device", MainForm._appstate.DatabasePath, Marketplace.US, () => "", (m, n) => { });
+            var updater = new DatabaseUpdater(manager, m => { }, f => { }, m => { }, (t, c, v, s) => { }, () => { });
+            return new InventoryWorks(l => { }, updater, manager, () => new ItemLookup("", "device", Marketplace.US),
+                m => { }, (t, c, v, s) => { }, (m, n) => { }, (t, c) => { }, messages.Add, p => { }, rows.Add,
+                exit, f => { }, setupInputGrid, insertInputRow, (r, m) => status = r ?? status, t => { }, toggleInputGrid,
+                t => { }, f => { }, () => { }, f => { }, pick);
+        }
+
+        [Fact]
+        public void InputGridEndsWithTheLastTextLoaded()
+        {
+            var shown = new System.Collections.Concurrent.ConcurrentQueue<string>();
+            var loaded = new CountdownEvent(2);
+            var inputWorks = NewWorks(() => { }, null, h => shown.Enqueue(string.Join(",", h)), r => shown.Enqueue(string.Join(",", r)),
+                f => { if (!f) loaded.Signal(); });
+
+            inputWorks.LoadInputGridData("Loading: list.tsv Please wait.....\n" + string.Concat(Enumerable.Range(0, 50000).Select(i => i + "\n")));
+            inputWorks.LoadInputGridData("code\tqty\tnote\n9781600102745\t2\ta\n");
+
+            Assert.True(loaded.Wait(TimeSpan.FromSeconds(60)));
+            Assert.Equal(new[] { "code,qty,note", "9781600102745,2,a" }, shown.Skip(shown.Count - 2));
         }
 
         [Fact]
