@@ -1,6 +1,7 @@
 // Stand-in for the database download service (bridge.Service, GetCurrentDBURL) and the file
 // server its URLs name: a requested database "xxName.zip" is zipped from databases/xxName/ as
-// neato.<XX>.<timestamp>.zip (see db-format) and served from /files/ with Content-Length and Range.
+// neato.<XX>.<timestamp>.zip (see db-format) and served from /files/ with Content-Length and Range;
+// the files of updates/ are served from /updates/ the same way.
 using System;
 using System.IO;
 using System.Net;
@@ -43,12 +44,15 @@ namespace StandIns
             return prefix + ".zip";
         }
 
-        // GET or HEAD /files/<name>; "Range: bytes=N-" or "bytes=N-M" gets 206 with Content-Range.
+        // GET or HEAD /files/<name>, or /updates/<name> from updates/ (the application update files);
+        // "Range: bytes=N-" or "bytes=N-M" gets 206 with Content-Range.
         public static void ServeFile(HttpListenerContext context)
         {
             var response = context.Response;
-            string path = Path.Combine(FilesDir, Path.GetFileName(context.Request.Url.AbsolutePath));
-            if (!context.Request.Url.AbsolutePath.StartsWith("/files/") || !File.Exists(path))
+            string url = context.Request.Url.AbsolutePath;
+            string dir = url.StartsWith("/updates/") ? Path.Combine(Program.DataDir, "updates") : FilesDir;
+            string path = Path.Combine(dir, Path.GetFileName(url));
+            if (!(url.StartsWith("/files/") || url.StartsWith("/updates/")) || !File.Exists(path))
             {
                 response.StatusCode = 404;
                 return;

@@ -57,7 +57,7 @@ namespace StandIns
             Start(port);
             TcpDownloadServer.Start(tcpPort);
             Console.WriteLine("Stand-ins at http://127.0.0.1:{0}/ : download service http://127.0.0.1:{0}/service.asmx, " +
-                              "product search http://127.0.0.1:{0}/productsearch/MainService.asmx, files under /files/, " +
+                              "product search http://127.0.0.1:{0}/productsearch/MainService.asmx, files under /files/ and /updates/, " +
                               "bridge3 (003) http://127.0.0.1:{0}/bridge3/Main.asmx, bridge3 (001) http://127.0.0.1:{0}/bridge3/main.asmx, " +
                               "item lookup http://127.0.0.1:{0}/xml-<MARKET>/onca/xml; TCP download server 127.0.0.1:{1}", port, tcpPort);
             Thread.Sleep(Timeout.Infinite);

@@ -28,6 +28,7 @@ namespace Belrifen.Tests
             CommonSettings.Default["Belrifen_Common_com_belrifen_bridge3_bridge3"] = Host + "bridge3/Main.asmx";
             CommonSettings.Default["DownloadServer1"] = "127.0.0.1";
             CommonSettings.Default["DownloadServer2"] = "127.0.0.1";
+            CommonSettings.Default["ApplicationUpdateUrl"] = Host + "updates/Neatopricer";
             manager = new DatabaseManager("device", dir, Marketplace.US, () => "", (m, n) => { });
             manager.InsertLogMessageEvent += log.Add;
         }
@@ -60,6 +61,19 @@ namespace Belrifen.Tests
             Assert.True(manager.RefreshCurrentDatabse(Marketplace.US));
             Assert.Equal(new[] { "info", "items", "ready.device" }.Select(p => "neato.US." + manager.CurrentDatabase.TimeStamp + "." + p),
                 Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f));
+        }
+
+        [Fact]
+        public void AnAcceptedNewVersionIsDownloadedForInstall()
+        {
+            string cab = null;
+            manager.UpdateQueryEvent += (current, offered) => current == "1.3.0.0" && offered == "1.4.0.0";
+            manager.CopyCapToStartupEvent += path => cab = path;
+
+            manager.Update("device", dir, "127.0.0.1", "1.3.0.0", true, true, "NIE", null, Port, "usFullLanded.zip");
+
+            Assert.Equal(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "updates", "Neatopricer1400.cab")), File.ReadAllBytes(cab));
+            File.Delete(cab);
         }
 
         [Fact]

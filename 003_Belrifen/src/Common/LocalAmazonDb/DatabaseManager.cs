@@ -933,7 +933,7 @@ namespace Belrifen.Common.LocalAmazonDb
                     InsertLogMessageEvent("Performing application update");
                    
                     var oBuffOut = (new byte[32768]);
-                    var mUrl = "http://updates.vendor.example/Neatopricer" + mooVersionInfo.Replace(".", "") + ".cab";
+                    var mUrl = Properties.Settings.Default.ApplicationUpdateUrl + mooVersionInfo.Replace(".", "") + ".cab";
                     var oReqProcID = (HttpWebRequest)WebRequest.Create(mUrl);
                     oReqProcID.AllowWriteStreamBuffering = true;
                     oReqProcID.KeepAlive = true;

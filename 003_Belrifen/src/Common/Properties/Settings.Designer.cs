@@ -62,5 +62,14 @@ namespace Belrifen.Common.Properties {
                 return ((string)(this["DownloadServer2"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://updates.vendor.example/Neatopricer")]
+        public string ApplicationUpdateUrl {
+            get {
+                return ((string)(this["ApplicationUpdateUrl"]));
+            }
+        }
     }
 }
