@@ -199,9 +199,8 @@ namespace MelneNix
 		{
 			total_found=0;
 			data=data.Replace("-",""); //strip out the -, often use in amazon ISBN13 ex: 978-1-55652-894-2 
-			// Each code must be followed by at least one non-digit, so a code at the very end of
-			// data does not match.
-			string barcode_mask=@"\b(?<barcode>\d{12})\D+?|\b(?<barcode>\d{13})\D+?|\b(?<barcode>\d{9}[Xx\d]{1})\D+?";
+			// Each code must be followed by a non-digit or by the end of data.
+			string barcode_mask=@"\b(?<barcode>\d{12})(?:\D|$)|\b(?<barcode>\d{13})(?:\D|$)|\b(?<barcode>\d{9}[Xx\d]{1})(?:\D|$)";
 
 			StringBuilder barcodes_out = new StringBuilder();
 			if(attach_header_flag)

@@ -158,6 +158,7 @@ namespace Belrifen.Tests
             Assert.Equal(new[] { true, true, true, false }, new[] { "080442957X", "036000291452", "9781600100000", "036000291453" }.Select(Barcode_Works.Is_Valid_Barode));
             Assert.Equal("ISBN\\UPC\\EAN\r\n036000291452\r\n9781600100000\r\n", Barcode_Works.parse_barcodes_out("036000291452, 978-1-60010-000-0, 036000291453.", true, out int found));
             Assert.Equal(2, found);
+            Assert.Equal("9781600100000\r\n", Barcode_Works.parse_barcodes_out("9781600100000", false, out found));
             Assert.Equal(("21", 125L), (base62_class.get_base62_string_from_number(125), base62_class.get_number_from_base62_string("21")));
             Assert.Equal("B0WRA0NW09", base62_class.get_base62_string_from_number(base62_class.get_number_from_base62_string("B0WRA0NW09")));
             Assert.Equal((condition.USED_VERY_GOOD, "Collectible-Good", 5L), (conditionworks.Get_Condition_Id("used-verygood"),
