@@ -34,6 +34,8 @@ namespace Belrifen.Tests
         [InlineData("2900306406156", false, SearchTypes.Barcode, "9780306406157", BarcodeTypes.Ean)]
         [InlineData("07671400000112345", false, SearchTypes.Barcode, "9780671123451", BarcodeTypes.Upc)]
         [InlineData("978030640615712345", false, SearchTypes.Barcode, "9780306406157", BarcodeTypes.Ean)]
+        [InlineData("03600029145212345", false, SearchTypes.Title, "03600029145212345", BarcodeTypes.Unknown)]
+        [InlineData("Dracula Vol 1", false, SearchTypes.Title, "Dracula Vol 1", BarcodeTypes.Unknown)]
         public void SearchTypeClassifiesAndConvertsCodes(string scanned, bool tenDigitsAsAsin, SearchTypes type, string term, BarcodeTypes barcodeType)
         {
             SearchTypeResult result = determine_search_type_and_format_search_term(scanned, tenDigitsAsAsin);

@@ -175,9 +175,9 @@ namespace Belrifen.Common
 
             if (isbnLen == 0 && eanLen == 13)
             {
-                // Only a 978/979 EAN converts to an ISBN. Any other EAN leaves isbn at -1 unless a
+                // Only a 978 EAN converts to an ISBN. Any other EAN leaves isbn at -1 unless a
                 // valid ASIN is present.
-                if (BarcodeHelper.is_isbn13(eanStr))
+                if (eanStr.StartsWith("978", StringComparison.Ordinal) && BarcodeHelper.is_isbn13(eanStr))
                     isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(eanStr));
                 else if (asinLen == 10)
                     isbn = BarcodeHelper.Isbn13StringToInteger(asin);
@@ -219,13 +219,15 @@ namespace Belrifen.Common
 
             if (isbnLen == 13 && eanLen == 0)
             {
-                isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
+                if (isbnStr.StartsWith("978", StringComparison.Ordinal))
+                    isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
                 ean = BarcodeHelper.EanStringToInteger(isbnStr);
             }
 
             if (isbnLen == 13 && eanLen == 10)
             {
-                isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
+                if (isbnStr.StartsWith("978", StringComparison.Ordinal))
+                    isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
                 ean = BarcodeHelper.EanStringToInteger(isbnStr);
                 eanAlt = BarcodeHelper.EanStringToInteger(BarcodeHelper.Isbn10ToIsbn13(eanStr));
             }
@@ -233,7 +235,7 @@ namespace Belrifen.Common
             // eanAlt takes the 13-digit isbnStr even when it is not a 978/979 code.
             if (isbnLen == 13 && eanLen == 12)
             {
-                if (BarcodeHelper.is_isbn13(isbnStr))
+                if (isbnStr.StartsWith("978", StringComparison.Ordinal) && BarcodeHelper.is_isbn13(isbnStr))
                     isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
                 else if (asinLen == 10)
                     isbn = BarcodeHelper.Isbn13StringToInteger(asin);
@@ -244,7 +246,8 @@ namespace Belrifen.Common
 
             if (isbnLen == 13 && eanLen == 13)
             {
-                isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
+                if (isbnStr.StartsWith("978", StringComparison.Ordinal))
+                    isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
                 ean = BarcodeHelper.EanStringToInteger(eanStr);
                 eanAlt = BarcodeHelper.EanStringToInteger(isbnStr);
             }
@@ -405,8 +408,7 @@ namespace Belrifen.Common
                 }
             }
 
-            // An empty string, not null, means no manufacturer matched. Callers that test only for
-            // null will treat it as a hit.
+            // An empty string, not null, means no manufacturer matched.
             return retVal;
         }
 
@@ -818,10 +820,9 @@ namespace Belrifen.Common
                         if (IsValidBarcode(data))
                         {
                             // A non-empty string is not guaranteed. An unknown manufacturer
-                            // returns "", and ulong.Parse then throws, so the catch leaves a
-                            // partly filled result.
+                            // returns "", and the code is then searched as a title.
                             string ex = UpcSupplementalToIsbn13(data);
-                            if (ex != null)
+                            if (!string.IsNullOrEmpty(ex))
                             {
                                 result = new SearchTypeResult();
                                 result.SearchTerm = ex;
@@ -897,6 +898,7 @@ namespace Belrifen.Common
             // even-index digits) is a multiple of 10.
             if (barcode == null) return false;
             if (barcode.Length != 13) return false;
+            if (!barcode.All(Char.IsDigit)) return false;
 
             var oddsum = 0;
             var evensum = 0;
@@ -1004,6 +1006,7 @@ namespace Belrifen.Common
             bool isValid = false;
             if (barcode == null) return false;
             if (barcode.Length != 12) return false;
+            if (!barcode.All(Char.IsDigit)) return false;
 
             var oddsum = 0;
             var evensum = 0;
