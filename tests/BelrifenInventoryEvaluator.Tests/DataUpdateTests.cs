@@ -57,6 +57,14 @@ namespace Belrifen.Tests
         }
 
         [Fact]
+        public void AnUpdateAskedForDuringAnotherLeavesItRunning()
+        {
+            manager.IsDownloadInProgress = true;
+            Assert.Equal(DatabaseManager.UpdateResultStatus.AnotherUpdateInProgress, Update("usFullLanded.zip"));
+            Assert.True(manager.IsDownloadInProgress);
+        }
+
+        [Fact]
         public void AnUnknownDatabaseGetsNoUrl()
         {
             Assert.Equal(DatabaseManager.UpdateResultStatus.BadUrlReturned, Update("zzNothing.zip"));

@@ -69,6 +69,8 @@ namespace Belrifen.Tests
             string cab = null;
             manager.UpdateQueryEvent += (current, offered) => current == "1.3.0.0" && offered == "1.4.0.0";
             manager.CopyCapToStartupEvent += path => cab = path;
+            // Left by an earlier, larger update.
+            File.WriteAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Neatopricer.cabs.CAB"), new byte[100000]);
 
             manager.Update("device", dir, "127.0.0.1", "1.3.0.0", true, true, "NIE", null, Port, "usFullLanded.zip");
 

@@ -195,6 +195,7 @@ namespace Belrifen.Common.LocalAmazonDb
         {
             _deviceId = deviceId;
             var status = UpdateResultStatus.Undefined;
+            var ownsDownload = false;
             try
             {
                 if (port == 80)
@@ -203,6 +204,7 @@ namespace Belrifen.Common.LocalAmazonDb
                 if (IsDownloadInProgress)
                     return UpdateResultStatus.AnotherUpdateInProgress;
                 IsDownloadInProgress = true;
+                ownsDownload = true;
 
                 InsertLogMessage(Resources.starting_data_update);
 
@@ -277,7 +279,7 @@ namespace Belrifen.Common.LocalAmazonDb
             }
             finally
             {
-                IsDownloadInProgress = false;
+                if (ownsDownload) IsDownloadInProgress = false;
             }
         }
 
@@ -497,7 +499,7 @@ namespace Belrifen.Common.LocalAmazonDb
                 zipName = "neato." + Marketplace + "." + timestamp + ".zip";
 
                 // Remove any legacy zip files
-                var location = outputPath + '/' + zipName;
+                var location = Path.Combine(outputPath, zipName);
                 var driveFiles = System.IO.Directory.GetFiles(outputPath, "*.zip");
                 foreach (var file in driveFiles)
                 {
@@ -896,6 +898,7 @@ namespace Belrifen.Common.LocalAmazonDb
                                 if (ex.Message == "ThreadAbortException")
                                     throw new Exception(ex.Message);
 
+                                historyFileReadStream.Position = tempmooBytesLoaded;
                                 System.Threading.Thread.Sleep(1000);
                                 uploadRetryCounter++;
                                 if (uploadRetryCounter > 5)
@@ -946,7 +949,7 @@ namespace Belrifen.Common.LocalAmazonDb
                     var mooLocalFile = Path.Combine(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath), "Neatopricer.cabs.CAB");
                     var fi = new FileInfo(mooLocalFile);
 
-                    using (var fileWrite = fi.OpenWrite())
+                    using (var fileWrite = fi.Create())
                     {
                         while (true)
                         {
@@ -1127,6 +1130,7 @@ namespace Belrifen.Common.LocalAmazonDb
         public UpdateResultStatus LegacyUpdate2(string outputPath, string dbRequested, bool deleteOldDatabaseBeforeDownloadIfNotEnoughSpace)
         {
             var result = UpdateResultStatus.Undefined;
+            var ownsDownload = false;
 
             try
             {
@@ -1134,6 +1138,7 @@ namespace Belrifen.Common.LocalAmazonDb
                     return UpdateResultStatus.AnotherUpdateInProgress;
 
                 IsDownloadInProgress = true;
+                ownsDownload = true;
 
                 InsertLogMessage(Resources.starting_data_update);
                 if (outputPath != null)
@@ -1267,7 +1272,7 @@ namespace Belrifen.Common.LocalAmazonDb
             }
             finally
             {
-                IsDownloadInProgress = false;
+                if (ownsDownload) IsDownloadInProgress = false;
             }
 
             return result;
