@@ -1,5 +1,6 @@
 using System.Threading;
 using System.Windows.Forms;
+using System.Text;
 using System.Text.RegularExpressions;
 
 namespace Belrifen.InventoryEvaluator
@@ -52,9 +53,9 @@ namespace Belrifen.InventoryEvaluator
                         int start = int.Parse(m.Groups["start"].Value);
                         int end = int.Parse(m.Groups["end"].Value);
 
-                        // Offsets are byte counts but are applied as character indexes, which only
-                        // line up for single-byte text.
-                        raw = raw.Substring(start, end - start);
+                        // Offsets are byte counts, so they are applied to the UTF-8 bytes of the text.
+                        var bytes = Encoding.UTF8.GetBytes(raw);
+                        raw = Encoding.UTF8.GetString(bytes, start, end - start);
                         // Line breaks are removed first so that only cell and row end tags produce
                         // tabs and newlines.
                         raw = raw.Replace("\r", "");
