@@ -18,6 +18,7 @@ namespace Belrifen.InventoryEvaluator
     {
         public MelneNix.melnenix _databaseUpdater = new MelneNix.melnenix(null);
         [NonSerialized()] Thread _databaseUpdateThread;
+        private readonly object _startLock = new object();
         private FileSystemWatcher _fileSystemWatcher = new FileSystemWatcher();
         private bool _isUpdating;
         public delegate void EnableAllControlsDelegate(bool flag);
@@ -67,13 +68,16 @@ namespace Belrifen.InventoryEvaluator
         }
         public void Start()
         {
-            // Aborts any running updater thread so only one loop runs.
-            Stop();
-            _databaseUpdateThread = new Thread(new ThreadStart(this.DatabaseUpdateMethod));
+            lock (_startLock)
+            {
+                // Aborts any running updater thread so only one loop runs.
+                Stop();
+                _databaseUpdateThread = new Thread(new ThreadStart(this.DatabaseUpdateMethod));
 
-            // A foreground thread keeps the process alive until aborted.
-            this._databaseUpdateThread.IsBackground = false;
-            _databaseUpdateThread.Start();
+                // A foreground thread keeps the process alive until aborted.
+                this._databaseUpdateThread.IsBackground = false;
+                _databaseUpdateThread.Start();
+            }
         }
         public void Stop()
         {
