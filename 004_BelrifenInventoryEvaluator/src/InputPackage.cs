@@ -47,7 +47,7 @@ namespace Belrifen.InventoryEvaluator
             // 1.
             for (int i = 1; i < lines.Count(); i++)
             {
-                string thisLine = lines[i].Trim();
+                string thisLine = lines[i].Trim(' ', '\r', '\n');
                 if(!string.IsNullOrWhiteSpace(thisLine))
                 {
                     string[] thisLineParts = thisLine.Split('\t');

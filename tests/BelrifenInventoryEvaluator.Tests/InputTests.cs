@@ -25,6 +25,7 @@ namespace Belrifen.Tests
             Assert.Equal(new[] { 4, 5 }, package.Errors.Keys.OrderBy(k => k));
             Assert.Contains("Wrong number of columns", package.Errors[4]);
             Assert.Contains("\"many\"", package.Errors[5]);
+            Assert.Equal(new[] { "555 1 " }, InputPackage.Create("SKU\tUPC\tQty\r\n\t555\t1\r\n", "UPC", "Qty", true).Data.Select(r => r.Query + " " + r.Quantity + " " + string.Join(",", r.ExtraColumns)));
 
             InputPackage unconsolidated = InputPackage.Create("UPC\n111\n111", "UPC", "", false);
             Assert.Equal(new[] { 1, 1 }, unconsolidated.Data.Select(r => r.Quantity));
