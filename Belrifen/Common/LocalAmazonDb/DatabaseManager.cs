@@ -537,8 +537,8 @@ namespace Belrifen.Common.LocalAmazonDb
 
                 }
 	        
-                int mooTotalChunks = (int)Math.Ceiling((double)filesize / (double)chunkSize);
-                var mooChunkCounter = 0;
+                int totalChunks = (int)Math.Ceiling((double)filesize / (double)chunkSize);
+                var chunkCounter = 0;
 
                 // Create the file with the right size (or determine how far we've come)
                 if (!localFileExists)
@@ -557,8 +557,8 @@ namespace Belrifen.Common.LocalAmazonDb
                         using (var partialFileRead =
                             System.IO.File.OpenText(location.Replace(".zip", ".pos")))
                         {
-                            mooChunkCounter = Int32.Parse(partialFileRead.ReadToEnd());
-                            if (mooChunkCounter == -1)
+                            chunkCounter = Int32.Parse(partialFileRead.ReadToEnd());
+                            if (chunkCounter == -1)
                             {
                                 downloadAlreadyComplete = true;
                             }
@@ -581,7 +581,7 @@ namespace Belrifen.Common.LocalAmazonDb
                 }
 
                 var currentHash = timestamp;
-                SetProgress(mooTotalChunks * (long)chunkSize, mooChunkCounter*(long)chunkSize, true,0);
+                SetProgress(totalChunks * (long)chunkSize, chunkCounter*(long)chunkSize, true,0);
 
                 // Start the download
                 InsertLogMessage("Downloading...");
@@ -594,7 +594,7 @@ namespace Belrifen.Common.LocalAmazonDb
                 int consecutiveChunkFailCounter = 0;
                 var restartDownload = false;
                 var tempBytes = System.Text.ASCIIEncoding.ASCII.GetBytes(location + "\0");
-                for (int i = mooChunkCounter; i < mooTotalChunks; i++)
+                for (int i = chunkCounter; i < totalChunks; i++)
                 {
                     intervalReceived += chunkSize;
 
@@ -772,7 +772,7 @@ namespace Belrifen.Common.LocalAmazonDb
                     timeTemp = DateTime.Now.Ticks;
                     intervalReceived = 0;
 
-                    SetProgress(mooTotalChunks * (long)chunkSize, i * (long)chunkSize, true, runningAvgSpeed);
+                    SetProgress(totalChunks * (long)chunkSize, i * (long)chunkSize, true, runningAvgSpeed);
                 }
 
                 if (restartDownload)
@@ -838,8 +838,8 @@ namespace Belrifen.Common.LocalAmazonDb
         private bool CheckForNewVersionAndUploadHistory(string currentVersion)
         {
             Stream wsr = null; // create object
-            long mooAllBytesNeeded = 0;
-            long mooBytesLoaded = 0;
+            long allBytesNeeded = 0;
+            long bytesLoaded = 0;
             try
             {
                 using (var bridgeServices = new bridge3())
@@ -869,9 +869,9 @@ namespace Belrifen.Common.LocalAmazonDb
                     {
                         int uploadRetryCounter = 0;
                         Byte[] buffer = new Byte[8000];
-                        int tempmooBytesRead = 0;
-                        int tempmooBytesLoaded = 0;
-                        var mooRandomSequence = Guid.NewGuid().ToString();
+                        int historyBytesRead = 0;
+                        int historyBytesLoaded = 0;
+                        var randomSequence = Guid.NewGuid().ToString();
 
                         FileInfo file = new FileInfo(Path.Combine(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath), "Neato.history.db"));
                         FileStream historyFileReadStream = file.Open(FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
@@ -881,16 +881,16 @@ namespace Belrifen.Common.LocalAmazonDb
                         {
                             try
                             {
-                                tempmooBytesRead = historyFileReadStream.Read(buffer, 0, buffer.Length);
-                                if (tempmooBytesRead == 0)
+                                historyBytesRead = historyFileReadStream.Read(buffer, 0, buffer.Length);
+                                if (historyBytesRead == 0)
                                 {
                                     historyFileReadStream.Close();
                                     break;
                                 }
 
-                                new bridge3().UploadHistoryFile(authenticated, mooRandomSequence, System.Convert.ToBase64String(buffer, 0, tempmooBytesRead));
+                                new bridge3().UploadHistoryFile(authenticated, randomSequence, System.Convert.ToBase64String(buffer, 0, historyBytesRead));
 
-                                tempmooBytesLoaded += tempmooBytesRead;
+                                historyBytesLoaded += historyBytesRead;
                                 uploadRetryCounter = 0;
                             }
                             catch (Exception ex)
@@ -898,7 +898,7 @@ namespace Belrifen.Common.LocalAmazonDb
                                 if (ex.Message == "ThreadAbortException")
                                     throw new Exception(ex.Message);
 
-                                historyFileReadStream.Position = tempmooBytesLoaded;
+                                historyFileReadStream.Position = historyBytesLoaded;
                                 System.Threading.Thread.Sleep(1000);
                                 uploadRetryCounter++;
                                 if (uploadRetryCounter > 5)
@@ -917,17 +917,17 @@ namespace Belrifen.Common.LocalAmazonDb
 
                     #region version update
                     
-                    var mooVersionInfo = "";
+                    var versionInfo = "";
                     InsertLogMessageEvent("Checking for a new version of Neatopricer");
-                    mooVersionInfo = bridgeServices.GetClientUpdateVersion(authenticated, "", _deviceId);
+                    versionInfo = bridgeServices.GetClientUpdateVersion(authenticated, "", _deviceId);
 
-                    if (mooVersionInfo == currentVersion)
+                    if (versionInfo == currentVersion)
                         return true;
 
                     if (UpdateQueryEvent == null)
                         return true;
 
-                    if (!UpdateQueryEvent(currentVersion, mooVersionInfo))
+                    if (!UpdateQueryEvent(currentVersion, versionInfo))
                     {
                         InsertLogMessageEvent("User chose to skip update");
                         return true;
@@ -935,40 +935,40 @@ namespace Belrifen.Common.LocalAmazonDb
 
                     InsertLogMessageEvent("Performing application update");
                    
-                    var oBuffOut = (new byte[32768]);
-                    var mUrl = Properties.Settings.Default.ApplicationUpdateUrl + mooVersionInfo.Replace(".", "") + ".cab";
-                    var oReqProcID = (HttpWebRequest)WebRequest.Create(mUrl);
-                    oReqProcID.AllowWriteStreamBuffering = true;
-                    oReqProcID.KeepAlive = true;
-                    oReqProcID.Pipelined = true;
-                    var oRspProcID = (HttpWebResponse)oReqProcID.GetResponse();
-                    mooAllBytesNeeded = (int)oRspProcID.ContentLength;
+                    var downloadBuffer = (new byte[32768]);
+                    var updateUrl = Properties.Settings.Default.ApplicationUpdateUrl + versionInfo.Replace(".", "") + ".cab";
+                    var updateRequest = (HttpWebRequest)WebRequest.Create(updateUrl);
+                    updateRequest.AllowWriteStreamBuffering = true;
+                    updateRequest.KeepAlive = true;
+                    updateRequest.Pipelined = true;
+                    var updateResponse = (HttpWebResponse)updateRequest.GetResponse();
+                    allBytesNeeded = (int)updateResponse.ContentLength;
 
-                    wsr = oRspProcID.GetResponseStream();
+                    wsr = updateResponse.GetResponseStream();
                     
-                    var mooLocalFile = Path.Combine(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath), "Neatopricer.cabs.CAB");
-                    var fi = new FileInfo(mooLocalFile);
+                    var localFile = Path.Combine(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath), "Neatopricer.cabs.CAB");
+                    var fi = new FileInfo(localFile);
 
                     using (var fileWrite = fi.Create())
                     {
                         while (true)
                         {
-                            var recievedBytes = wsr.Read(oBuffOut, 0, oBuffOut.Length);
+                            var recievedBytes = wsr.Read(downloadBuffer, 0, downloadBuffer.Length);
                             if (recievedBytes == 0)
                                 break;
 
-                            mooBytesLoaded = mooBytesLoaded + recievedBytes;
-                            fileWrite.Write(oBuffOut, 0, recievedBytes);
-                            SetProgress((int) mooAllBytesNeeded, (int) mooBytesLoaded,true,0);
+                            bytesLoaded = bytesLoaded + recievedBytes;
+                            fileWrite.Write(downloadBuffer, 0, recievedBytes);
+                            SetProgress(allBytesNeeded, bytesLoaded,true,0);
                         }
                     }
-                    var downloadedFileSize = new FileInfo(mooLocalFile).Length;
+                    var downloadedFileSize = new FileInfo(localFile).Length;
 
-                    if (downloadedFileSize != mooAllBytesNeeded)
+                    if (downloadedFileSize != allBytesNeeded)
                     {
                         throw new Exception("Wrong installation file size detected.");
                     }
-                    if (CopyCapToStartupEvent != null) CopyCapToStartupEvent(mooLocalFile);
+                    if (CopyCapToStartupEvent != null) CopyCapToStartupEvent(localFile);
 
                     #endregion
                 }
