@@ -23,7 +23,7 @@ namespace MelneNix
 			int checksum = 0;
 			// Digits are weighted 10 down to 2, from left to right.
 			for( int i=10; i>1; --i)
-				checksum += ((int)isbn10[10-i]-48) * i; // Remove '0'
+				checksum += (isbn10[10-i]-48) * i; // Remove '0'
 
 
 			int div = checksum / 11;

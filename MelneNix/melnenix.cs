@@ -310,7 +310,7 @@ namespace MelneNix
             FileStream fs = null;
             BinaryReader br = null;
             BinaryWriter bw = null;
-            long count = 0;
+            long asin_key = 0;
             long counter = 0;
 
             bridge3.bridge3 bridge3_obj = null;
@@ -388,7 +388,7 @@ namespace MelneNix
                                 return;
                             }
                         }
-                        total_records = get_total_records(path_db_record, 88);
+                        total_records = get_total_records(path_db_record, (int)db_line_size.LINE);
                         for (long i = 0; i < total_records; i++)
                         {
                             // Progress is reported about once every 1000 records so the UI
@@ -416,12 +416,12 @@ namespace MelneNix
                             {
                                 continue;
                             }
-                            count = base62_class.get_number_from_base62_string(asin);
+                            asin_key = base62_class.get_number_from_base62_string(asin);
                             // Entry layout, 20 bytes: Int64 key, Int64 record index, Int32 barcode
                             // type. resolve_asin reads them back as UInt64, UInt64 and UInt32, and
                             // the sort and get_total_records(…, 20) rely on the 20-byte stride.
                             // Entries come out in file order, unsorted.
-                            bw.Write(count);
+                            bw.Write(asin_key);
                             bw.Write(i);
                             bw.Write((int)barcode_type);
                         }
@@ -513,7 +513,7 @@ namespace MelneNix
                     // turns the count into an estimate of 2^(iterations+1) - 1 partitions for the
                     // progress bar only. Example: 1000 halves down to 1 in 9 steps, so
                     // total_elements = 1023.
-                    long count_asin_index = fs.Length / 20;
+                    long count_asin_index = fs.Length / (int)db_line_size.ASIN_INDEX_LINE;
                     long iterations = 0;
                     long count_check = count_asin_index;
                     while (true)
@@ -537,16 +537,15 @@ namespace MelneNix
                     update_progress(total_elements, 0);
                     // Ranges still to partition wait in a FIFO queue instead of recursion, so the
                     // call stack stays flat however unbalanced the partitions are.
-                    Queue bqq = new Queue();
-                    ulong qq = 0;
-                    qq = 0;
-                    qq <<= 32;
-                    qq |= (uint)(count_asin_index - 1);
+                    Queue pending_ranges = new Queue();
+                    ulong packed_range = 0;
+                    packed_range <<= 32;
+                    packed_range |= (uint)(count_asin_index - 1);
 
-                    bqq.Enqueue(qq);
+                    pending_ranges.Enqueue(packed_range);
                     while (true)
                     {
-                        if (bqq.Count == 0)
+                        if (pending_ranges.Count == 0)
                         {
                             break;
                         }
@@ -560,7 +559,7 @@ namespace MelneNix
                         {
                             step++;
                         }
-                        qq = (ulong)bqq.Dequeue();
+                        packed_range = (ulong)pending_ranges.Dequeue();
 
                         // Each queued range packs two indices into one ulong. The high 32 bits
                         // hold bottom, the low 32 bits hold top, and only the low 28 bits of each
@@ -568,17 +567,17 @@ namespace MelneNix
                         // cross over: left starts at top and right starts at bottom. Example: for
                         // 1000 entries the first range is 0 << 32 | 999, so top = 999 and bottom =
                         // 0.
-                        long top = (int)qq & 0xfffffff;
-                        long bottom = (int)(qq >> 32) & 0xfffffff;
-                        long left = (long)top;
-                        long right = (long)bottom;
-                        long middle_point = (long)((left + right) / 2);
-                        br.BaseStream.Seek(middle_point * 20, SeekOrigin.Begin); //Middle element
+                        long top = (int)packed_range & 0xfffffff;
+                        long bottom = (int)(packed_range >> 32) & 0xfffffff;
+                        long left = top;
+                        long right = bottom;
+                        long middle_point = (left + right) / 2;
+                        br.BaseStream.Seek(middle_point * (int)db_line_size.ASIN_INDEX_LINE, SeekOrigin.Begin); //Middle element
                         ulong center = br.ReadUInt64();
                         ulong l_elem = 0;
                         ulong r_elem = 0;
-                        byte[] tl = new byte[20];
-                        byte[] tr = new byte[20];
+                        byte[] right_entry = new byte[(int)db_line_size.ASIN_INDEX_LINE];
+                        byte[] left_entry = new byte[(int)db_line_size.ASIN_INDEX_LINE];
                         // This partition leaves larger keys at lower positions. right walks up
                         // past keys greater than the pivot, left walks down past keys smaller than
                         // it, and then the two entries are swapped. The file ends up in descending
@@ -586,20 +585,20 @@ namespace MelneNix
                         // larger ASIN key moves its right bound down.
                         do
                         {
-                            br.BaseStream.Seek(right * 20, SeekOrigin.Begin);
+                            br.BaseStream.Seek(right * (int)db_line_size.ASIN_INDEX_LINE, SeekOrigin.Begin);
                             r_elem = br.ReadUInt64();
                             while (r_elem > center)
                             {
                                 right = right + 1;
-                                br.BaseStream.Seek(right * 20, SeekOrigin.Begin);
+                                br.BaseStream.Seek(right * (int)db_line_size.ASIN_INDEX_LINE, SeekOrigin.Begin);
                                 r_elem = br.ReadUInt64();
                             }
-                            br.BaseStream.Seek(left * 20, SeekOrigin.Begin);
+                            br.BaseStream.Seek(left * (int)db_line_size.ASIN_INDEX_LINE, SeekOrigin.Begin);
                             l_elem = br.ReadUInt64();
                             while (center > l_elem)
                             {
                                 left = left - 1;
-                                br.BaseStream.Seek(left * 20, SeekOrigin.Begin);
+                                br.BaseStream.Seek(left * (int)db_line_size.ASIN_INDEX_LINE, SeekOrigin.Begin);
                                 l_elem = br.ReadUInt64();
                             }
                             // The reader and writer share one FileStream, so every read and write
@@ -607,14 +606,14 @@ namespace MelneNix
                             // would split key, record index and type apart.
                             if (right <= left)
                             {
-                                br.BaseStream.Seek(left * 20, SeekOrigin.Begin);
-                                br.Read(tr, 0, 20);
-                                br.BaseStream.Seek(right * 20, SeekOrigin.Begin);
-                                br.Read(tl, 0, 20);
-                                bw.BaseStream.Seek(left * 20, SeekOrigin.Begin);
-                                bw.Write(tl, 0, 20);
-                                bw.BaseStream.Seek(right * 20, SeekOrigin.Begin);
-                                bw.Write(tr, 0, 20);
+                                br.BaseStream.Seek(left * (int)db_line_size.ASIN_INDEX_LINE, SeekOrigin.Begin);
+                                br.Read(left_entry, 0, (int)db_line_size.ASIN_INDEX_LINE);
+                                br.BaseStream.Seek(right * (int)db_line_size.ASIN_INDEX_LINE, SeekOrigin.Begin);
+                                br.Read(right_entry, 0, (int)db_line_size.ASIN_INDEX_LINE);
+                                bw.BaseStream.Seek(left * (int)db_line_size.ASIN_INDEX_LINE, SeekOrigin.Begin);
+                                bw.Write(right_entry, 0, (int)db_line_size.ASIN_INDEX_LINE);
+                                bw.BaseStream.Seek(right * (int)db_line_size.ASIN_INDEX_LINE, SeekOrigin.Begin);
+                                bw.Write(left_entry, 0, (int)db_line_size.ASIN_INDEX_LINE);
 
                                 right = right + 1;
                                 left = left - 1;
@@ -626,19 +625,19 @@ namespace MelneNix
                         // packing as the seed.
                         if (bottom < left)
                         {
-                            qq = (uint)bottom;
-                            qq <<= 32;
-                            qq |= (uint)left;
+                            packed_range = (uint)bottom;
+                            packed_range <<= 32;
+                            packed_range |= (uint)left;
 
-                            bqq.Enqueue(qq);
+                            pending_ranges.Enqueue(packed_range);
                         }
                         if (right < top)
                         {
-                            qq = (uint)right;
-                            qq <<= 32;
-                            qq |= (uint)top;
+                            packed_range = (uint)right;
+                            packed_range <<= 32;
+                            packed_range |= (uint)top;
 
-                            bqq.Enqueue(qq);
+                            pending_ranges.Enqueue(packed_range);
                         }
                     }
 
@@ -763,7 +762,7 @@ namespace MelneNix
         private bool download_file(string device_id, string request_id, string url_path, string local_path)
         {
             bool is_done = true;
-            HttpWebRequest response = null;
+            HttpWebRequest request = null;
             HttpWebResponse webResponse = null;
             Stream resStream = null;
             string session_hash = null;
@@ -818,15 +817,15 @@ namespace MelneNix
                             current_bytes_downloaded = 0;
                             fs = fi.OpenWrite();
                         }
-                        response = (HttpWebRequest)WebRequest.Create(url_path);
+                        request = (HttpWebRequest)WebRequest.Create(url_path);
                         // The range starts at the bytes already on disk. The int cast keeps
                         // resuming to offsets below 2 GB.
-                        response.AddRange((int)current_bytes_downloaded);
-                        response.AllowWriteStreamBuffering = true;
-                        response.KeepAlive = false;
-                        response.Pipelined = true;
+                        request.AddRange((int)current_bytes_downloaded);
+                        request.AllowWriteStreamBuffering = true;
+                        request.KeepAlive = false;
+                        request.Pipelined = true;
 
-                        webResponse = (HttpWebResponse)response.GetResponse();
+                        webResponse = (HttpWebResponse)request.GetResponse();
 
                         // ContentLength covers only the requested range, so the expected total
                         // adds what was already on disk. Example: 40,000,000 bytes on disk plus a
@@ -883,9 +882,9 @@ namespace MelneNix
                     }
                     catch (System.Net.Sockets.SocketException sx)
                     {
-                        if (response != null)
+                        if (request != null)
                         {
-                            response.Abort();
+                            request.Abort();
                         }
                         // Error 10054 gets the short message, and every other socket code is shown
                         // with its number.
@@ -908,9 +907,9 @@ namespace MelneNix
                     }
                     catch (Exception x)
                     {
-                        if (response != null)
+                        if (request != null)
                         {
-                            response.Abort();
+                            request.Abort();
                         }
                         switch (x.Message)
                         {
@@ -1168,16 +1167,16 @@ namespace MelneNix
         {
             search_result result = new search_result(_market, data);
             data = data.Trim();
-            search_type_result str = determine_search_type_and_format_search_term(data, ean_to_isbn_private_store_flag);
-            if (str.search_type == search_types.TITLE)
+            search_type_result parsed_term = determine_search_type_and_format_search_term(data, ean_to_isbn_private_store_flag);
+            if (parsed_term.search_type == search_types.TITLE)
             {
-                result = get_matching_titles(_market, str.search_term, employee_mode_enabled_flag, _db_location);
+                result = get_matching_titles(_market, parsed_term.search_term, employee_mode_enabled_flag, _db_location);
             }
-            else if (str.search_type == search_types.ASIN)
+            else if (parsed_term.search_type == search_types.ASIN)
             {
                 // An ASIN is looked up in the local index first. Only RECORD_NOT_FOUND goes on to
                 // the online service; a file error does not.
-                result = resolve_asin(str.search_term, _market, data, get_db_path(_market, melnenix_file_type.asin_index, _db_location), _db_location);
+                result = resolve_asin(parsed_term.search_term, _market, data, get_db_path(_market, melnenix_file_type.asin_index, _db_location), _db_location);
                 if (result.search_operation == operation_code.FOUND)
                 {
                     return result;
@@ -1196,7 +1195,7 @@ namespace MelneNix
             {
                 // The normalized term decides the path: 12 digits for UPC, 13 for EAN or a
                 // converted ISBN. Any other length is INVALID_CODE.
-                switch (str.search_term.Length)
+                switch (parsed_term.search_term.Length)
                 {
                     case 12:
                         try
@@ -1213,11 +1212,11 @@ namespace MelneNix
                             
                             // A 12-digit code missing from the UPC file is tried in the EAN file
                             // under the same number.
-                            result = find_record(str.code, barcode_types.UPC, _market, data, get_db_path(_market, melnenix_file_type.upc_db, _db_location), _db_location);
+                            result = find_record(parsed_term.code, barcode_types.UPC, _market, data, get_db_path(_market, melnenix_file_type.upc_db, _db_location), _db_location);
                             //If fails to find in UPC then check in EAN and then search on Amazon
                             if (result.search_operation == operation_code.RECORD_NOT_FOUND)
                             {
-                                result = find_record(str.code, barcode_types.EAN, _market, data, get_db_path(_market, melnenix_file_type.ean_db, _db_location), _db_location);
+                                result = find_record(parsed_term.code, barcode_types.EAN, _market, data, get_db_path(_market, melnenix_file_type.ean_db, _db_location), _db_location);
                                 // The online fallback runs only if it was not already tried first
                                 // and the caller allows it.
                                 if (result.search_operation == operation_code.RECORD_NOT_FOUND && !always_search_amazon_first_flag && lookup_amazon_if_data_not_found_flag)
@@ -1247,7 +1246,7 @@ namespace MelneNix
                                 }
                             }
 
-                            result = find_record(str.code, barcode_types.EAN, _market, data, get_db_path(_market, melnenix_file_type.ean_db, _db_location), _db_location);
+                            result = find_record(parsed_term.code, barcode_types.EAN, _market, data, get_db_path(_market, melnenix_file_type.ean_db, _db_location), _db_location);
                             
                             //If find fails on EAN then check for asin and isbn-13
                             if (result.search_operation == operation_code.RECORD_NOT_FOUND)
@@ -1265,12 +1264,12 @@ namespace MelneNix
                                 //if search fails for EAN check if number is ISBN-13 and decode it into ISBN-10 to verify a match
                                 if (ean_to_isbn_private_store_flag)
                                 {
-                                    long private_store_range = int.Parse(str.search_term.Substring(0, 3));
+                                    long private_store_range = int.Parse(parsed_term.search_term.Substring(0, 3));
                                     if (private_store_range >= 200 && private_store_range <= 299)
                                     {
-                                        string asin_10 = Barcode_Works.Decode_EAN13_To_ISBN(data);
-                                        asin_10 = Barcode_Works.Decode_ISBN_To_ISBN13(asin_10); //Adds the required checksum and pads to assure a correct code.
-                                        ulong isbn_13 = ulong.Parse(asin_10);
+                                        string isbn_text = Barcode_Works.Decode_EAN13_To_ISBN(data);
+                                        isbn_text = Barcode_Works.Decode_ISBN_To_ISBN13(isbn_text); //Adds the required checksum and pads to assure a correct code.
+                                        ulong isbn_13 = ulong.Parse(isbn_text);
                                         result = find_record(isbn_13, barcode_types.EAN, _market, data, get_db_path(_market, melnenix_file_type.ean_db, _db_location), _db_location);
                                     }
                                 }
@@ -1516,7 +1515,7 @@ namespace MelneNix
                     return result;
                 }
                 //Get Total Record count in index
-                long asin_base = 20;
+                long asin_base = (long)db_line_size.ASIN_INDEX_LINE;
                 long total_records = br.BaseStream.Length / asin_base;
                 if (br.BaseStream.Length != (total_records * asin_base))
                 {
@@ -1525,7 +1524,7 @@ namespace MelneNix
                 }
                 //Do the index lookup
                 long left = 0;
-                long right = (long)total_records;
+                long right = total_records;
                 long middle_point = 0;
                 long current_point = 0;
                 ulong center_value = 0;
@@ -1534,7 +1533,7 @@ namespace MelneNix
                 // entries keyed by the ASIN's base62 value.
                 while (true)
                 {
-                    middle_point = (long)(right + left) >> 1;
+                    middle_point = (right + left) >> 1;
                     current_point = middle_point * asin_base;
                     br.BaseStream.Seek(current_point, SeekOrigin.Begin);
                     center_value = br.ReadUInt64();
@@ -1664,7 +1663,7 @@ namespace MelneNix
             try
             {
                 //Get file size
-                long base_record = 88;
+                long base_record = (long)db_line_size.LINE;
                 long total_records = br.BaseStream.Length / base_record;
                 // A size that is not a multiple of 88 is taken as a damaged file.
                 if (br.BaseStream.Length != (total_records * base_record))
@@ -1683,7 +1682,7 @@ namespace MelneNix
                 // would move already equals the middle.
                 while (true)
                 {
-                    middle_point = (long)(right + left) >> 1;
+                    middle_point = (right + left) >> 1;
                     current_point = middle_point * base_record;
                     br.BaseStream.Seek(current_point, SeekOrigin.Begin);
                     center_value = br.ReadUInt64();
@@ -1787,7 +1786,7 @@ namespace MelneNix
             try
             {
                 //Get file size
-                long base_record = 88;
+                long base_record = (long)db_line_size.LINE;
                 long total_records = br.BaseStream.Length / base_record;
                 // A file whose size is not a whole number of 88-byte records returns
                 // RECORD_NOT_FOUND without reading anything.
@@ -1800,9 +1799,9 @@ namespace MelneNix
                 // Int32 (36), title 32 ASCII bytes (40), ASIN 10 bytes (72), preorder quantity
                 // Int16 (82), preorder price plus condition Int32 (84). The reads below must stay
                 // in this order.
-                long middle_offset = record_index * base_record;
+                long record_offset = record_index * base_record;
 
-                br.BaseStream.Seek(middle_offset, SeekOrigin.Begin);
+                br.BaseStream.Seek(record_offset, SeekOrigin.Begin);
                 barcode = br.ReadUInt64();
                 result.search_operation = operation_code.FOUND;
                 int temp_price = 0;
@@ -1817,7 +1816,7 @@ namespace MelneNix
                     // (16777215) marks an empty slot, so fewer than five offers may come back.
                     oc.price = temp_price & 0xffffff;
                     oc.condition_id = (conditionworks.selling_item_condition)(temp_price >> 24);
-                    if (oc.price != 16777215)
+                    if (oc.price != (long)melnenix_types.PRICE_NULL)
                     {
                         result.offers.Add(oc);
                     }
@@ -1838,16 +1837,16 @@ namespace MelneNix
                 // Titles sit in a fixed 32-byte field, and Trim drops the space padding. The
                 // upper-casing must match get_matching_titles, which upper-cases the query before
                 // comparing.
-                string utf8_title = ascii_encoder.GetString(br.ReadBytes(32), 0, 32).Trim();
-                utf8_title = utf8_title.Replace("&amp;", "&");
-                utf8_title = utf8_title.Replace("\"", "`");
-                utf8_title = utf8_title.Replace("\'", "`");
-                utf8_title = utf8_title.Replace(";", ":");
-                result.title = utf8_title.ToUpper();
+                string title = ascii_encoder.GetString(br.ReadBytes(32), 0, 32).Trim();
+                title = title.Replace("&amp;", "&");
+                title = title.Replace("\"", "`");
+                title = title.Replace("\'", "`");
+                title = title.Replace(";", ":");
+                result.title = title.ToUpper();
                 result.asin = ascii_encoder.GetString(br.ReadBytes(10), 0, 10);
                 result.preorder_quantity = br.ReadInt16();
                 temp_price = br.ReadInt32();
-                result.preorder_average_asking_price = (int)(temp_price & 0xffffff);
+                result.preorder_average_asking_price = temp_price & 0xffffff;
                 result.preorder_condition_id = temp_price >> 24;
                 if (_barcode_type == barcode_types.UPC)
                 {
@@ -1927,10 +1926,10 @@ namespace MelneNix
                         else  //It's an EAN
                         {
                             result = new barcode_search_result(_market, data, barcode_types.EAN);
-                            ulong d1 = 0;
+                            ulong ean_number = 0;
                             try
                             {
-                                d1 = ulong.Parse(data);
+                                ean_number = ulong.Parse(data);
                             }
                             catch
                             {
@@ -1939,7 +1938,7 @@ namespace MelneNix
                             }
                             // Other EANs are tried in the local file first, and a local hit is
                             // returned without any online call.
-                            search_result sr = find_record(d1, barcode_types.EAN, _market, data, get_db_path(_market, melnenix_file_type.ean_db, _db_location), _db_location);
+                            search_result sr = find_record(ean_number, barcode_types.EAN, _market, data, get_db_path(_market, melnenix_file_type.ean_db, _db_location), _db_location);
                             if (sr.search_operation == operation_code.FOUND)
                             {
                                 return (barcode_search_result)sr;
@@ -1965,10 +1964,10 @@ namespace MelneNix
                         break;
                     case 12:
                         result = new barcode_search_result(_market, data, barcode_types.UPC);
-                        ulong d2 = 0;
+                        ulong upc_number = 0;
                         try
                         {
-                            d2 = ulong.Parse(data);
+                            upc_number = ulong.Parse(data);
                         }
                         catch
                         {
@@ -1977,7 +1976,7 @@ namespace MelneNix
                         }
                         // For a UPC, a local hit only supplies the ASIN, and the listing data are
                         // then fetched online.
-                        search_result sr2 = find_record(d2, barcode_types.UPC, _market, data, get_db_path(_market, melnenix_file_type.upc_db, _db_location), _db_location);
+                        search_result sr2 = find_record(upc_number, barcode_types.UPC, _market, data, get_db_path(_market, melnenix_file_type.upc_db, _db_location), _db_location);
                         if (sr2.search_operation == operation_code.FOUND)
                         {
                             barcode_search_result bsr = (barcode_search_result)sr2;
@@ -1987,7 +1986,7 @@ namespace MelneNix
                         }
                         else if (sr2.search_operation == operation_code.RECORD_NOT_FOUND || sr2.search_operation == operation_code.DUPLICATES_FOUND) //Attempt and find it in EAN
                         {
-                            search_result sr3 = find_record(d2, barcode_types.EAN, _market, data, get_db_path(_market, melnenix_file_type.ean_db, _db_location), _db_location);
+                            search_result sr3 = find_record(upc_number, barcode_types.EAN, _market, data, get_db_path(_market, melnenix_file_type.ean_db, _db_location), _db_location);
                             if (sr3.search_operation == operation_code.FOUND)
                             {
                                 return (barcode_search_result)sr3;
@@ -2080,7 +2079,7 @@ namespace MelneNix
                     {
                         // An unparseable new price becomes 16777215, which convert_price_as_string
                         // shows as blank.
-                        result.new_price = 16777215;
+                        result.new_price = (long)melnenix_types.PRICE_NULL;
                     }
                 }
                 m = Regex.Match(data_buffer, @"<o>(?<total_offers>.*?)</o>");
@@ -2433,16 +2432,16 @@ namespace MelneNix
                 DirectoryInfo main_dir = new DirectoryInfo(@"\");
                 DirectoryInfo[] dir_list = main_dir.GetDirectories();
                 ulong FreeSpace = 0;
-                ulong DirectorySize=0;
-                ulong TotalAvailSpace=0;
-                ulong RecordSpace = 0;
+                ulong total_bytes=0;
+                ulong total_free_bytes=0;
+                ulong largest_free_space = 0;
                 for (int i = 0; i < dir_list.Length; i++)
                 {
-                    GetDiskFreeSpaceEx(dir_list[i].FullName, out FreeSpace, out DirectorySize,out TotalAvailSpace);
-                    if (FreeSpace > RecordSpace)
+                    GetDiskFreeSpaceEx(dir_list[i].FullName, out FreeSpace, out total_bytes,out total_free_bytes);
+                    if (FreeSpace > largest_free_space)
                     {
                         result = dir_list[i].FullName;
-                        RecordSpace = FreeSpace;
+                        largest_free_space = FreeSpace;
                     }
                 }
             }
@@ -2519,7 +2518,7 @@ namespace MelneNix
             try
             {
                 // Title index entries are 8-byte barcodes, so entry n starts at byte n × 8.
-                br.BaseStream.Seek((long)index * 8, SeekOrigin.Begin);
+                br.BaseStream.Seek((long)index * (int)db_line_size.CODE, SeekOrigin.Begin);
                 code = br.ReadUInt64();
             }
             catch (Exception x)
@@ -2582,7 +2581,7 @@ namespace MelneNix
                     // The title index holds 8-byte barcodes ordered by their record's title,
                     // descending like the data files. Each probe reads a barcode and then loads
                     // its record to get the title.
-                    ulong right = (ulong)(fs_index.Length / 8);
+                    ulong right = (ulong)(fs_index.Length / (int)db_line_size.CODE);
                     ulong middle_point = 1;
 
                     ulong center_value = 0;
@@ -2596,8 +2595,8 @@ namespace MelneNix
                         // only its first record supplies the title.
                         if (sr as multiple_search_result != null)
                         {
-                            multiple_search_result test1_mr = (multiple_search_result)sr;
-                            result = (barcode_search_result)test1_mr.bsr_list[0];
+                            multiple_search_result duplicate_result = (multiple_search_result)sr;
+                            result = duplicate_result.bsr_list[0];
                         }
                         else
                         {
@@ -2672,8 +2671,8 @@ namespace MelneNix
                             }
                             else
                             {
-                                multiple_search_result test1_mr = (multiple_search_result)sr;
-                                result = (barcode_search_result)test1_mr.bsr_list[0];
+                                multiple_search_result duplicate_result = (multiple_search_result)sr;
+                                result = duplicate_result.bsr_list[0];
                             }
                             if (result.title.PadRight(32, ' ') != search_string)
                             {
@@ -2695,8 +2694,8 @@ namespace MelneNix
                             }
                             else
                             {
-                                multiple_search_result test1_mr = (multiple_search_result)sr;
-                                result = (barcode_search_result)test1_mr.bsr_list[0];
+                                multiple_search_result duplicate_result = (multiple_search_result)sr;
+                                result = duplicate_result.bsr_list[0];
                             }
                             if (result.title.PadRight(32, ' ') != search_string)
                             {
@@ -2773,7 +2772,7 @@ namespace MelneNix
                 return "...";
             }
             // 16777215 marks a missing price.
-            if (value == 16777215)
+            if (value == (long)melnenix_types.PRICE_NULL)
             {
                 return "";
             }
@@ -2886,27 +2885,27 @@ namespace MelneNix
             decimal total = new decimal(0);
             decimal mean = new decimal(0);
 
-            if (value1 != 16777215)
+            if (value1 != (long)melnenix_types.PRICE_NULL)
             {
                 num_items++;
                 total = total + value1;
             }
-            if (value2 != 16777215)
+            if (value2 != (long)melnenix_types.PRICE_NULL)
             {
                 num_items++;
                 total = total + value2;
             }
-            if (value3 != 16777215)
+            if (value3 != (long)melnenix_types.PRICE_NULL)
             {
                 num_items++;
                 total = total + value3;
             }
-            if (value4 != 16777215)
+            if (value4 != (long)melnenix_types.PRICE_NULL)
             {
                 num_items++;
                 total = total + value4;
             }
-            if (value5 != 16777215)
+            if (value5 != (long)melnenix_types.PRICE_NULL)
             {
                 num_items++;
                 total = total + value5;
@@ -2922,27 +2921,27 @@ namespace MelneNix
             }
             else
             {
-                return 16777215;
+                return (int)melnenix_types.PRICE_NULL;
             }
             total = new decimal(0);
 
-            if (value1 != 16777215)
+            if (value1 != (long)melnenix_types.PRICE_NULL)
             {
                 total = total + (((decimal)value1 - mean) * ((decimal)value1 - mean));
             }
-            if (value2 != 16777215)
+            if (value2 != (long)melnenix_types.PRICE_NULL)
             {
                 total = total + (((decimal)value2 - mean) * ((decimal)value2 - mean));
             }
-            if (value3 != 16777215)
+            if (value3 != (long)melnenix_types.PRICE_NULL)
             {
                 total = total + (((decimal)value3 - mean) * ((decimal)value3 - mean));
             }
-            if (value4 != 16777215)
+            if (value4 != (long)melnenix_types.PRICE_NULL)
             {
                 total = total + (((decimal)value4 - mean) * ((decimal)value4 - mean));
             }
-            if (value5 != 16777215)
+            if (value5 != (long)melnenix_types.PRICE_NULL)
             {
                 total = total + (((decimal)value5 - mean) * ((decimal)value5 - mean));
             }
@@ -2960,7 +2959,7 @@ namespace MelneNix
         public static string convert_rank(long value)
         {
             // 16383 is shown as blank.
-            if (value == 16383)
+            if (value == (long)melnenix_types.RANK_NULL)
             {
                 return "";
             }
@@ -2987,7 +2986,7 @@ namespace MelneNix
         public static string convert_offers(long value)
         {
             // 16383 is shown as blank, as in convert_rank.
-            if (value == 16383)
+            if (value == (long)melnenix_types.OFFER_NULL)
             {
                 return "";
             }
@@ -3052,15 +3051,15 @@ namespace MelneNix
             if (!Directory.Exists(db_location)) { return -1; }
             if (!File.Exists(get_db_path(market, melnenix_file_type.catalog, db_location))) { return -1; }
             //2. Check files
-            long total_asin = get_total_records(get_db_path(market, melnenix_file_type.asin_index, db_location), 20);
+            long total_asin = get_total_records(get_db_path(market, melnenix_file_type.asin_index, db_location), (int)db_line_size.ASIN_INDEX_LINE);
             if (total_asin == -1) { return -1; }
-            long total_upc_index = get_total_records(get_db_path(market, melnenix_file_type.upc_index, db_location), 8);//Barcode Index=8bytes
+            long total_upc_index = get_total_records(get_db_path(market, melnenix_file_type.upc_index, db_location), (int)db_line_size.CODE);//Barcode Index=8bytes
             if (total_upc_index == -1) { return -1; }
-            long total_ean_index = get_total_records(get_db_path(market, melnenix_file_type.ean_index, db_location), 8); //Barcode Index=8bytes
+            long total_ean_index = get_total_records(get_db_path(market, melnenix_file_type.ean_index, db_location), (int)db_line_size.CODE); //Barcode Index=8bytes
             if (total_ean_index == -1) { return -1; }
-            long total_upc_record = get_total_records(get_db_path(market, melnenix_file_type.upc_db, db_location), 88);
+            long total_upc_record = get_total_records(get_db_path(market, melnenix_file_type.upc_db, db_location), (int)db_line_size.LINE);
             if (total_upc_record == -1) { return -1; }
-            long total_ean_record = get_total_records(get_db_path(market, melnenix_file_type.ean_db, db_location), 88);
+            long total_ean_record = get_total_records(get_db_path(market, melnenix_file_type.ean_db, db_location), (int)db_line_size.LINE);
             if (total_ean_record == -1) { return -1; }
 
             //Only return barcode count

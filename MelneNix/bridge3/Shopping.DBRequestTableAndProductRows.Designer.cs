@@ -33,13 +33,13 @@ namespace MelneNix.bridge3 {
             
             private DataColumn columnip;
             
-            private DBRequestTblRowChangeEventHandler ca;
+            private DBRequestTblRowChangeEventHandler rowChangingHandler;
             
-            private DBRequestTblRowChangeEventHandler cb;
+            private DBRequestTblRowChangeEventHandler rowChangedHandler;
             
-            private DBRequestTblRowChangeEventHandler cc;
+            private DBRequestTblRowChangeEventHandler rowDeletingHandler;
             
-            private DBRequestTblRowChangeEventHandler cd;
+            private DBRequestTblRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DBRequestTblDataTable() {
@@ -159,44 +159,44 @@ namespace MelneNix.bridge3 {
             public event DBRequestTblRowChangeEventHandler DBRequestTblRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ca += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ca -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event DBRequestTblRowChangeEventHandler DBRequestTblRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cb += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cb -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event DBRequestTblRowChangeEventHandler DBRequestTblRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cc += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cc -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event DBRequestTblRowChangeEventHandler DBRequestTblRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cd += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cd -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -324,32 +324,32 @@ namespace MelneNix.bridge3 {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.cb != null)) {
-                    this.cb(this, new DBRequestTblRowChangeEvent(((DBRequestTblRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new DBRequestTblRowChangeEvent(((DBRequestTblRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ca != null)) {
-                    this.ca(this, new DBRequestTblRowChangeEvent(((DBRequestTblRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new DBRequestTblRowChangeEvent(((DBRequestTblRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.cd != null)) {
-                    this.cd(this, new DBRequestTblRowChangeEvent(((DBRequestTblRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new DBRequestTblRowChangeEvent(((DBRequestTblRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.cc != null)) {
-                    this.cc(this, new DBRequestTblRowChangeEvent(((DBRequestTblRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new DBRequestTblRowChangeEvent(((DBRequestTblRow)(e.Row)), e.Action));
                 }
             }
             
