@@ -593,20 +593,20 @@ internal partial class Module1 {
   }
 
   internal static unsafe void* CSharp_BelrifenfBase_Price_Listed_get___(void* jarg1) {
-    Money* total = (Money*)@new(8u);
+    Money* listed = (Money*)@new(8u);
     bool constructed = false;
     Money* result = null;
     try {
-      if (total != null) {
+      if (listed != null) {
         // The listed amount is the Money at offset 0, without the shipping at offset 8, copied
         // into a new 8-byte Money that the caller then owns.
-        *(long*)total = *(long*)jarg1;
-        result = total;
+        *(long*)listed = *(long*)jarg1;
+        result = listed;
       }
       constructed = true;
     } finally {
       if (!constructed) {
-        delete(total, 8u);
+        delete(listed, 8u);
       }
     }
     return result;

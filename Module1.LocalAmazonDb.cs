@@ -73,7 +73,7 @@ internal partial class Module1 {
   /// </summary>
   internal static unsafe void LocalAmazonDbReadItem(LocalAmazonDb* database, Item* item, string[] fields) {
     CSharp_BelrifenfBase_Item_Asin_set___(item, fields[0]);
-    CSharp_BelrifenfBase_Item_SetCatalog___(item, (int)(Catalog)Enum.Parse(typeof(Catalog), fields[2]));
+    CSharp_BelrifenfBase_Item_SetCatalog___(item, (int)Enum.Parse(typeof(Catalog), fields[2]));
     CSharp_BelrifenfBase_Item_SetTitle___(item, fields[3]);
     if (fields[4].Length != 0) {
       void* listPrice = CSharp_BelrifenfBase_Money_FromCents___(int.Parse(fields[4]));

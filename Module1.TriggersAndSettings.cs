@@ -598,31 +598,31 @@ internal partial class Module1 {
   /// Every value of the settings with its name in the settings file, its place and its kind: 'b' a
   /// flag byte, 'i' an int, 'm' a Money in cents, 'd' a double.
   /// </summary>
-  internal static unsafe void ProfitEstimatorSettingsValues(void* settings, Action<string, IntPtr, char> value) {
-    value("useItemCosts", (IntPtr)settings, 'b');
+  internal static unsafe void ProfitEstimatorSettingsValues(void* settings, Action<string, IntPtr, char> visit) {
+    visit("useItemCosts", (IntPtr)settings, 'b');
     for (int marketplace = 0; marketplace < 4; marketplace++) {
       byte* fees = ProfitEstimatorSettingsAmazonFees(settings, marketplace);
       string name = (Marketplace)marketplace + ".";
-      value(name + "basedOnFba", (IntPtr)fees, 'b');
-      value(name + "variableClosingFee", (IntPtr)(fees + 8), 'm');
-      value(name + "fba.offerIndex", (IntPtr)(fees + 16), 'i');
-      value(name + "fba.pickAndPack", (IntPtr)(fees + 24), 'm');
-      value(name + "fba.weightBasedFee", (IntPtr)(fees + 32), 'm');
-      value(name + "fba.30DayStorage", (IntPtr)(fees + 40), 'm');
-      value(name + "fba.inboundShipping", (IntPtr)(fees + 48), 'm');
-      value(name + "fbm.offerIndex", (IntPtr)(fees + 56), 'i');
-      value(name + "fbm.prepService", (IntPtr)(fees + 64), 'm');
-      for (int tier = 0; tier < 4; tier++) {
-        value(name + "fbm.outboundShippingCost" + tier + ".weightTierOunces", (IntPtr)(fees + 72 + tier * 16), 'i');
-        value(name + "fbm.outboundShippingCost" + tier + ".cost", (IntPtr)(fees + 80 + tier * 16), 'm');
+      visit(name + "basedOnFba", (IntPtr)fees, 'b');
+      visit(name + "variableClosingFee", (IntPtr)(fees + 8), 'm');
+      visit(name + "fba.offerIndex", (IntPtr)(fees + 16), 'i');
+      visit(name + "fba.pickAndPack", (IntPtr)(fees + 24), 'm');
+      visit(name + "fba.weightBasedFee", (IntPtr)(fees + 32), 'm');
+      visit(name + "fba.30DayStorage", (IntPtr)(fees + 40), 'm');
+      visit(name + "fba.inboundShipping", (IntPtr)(fees + 48), 'm');
+      visit(name + "fbm.offerIndex", (IntPtr)(fees + 56), 'i');
+      visit(name + "fbm.prepService", (IntPtr)(fees + 64), 'm');
+      for (int tier = 0; tier < CSharp_BelrifenfBase_ProfitEstimatorSettings_AmazonFees_FbmFees_outboundShippingTiers_get___(); tier++) {
+        visit(name + "fbm.outboundShippingCost" + tier + ".weightTierOunces", (IntPtr)(fees + 72 + tier * 16), 'i');
+        visit(name + "fbm.outboundShippingCost" + tier + ".cost", (IntPtr)(fees + 80 + tier * 16), 'm');
       }
       for (int catalog = 0; catalog < 23; catalog++) {
         byte* catalogFees = fees + 136 + catalog * 32;
         string catalogName = name + (Catalog)catalog + ".";
-        value(catalogName + "baseCommission", (IntPtr)catalogFees, 'd');
-        value(catalogName + "minReferal", (IntPtr)(catalogFees + 8), 'm');
-        value(catalogName + "shippingCredit", (IntPtr)(catalogFees + 16), 'm');
-        value(catalogName + "estimatedItemCost", (IntPtr)(catalogFees + 24), 'm');
+        visit(catalogName + "baseCommission", (IntPtr)catalogFees, 'd');
+        visit(catalogName + "minReferal", (IntPtr)(catalogFees + 8), 'm');
+        visit(catalogName + "shippingCredit", (IntPtr)(catalogFees + 16), 'm');
+        visit(catalogName + "estimatedItemCost", (IntPtr)(catalogFees + 24), 'm');
       }
     }
   }

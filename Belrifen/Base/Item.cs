@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace Belrifen.Base {
 
-using System;
-using System.Runtime.InteropServices;
-
 public class Item : IDisposable {
 	private HandleRef swigCPtr;
   protected bool swigCMemOwn;
@@ -432,8 +429,8 @@ public class Item : IDisposable {
     BelrifenBasePINVOKE.Item_SortOffers(swigCPtr);
   }
 
-  public void PostLookupFinalize(Marketplace Marketplace, ItemLookupSource GetSourceType) {
-    BelrifenBasePINVOKE.Item_PostLookupFinalize(swigCPtr, (int)Marketplace, (int)GetSourceType);
+  public void PostLookupFinalize(Marketplace Marketplace, ItemLookupSource sourceType) {
+    BelrifenBasePINVOKE.Item_PostLookupFinalize(swigCPtr, (int)Marketplace, (int)sourceType);
   }
 
   /// <summary>
