@@ -85,12 +85,12 @@ namespace Belrifen.Common
         /// </summary>
         public enum BarcodeLengths : sbyte
         {
-            AsinIsbn10 = (sbyte)10,
-            NeatoEncodedIsbn10 = (sbyte)11,
-            Upc = (sbyte)12,
-            EanIsbn13 = (sbyte)13,
-            UpcPlusSupplemental = (sbyte)17,
-            EanPlusSupplemental = (sbyte)18,
+            AsinIsbn10 = 10,
+            NeatoEncodedIsbn10 = 11,
+            Upc = 12,
+            EanIsbn13 = 13,
+            UpcPlusSupplemental = 17,
+            EanPlusSupplemental = 18,
             Unknown = -1,
         }
 
@@ -152,15 +152,14 @@ namespace Belrifen.Common
             //If there is no valid isbn or ean, then we can try and convert the asin
             if (isbnLen == 0 && eanLen == 0 && asinLen == 10)
             {
-                // isbn keeps the ten-character form parsed as a number. It is not a 13-digit code,
-                // despite the method name.
-                isbn = BarcodeHelper.Isbn13StringToInteger(asin);
+                // isbn keeps the ten-character form parsed as a number. It is not a 13-digit code.
+                isbn = BarcodeHelper.Isbn10StringToInteger(asin);
                 ean = BarcodeHelper.EanStringToInteger(BarcodeHelper.Isbn10ToIsbn13(asin));
             }
 
             if (isbnLen == 0 && eanLen == 10)
             {
-                isbn = BarcodeHelper.Isbn13StringToInteger(eanStr);
+                isbn = BarcodeHelper.Isbn10StringToInteger(eanStr);
                 ean = EanStringToInteger(BarcodeHelper.Isbn10ToIsbn13(eanStr));
             }
 
@@ -169,7 +168,7 @@ namespace Belrifen.Common
             {
                 //Store the UPC in the ean
                 if (asinLen == 10)
-                    isbn = BarcodeHelper.Isbn13StringToInteger(asin);
+                    isbn = BarcodeHelper.Isbn10StringToInteger(asin);
                 ean = BarcodeHelper.EanStringToInteger(eanStr);
             }
 
@@ -178,16 +177,16 @@ namespace Belrifen.Common
                 // Only a 978 EAN converts to an ISBN. Any other EAN leaves isbn at -1 unless a
                 // valid ASIN is present.
                 if (eanStr.StartsWith("978", StringComparison.Ordinal) && BarcodeHelper.is_isbn13(eanStr))
-                    isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(eanStr));
+                    isbn = BarcodeHelper.Isbn10StringToInteger(BarcodeHelper.Ean13ToIsbn13(eanStr));
                 else if (asinLen == 10)
-                    isbn = BarcodeHelper.Isbn13StringToInteger(asin);
+                    isbn = BarcodeHelper.Isbn10StringToInteger(asin);
 
                 ean = BarcodeHelper.EanStringToInteger(eanStr);
             }
 
             if (isbnLen == 10 && eanLen == 0)
             {
-                isbn = BarcodeHelper.Isbn13StringToInteger(isbnStr);
+                isbn = BarcodeHelper.Isbn10StringToInteger(isbnStr);
                 ean = BarcodeHelper.EanStringToInteger(BarcodeHelper.Isbn10ToIsbn13(isbnStr));
 
             }
@@ -196,21 +195,21 @@ namespace Belrifen.Common
             // comes from isbnStr.
             if (isbnLen == 10 && eanLen == 10)
             {
-                isbn = BarcodeHelper.Isbn13StringToInteger(isbnStr);
+                isbn = BarcodeHelper.Isbn10StringToInteger(isbnStr);
                 ean = BarcodeHelper.EanStringToInteger(BarcodeHelper.Isbn10ToIsbn13(eanStr));
                 eanAlt = BarcodeHelper.EanStringToInteger(BarcodeHelper.Isbn10ToIsbn13(isbnStr));
             }
 
             if (isbnLen == 10 && eanLen == 12)
             {
-                isbn = BarcodeHelper.Isbn13StringToInteger(isbnStr);
+                isbn = BarcodeHelper.Isbn10StringToInteger(isbnStr);
                 ean = BarcodeHelper.EanStringToInteger(eanStr);
                 eanAlt = BarcodeHelper.EanStringToInteger(BarcodeHelper.Isbn10ToIsbn13(isbnStr));
             }
 
             if (isbnLen == 10 && eanLen == 13)
             {
-                isbn = BarcodeHelper.Isbn13StringToInteger(isbnStr);
+                isbn = BarcodeHelper.Isbn10StringToInteger(isbnStr);
                 ean = BarcodeHelper.EanStringToInteger(eanStr);
                 eanAlt = BarcodeHelper.EanStringToInteger(BarcodeHelper.Isbn10ToIsbn13(isbnStr));
             }
@@ -220,14 +219,14 @@ namespace Belrifen.Common
             if (isbnLen == 13 && eanLen == 0)
             {
                 if (isbnStr.StartsWith("978", StringComparison.Ordinal))
-                    isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
+                    isbn = BarcodeHelper.Isbn10StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
                 ean = BarcodeHelper.EanStringToInteger(isbnStr);
             }
 
             if (isbnLen == 13 && eanLen == 10)
             {
                 if (isbnStr.StartsWith("978", StringComparison.Ordinal))
-                    isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
+                    isbn = BarcodeHelper.Isbn10StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
                 ean = BarcodeHelper.EanStringToInteger(isbnStr);
                 eanAlt = BarcodeHelper.EanStringToInteger(BarcodeHelper.Isbn10ToIsbn13(eanStr));
             }
@@ -236,9 +235,9 @@ namespace Belrifen.Common
             if (isbnLen == 13 && eanLen == 12)
             {
                 if (isbnStr.StartsWith("978", StringComparison.Ordinal) && BarcodeHelper.is_isbn13(isbnStr))
-                    isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
+                    isbn = BarcodeHelper.Isbn10StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
                 else if (asinLen == 10)
-                    isbn = BarcodeHelper.Isbn13StringToInteger(asin);
+                    isbn = BarcodeHelper.Isbn10StringToInteger(asin);
 
                 ean = BarcodeHelper.EanStringToInteger(eanStr);
                 eanAlt = BarcodeHelper.EanStringToInteger(isbnStr);
@@ -247,7 +246,7 @@ namespace Belrifen.Common
             if (isbnLen == 13 && eanLen == 13)
             {
                 if (isbnStr.StartsWith("978", StringComparison.Ordinal))
-                    isbn = BarcodeHelper.Isbn13StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
+                    isbn = BarcodeHelper.Isbn10StringToInteger(BarcodeHelper.Ean13ToIsbn13(isbnStr));
                 ean = BarcodeHelper.EanStringToInteger(eanStr);
                 eanAlt = BarcodeHelper.EanStringToInteger(isbnStr);
             }
@@ -256,12 +255,11 @@ namespace Belrifen.Common
         /// <summary>
         /// Converts an isbn10 string to a long integer, or returns -1 if the format isn't valid
         /// </summary>
-        public static long Isbn13StringToInteger(string code)
+        public static long Isbn10StringToInteger(string code)
         {
             long barcode = -1;
 
-            // Any length other than 10 returns -1. A 13-digit ISBN is therefore rejected by this
-            // method.
+            // Any length other than 10 returns -1.
             if (code.Length == 10)
             {
                 // If the amazon asin has an x in the 10th position, change it
@@ -320,7 +318,7 @@ namespace Belrifen.Common
             string strInputText = code.Substring(3, 9);
             int sum = 0;
             int total;
-            int remainder;
+            int quotient;
 
             // The nine digits are weighted 10 down to 2. The check character is whatever brings
             // the sum to a multiple of 11, and a value of 10 is written as X.
@@ -328,12 +326,12 @@ namespace Belrifen.Common
             {
                 sum = sum + ((strInputText[10 - i] - '0') * i);
             }
-            remainder = sum / 11;
-            if (remainder * 11 == sum)
+            quotient = sum / 11;
+            if (quotient * 11 == sum)
                 strRetValue = "0";
             else
             {
-                total = ((remainder + 1) * 11) - sum;
+                total = ((quotient + 1) * 11) - sum;
                 if (total == 10)
                     strRetValue = "X";
                 else
@@ -431,7 +429,7 @@ namespace Belrifen.Common
             {
                 case BarcodeLengths.AsinIsbn10:
                     // An 11-digit number is the X-encoded ISBN-10 form made by
-                    // Isbn13StringToInteger. Stripping the leading 1 and the trailing 0 restores
+                    // Isbn10StringToInteger. Stripping the leading 1 and the trailing 0 restores
                     // the X.
                     if (code.ToString().Length == 11)
                         code_str = code.ToString().Substring(1, 9) + "X";
@@ -821,11 +819,11 @@ namespace Belrifen.Common
                         {
                             // A non-empty string is not guaranteed. An unknown manufacturer
                             // returns "", and the code is then searched as a title.
-                            string ex = UpcSupplementalToIsbn13(data);
-                            if (!string.IsNullOrEmpty(ex))
+                            string converted = UpcSupplementalToIsbn13(data);
+                            if (!string.IsNullOrEmpty(converted))
                             {
                                 result = new SearchTypeResult();
-                                result.SearchTerm = ex;
+                                result.SearchTerm = converted;
                                 result.SearchType = SearchTypes.Barcode;
                                 result.Code = ulong.Parse(result.SearchTerm);
                                 result.BarcodeType = BarcodeTypes.Upc;
@@ -840,11 +838,11 @@ namespace Belrifen.Common
                         if (IsValidBarcode(data))
                         {
                             // The add-on is dropped and only the 13-digit EAN is searched.
-                            string ex = EanSupplementalToEan(data);
-                            if (ex != null)
+                            string converted = EanSupplementalToEan(data);
+                            if (converted != null)
                             {
                                 result = new SearchTypeResult();
-                                result.SearchTerm = ex;
+                                result.SearchTerm = converted;
                                 result.SearchType = SearchTypes.Barcode;
                                 result.Code = ulong.Parse(result.SearchTerm);
                                 result.BarcodeType = BarcodeTypes.Ean;

@@ -10,18 +10,18 @@ namespace Belrifen.Common
 		{
 			// Characters are added and multiplied in turn. The int overflows and wraps silently on
 			// long input. An empty string returns 1.
-			int hash = (int)1;
+			int hash = 1;
 			int odd_even = 0;
 			for (int i=0; i<data.Length; i++)
 			{
 				switch (odd_even)
 				{
 					case 0:
-						hash += (int)data[i];
+						hash += data[i];
 						odd_even = 1;
 						break;
 					case 1:
-						hash *= (int)data[i];
+						hash *= data[i];
 						odd_even = 0;
 						break;
 				}

@@ -50,7 +50,7 @@ namespace Belrifen.Common
 
                     // This is the 1-based position among all matches, not a count of unnamed
                     // columns. Example: "Title\t\tPrice" gives Title, no_name_column2, Price.
-                    Int32 noName = 1;
+                    Int32 columnPosition = 1;
                     foreach (Match curMatch in Regex.Matches(firstLine, colPattern))
                     {
                         // Trim drops leading and trailing spaces, so " Price " and "Price" give
@@ -59,13 +59,13 @@ namespace Belrifen.Common
                         
                         if (curColumnName.Length == 0)
                         {
-                            colName1.Add("no_name_column" + noName.ToString());
+                            colName1.Add("no_name_column" + columnPosition.ToString());
                         }
                         else
                         {
                             colName1.Add(curColumnName);
                         }
-                        noName++;
+                        columnPosition++;
                     }
                 }
             }
@@ -128,13 +128,13 @@ namespace Belrifen.Common
             // Drops the first three characters without checking them, and drops the trailing
             // ISBN-13 check digit, keeping nine body characters. code must be at least 12
             // characters long or Substring throws. Characters are not checked to be digits.
-            string prefix = code.Substring(3, 9);
+            string body = code.Substring(3, 9);
             Int32 sum = 0;
             // Weights run from 10 down to 2. Example: 9780306406157 keeps 030640615, and the sum
             // is 0*10+3*9+0*8+6*7+4*6+0*5+6*4+1*3+5*2 = 130.
             for (Int32 i = 10; i > 1; i--)
             {
-                sum += (prefix[10 - i] - '0')*i;
+                sum += (body[10 - i] - '0')*i;
             }
             Int32 div = sum/11;
             string check_sum = "";
@@ -158,28 +158,28 @@ namespace Belrifen.Common
                 }
             }
 
-            return prefix + check_sum;
+            return body + check_sum;
         }
 
 
         /// <summary>
         /// Converts the properties from the server object into a client object
         /// </summary>
-        /// <param name="asin">The server side object of the matrket listing</param>
+        /// <param name="product">The server side object of the matrket listing</param>
         /// <returns>A client side object with the data</returns>
-        public static Item ConvertMWSAsinRecord(Common.com.belrifen.api.productsearch.Product asin)
+        public static Item ConvertMWSAsinRecord(Common.com.belrifen.api.productsearch.Product product)
         {
             // Null in gives null out.
-            if (asin == null)
+            if (product == null)
                 return null;
             
             Item item = new Item();
-            item.Marketplace = UIHelper.OldMarketToMarketplace(asin.Market);
+            item.Marketplace = UIHelper.OldMarketToMarketplace(product.Market);
 
             // Several source catalogs share one target. Classical and MusicalInstruments both map
             // to MusicalInstruments, and CE and Wireless both map to Electronics. EverythingElse,
             // Test, Unknown and any unlisted value map to Other.
-            switch (asin.Catalog)
+            switch (product.Catalog)
             {
                 case com.belrifen.api.productsearch.mws_catalog.AutomotivePartsandAccessories:
                     item.Catalog = Catalog.Automotive;
@@ -312,42 +312,42 @@ namespace Belrifen.Common
                 }
             };
 
-            ProcessBucket(asin.BucketListUsed);
-            ProcessBucket(asin.BucketListNew);
-            ProcessBucket(asin.BucketListFba);
-            ProcessBucket(asin.BucketListCollectible);
+            ProcessBucket(product.BucketListUsed);
+            ProcessBucket(product.BucketListNew);
+            ProcessBucket(product.BucketListFba);
+            ProcessBucket(product.BucketListCollectible);
 
             // Sorting runs once, after all four lists have been added.
             item.SortOffers();
             
 
-            item.TotalOfferCount = (int)asin.TotalOffers;
-            item.SalesRank = new SalesRank(asin.SalesRank);
-            item.Asin = asin.Asin;
+            item.TotalOfferCount = (int)product.TotalOffers;
+            item.SalesRank = new SalesRank(product.SalesRank);
+            item.Asin = product.Asin;
             DateTime dt;
             // If parsing fails, TryParse sets dt to DateTime.MinValue, and that value is stored as
             // is.
-            DateTime.TryParse(asin.PublicationDate, out dt);
+            DateTime.TryParse(product.PublicationDate, out dt);
             item.PublicationDate = dt;
             // -1 marks a missing list price and is turned into zero.
-            if (asin.ListPrice == -1)
+            if (product.ListPrice == -1)
             {
                 item.ListPrice = Money.FromCents(0);
             }
             else
             {
-                item.ListPrice = Money.FromCents((int)asin.ListPrice);
+                item.ListPrice = Money.FromCents((int)product.ListPrice);
             }
-            item.Title = asin.Title;
+            item.Title = product.Title;
             // -1 marks a missing weight. Otherwise the value is in hundredths of a pound, e.g. 250
             // becomes 2.5 lb.
-            if (asin.Weight == -1)
+            if (product.Weight == -1)
             {
                 item.Weight = Weight.FromPounds(0.0);
             }
             else
             {
-                item.Weight = Weight.FromPounds(asin.Weight / 100.0);
+                item.Weight = Weight.FromPounds(product.Weight / 100.0);
             }
 
             return item;

@@ -44,11 +44,11 @@ namespace Belrifen.InventoryEvaluator
             try
             {
                 byte[] buffer = new byte[512];
-                using (MemoryStream msi = new MemoryStream())
+                using (MemoryStream decompressed = new MemoryStream())
                 {
-                    using (MemoryStream mso = new MemoryStream(array, 0, array.Length))
+                    using (MemoryStream compressed = new MemoryStream(array, 0, array.Length))
                     {
-                        using (DeflateStream dstream = new DeflateStream(mso, CompressionMode.Decompress))
+                        using (DeflateStream dstream = new DeflateStream(compressed, CompressionMode.Decompress))
                         {
                             int bytesRead = 0;
                             // Reads 512 bytes at a time until the stream reports zero, so output
@@ -61,11 +61,11 @@ namespace Belrifen.InventoryEvaluator
                                     break;
                                 }
                                 dstream.Flush();
-                                msi.Write(buffer, 0, bytesRead);
+                                decompressed.Write(buffer, 0, bytesRead);
                             }
                             dstream.Close();
                         }
-                        array = msi.ToArray();
+                        array = decompressed.ToArray();
                     }
                 }
             }

@@ -95,12 +95,12 @@ namespace Belrifen.InventoryEvaluator
 
         #endregion events
 
-        public InventoryWorks(ReportColumnListDelegate rcld,
+        public InventoryWorks(ReportColumnListDelegate reportColumnListEvent,
                               DatabaseUpdater databaseUpdater,
                               DatabaseManager databaseManager,
                               Func<ItemLookup> itemLookupFactory,
-                              DatabaseManager.InsertLogMessageDelegate idpmd,
-                              DatabaseManager.SetProgressBarDelegate upbd,
+                              DatabaseManager.InsertLogMessageDelegate insertLogMessageEvent,
+                              DatabaseManager.SetProgressBarDelegate setProgressBarEvent,
                               ReportDatabaseStateDelegate reportDatabaseStateEvent,
                               UpdateProcessingProgressDelegate updateProcessingProgressEvent,
                               InsertProcessingMessageDelegate insertProcessingMessageEvent,
@@ -123,9 +123,9 @@ namespace Belrifen.InventoryEvaluator
             _databaseManager = databaseManager;
             _databaseManager.RefreshCurrentDatabse(Properties.Settings.Default.Marketplace);  
             _itemLookupFactory = itemLookupFactory;
-            ReportColumnListEvent += rcld ;
-            EventInsertLogMessage = idpmd;
-            EventSetProgressBarDelegate = upbd;
+            ReportColumnListEvent += reportColumnListEvent ;
+            EventInsertLogMessage = insertLogMessageEvent;
+            EventSetProgressBarDelegate = setProgressBarEvent;
             EventReportDatabaseState = reportDatabaseStateEvent;
             EventUpdateProcessingProgress = updateProcessingProgressEvent;
             EventInsertProcessingMessage = insertProcessingMessageEvent;
@@ -380,14 +380,14 @@ namespace Belrifen.InventoryEvaluator
                 var inputProcessor = new InputProcessor(
 
                     // row handler
-                    record =>
+                    inputRow =>
                     {
                         Record newRecord = null;
 
                         try
                         {
                             // take the OG Record and ItemLookup. Use this object to lookup items by a method (queryType) from each input query.
-                            newRecord = ProcessRecord(new Record(record, Properties.Settings.Default.Marketplace), itemLookup);
+                            newRecord = ProcessRecord(new Record(inputRow, Properties.Settings.Default.Marketplace), itemLookup);
                         }
                         catch (ItemLookupException ex)
                         {
@@ -397,8 +397,8 @@ namespace Belrifen.InventoryEvaluator
 
                         if (newRecord == null)
                         {
-                            TotalNotFound += record.Quantity;
-                            resultsStatus.NotFoundItems.Rows.Add(record);
+                            TotalNotFound += inputRow.Quantity;
+                            resultsStatus.NotFoundItems.Rows.Add(inputRow);
                         }
                         else
                         {
@@ -594,7 +594,7 @@ namespace Belrifen.InventoryEvaluator
 
             if (rankedCount != 0)
             {
-                resultsStatus.AverageRank = (long)((decimal)resultsStatus.AverageRank / (decimal)(rankedCount));
+                resultsStatus.AverageRank = (long)((decimal)resultsStatus.AverageRank / rankedCount);
             }
             else
             {

@@ -103,7 +103,7 @@ namespace Belrifen.InventoryEvaluator
                     ++index;
                 }
 
-                for (int remainder = index; remainder < 5; ++remainder)
+                for (int column = index; column < 5; ++column)
                 {
                     dumpList.Add(null);
                 }
@@ -125,7 +125,7 @@ namespace Belrifen.InventoryEvaluator
                     ++index;
                 }
 
-                for (int remainder = index; remainder < 5; ++remainder)
+                for (int column = index; column < 5; ++column)
                 {
                     dumpList.Add(null);
                 }
@@ -139,16 +139,16 @@ namespace Belrifen.InventoryEvaluator
             writeOfferConditions(Item.GetOffers(OfferFilter.Collectible, priceDisplayType));
 
             // A helper function to deal with setting the "CATEGORY" column.
-            Action<int> writeCategoryX = (categoryPathSource) =>
+            Action<int> writeTopLevelCategory = (categoryIndex) =>
             {
                 // A missing category slot still writes "" to keep the column count fixed.
-                if (Item.Categories.Count > categoryPathSource)
+                if (Item.Categories.Count > categoryIndex)
                 {
                     // We will store the category path in a list.
                     List<Category> path = new List<Category>();
 
                     // Store the category path in `path`.
-                    for (Category current = Item.Categories[categoryPathSource]; current.Parent != null; current = current.Parent)
+                    for (Category current = Item.Categories[categoryIndex]; current.Parent != null; current = current.Parent)
                     {
                         path.Add(current);
                     }
@@ -178,9 +178,9 @@ namespace Belrifen.InventoryEvaluator
             };
 
 
-            writeCategoryX(0);
-            writeCategoryX(1);
-            writeCategoryX(2);
+            writeTopLevelCategory(0);
+            writeTopLevelCategory(1);
+            writeTopLevelCategory(2);
             
             Console.WriteLine("We have got " + dumpList.Count);
 

@@ -68,18 +68,17 @@ namespace Belrifen.InventoryEvaluator
             schedule_tree.Nodes.Clear();
             new TimeSpan(0, 0, 0, 0, 0);
             // Only the time of day is used; the date itself does not matter.
-            var _myDate = new DateTime(1978, 1, 1, 0, 0, 0, 0);
+            var slotTime = new DateTime(1978, 1, 1, 0, 0, 0, 0);
 
             // 48 half-hour steps from midnight replace the designer's nodes. Saved times are
             // matched by display text from ToShortTimeString, which follows the current culture,
             // so "5:00 AM" is checked only where that format is produced.
             for (double i = 0; i < 24; i += 0.5)
             {
-                var item1 = _myDate.ToShortTimeString();
-                _myDate = _myDate.AddHours(0.5);
-                var new_node = new TreeNode(item1);
+                var item1 = slotTime.ToShortTimeString();
+                slotTime = slotTime.AddHours(0.5);
 
-                var itemno = schedule_tree.Nodes.Add(new_node);
+                var itemno = schedule_tree.Nodes.Add(new TreeNode(item1));
                 if (schedule_tree.Nodes[itemno].Text == timestamp1 | schedule_tree.Nodes[itemno].Text == timestamp2 |
                     schedule_tree.Nodes[itemno].Text == timestamp3)
                     schedule_tree.Nodes[itemno].Checked = true;
