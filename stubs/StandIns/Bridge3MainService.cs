@@ -1,4 +1,4 @@
-// Stand-in for the account service bridge3 of 003 (namespace https://bridge3.belrifen.com/Main), only
+// Stand-in for the account service bridge3 of Belrifen.Common (namespace https://bridge3.belrifen.com/Main), only
 // the members DatabaseManager's version check and history upload call: IsServerRunning;
 // AuthenticateDevice answers as a sign-in with a session hash for the device; UploadHistoryFile stores
 // the base64 blocks of a signed-in device; GetClientUpdateVersion gives the client's own version

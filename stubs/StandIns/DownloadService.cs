@@ -1,6 +1,6 @@
 // Stand-in for the database download service (bridge.Service, GetCurrentDBURL) and the file
 // server its URLs name: a requested database "xxName.zip" is zipped from databases/xxName/ as
-// neato.<XX>.<timestamp>.zip (see db-format) and served from /files/ with Content-Length and Range;
+// neato.<XX>.<timestamp>.zip and served from /files/ with Content-Length and Range;
 // the files of updates/ are served from /updates/ the same way.
 using System;
 using System.IO;

@@ -1,7 +1,7 @@
 // Stand-in: the host for the servers the program calls that can't be had here, the database
 // download service (bridge.Service) with the file server its URLs name, the product search
-// service (productsearch MainService), 003's bridge3, MelneNix's account and licence server
-// (001's bridge3) and the item-lookup service (HTTP GET). HttpListener on 127.0.0.1; SOAP 1.1
+// service (productsearch MainService), Belrifen.Common's bridge3, MelneNix's account and licence server
+// (MelneNix's bridge3) and the item-lookup service (HTTP GET). HttpListener on 127.0.0.1; SOAP 1.1
 // document/literal. Main also starts the TCP download server (TcpDownloadServer) on a port of its own.
 using System;
 using System.Collections.Generic;
@@ -58,7 +58,7 @@ namespace StandIns
             TcpDownloadServer.Start(tcpPort);
             Console.WriteLine("Stand-ins at http://127.0.0.1:{0}/ : download service http://127.0.0.1:{0}/service.asmx, " +
                               "product search http://127.0.0.1:{0}/productsearch/MainService.asmx, files under /files/ and /updates/, " +
-                              "bridge3 (003) http://127.0.0.1:{0}/bridge3/Main.asmx, bridge3 (001) http://127.0.0.1:{0}/bridge3/main.asmx, " +
+                              "bridge3 (Belrifen.Common) http://127.0.0.1:{0}/bridge3/Main.asmx, bridge3 (MelneNix) http://127.0.0.1:{0}/bridge3/main.asmx, " +
                               "item lookup http://127.0.0.1:{0}/xml-<MARKET>/onca/xml; TCP download server 127.0.0.1:{1}", port, tcpPort);
             Thread.Sleep(Timeout.Infinite);
         }

@@ -15,7 +15,7 @@ namespace Belrifen.Tests
     // DatabaseManager.Update on the program's path (port 80) against the download stand-in.
     public class DataUpdateTests : IDisposable
     {
-        static readonly string Host = StandInTests.Host;
+        static readonly string Host = StandInHost.Host;
         private readonly string dir = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid().ToString("N"));
         private readonly DatabaseManager manager;
 
@@ -75,7 +75,7 @@ namespace Belrifen.Tests
         public void ADamagedZipIsNotUnzipped()
         {
             // A server whose download URL names a file that is not a zip.
-            string url = "http://127.0.0.1:" + StandInTests.FreePort() + "/";
+            string url = "http://127.0.0.1:" + StandInHost.FreePort() + "/";
             var http = new HttpListener();
             http.Prefixes.Add(url);
             http.Start();

@@ -17,7 +17,7 @@ namespace Belrifen.Tests
     // service pointed at the stand-ins.
     public class MelneNixJobTests : IDisposable
     {
-        static readonly string Host = StandInTests.Host;
+        static readonly string Host = StandInHost.Host;
         private readonly string db = Path.Combine(Path.GetTempPath(), "melnenix-jobs-" + Guid.NewGuid().ToString("N"));
         private readonly List<string> messages = new List<string>();
         private readonly List<string> status = new List<string>();

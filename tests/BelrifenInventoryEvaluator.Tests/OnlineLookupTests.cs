@@ -11,7 +11,7 @@ namespace Belrifen.Tests
     // ItemLookup's online path against the product search stand-in.
     public class OnlineLookupTests : IDisposable
     {
-        static readonly string Host = StandInTests.Host;
+        static readonly string Host = StandInHost.Host;
         private readonly ItemLookup lookup = new ItemLookup("creds", "device", Marketplace.US);
 
         public OnlineLookupTests()

@@ -3,7 +3,7 @@ using System.Net.Sockets;
 
 namespace Belrifen.Tests
 {
-    static class StandInTests
+    static class StandInHost
     {
         // The stand-in host (stubs/StandIns), started once in this process on a free 127.0.0.1 port.
         internal static readonly string Host = StartStandIns();

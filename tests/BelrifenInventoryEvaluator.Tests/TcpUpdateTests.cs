@@ -11,11 +11,12 @@ using CommonSettings = Belrifen.Common.Properties.Settings;
 
 namespace Belrifen.Tests
 {
-    // DatabaseManager.Update with a port other than 80: version check and history upload through 003's
-    // bridge3, then the TCP download, against the stand-ins; every server name points at 127.0.0.1.
+    // DatabaseManager.Update with a port other than 80: version check and history upload through
+    // Belrifen.Common's bridge3, then the TCP download, against the stand-ins; every server name
+    // points at 127.0.0.1.
     public class TcpUpdateTests : IDisposable
     {
-        static readonly string Host = StandInTests.Host;
+        static readonly string Host = StandInHost.Host;
         static readonly int Port = ((IPEndPoint)TcpDownloadServer.Start(0).LocalEndpoint).Port;
         private readonly string dir = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid().ToString("N"));
         private readonly string history = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Neato.history.db");
