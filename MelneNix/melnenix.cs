@@ -224,12 +224,13 @@ namespace MelneNix
                 //Verify db integrity before switching
                 long test_total_records = check_db_integrity_and_get_total_records(marketplace, backup_db_path);
                 // -1 means some file is missing or not a whole number of records. Only a passing
-                // check hands over the new files and deletes the old ones; otherwise the current
-                // database is left untouched and the failure is sent to the server.
+                // check hands over the new files, and the old ones are deleted only once the calling
+                // application has switched to them; otherwise the current database is left
+                // untouched and the failure is sent to the server.
                 if (test_total_records != -1)
                 {
                     //Move files to default_db_path
-                    update_calling_application_to_new_db_path_event(backup_db_path, default_db_path);
+                    bool switched = update_calling_application_to_new_db_path_event(backup_db_path, default_db_path);
                     try
                     {
                         // A fresh session is fetched for the final status message. If that fails,
@@ -247,7 +248,7 @@ namespace MelneNix
                     insert_progress_message("Cleaning up after download");
                     //Delete old db
                     DirectoryInfo dir = new DirectoryInfo(default_db_path);
-                    if (dir.Exists)
+                    if (switched && dir.Exists)
                     {
                         // Only *.db files in the old location are removed.
                         FileInfo[] fi = dir.GetFiles("*.db");
@@ -771,6 +772,7 @@ namespace MelneNix
             long download_range = 65534;
             byte[] buffer = new byte[download_range];
             long bytesRead = 0;
+            int failed_passes = 0;
             
             bridge3.bridge3 bridge3_obj = null;
             FileStream fs = null;
@@ -779,8 +781,9 @@ namespace MelneNix
                 insert_progress_message("Downloading data");
                 toggle_progress_bar(true);
                 bridge3_obj = new bridge3.bridge3();
-                // Every error except a thread abort goes around this loop again, socket errors
-                // after a 1 s pause. The loop ends only when the full size has arrived.
+                // Every error except a thread abort goes around this loop again after a 1 s pause.
+                // The loop ends when the full size has arrived, or with false after 5 failed passes
+                // that were not socket errors.
                 while (true)
                 {
                     try
@@ -917,6 +920,12 @@ namespace MelneNix
                                 throw new Exception(x.Message);
                         }
                         insert_progress_message("Error downloading:" + x.Message);
+                        if (++failed_passes == 5)
+                        {
+                            is_done = false;
+                            break;
+                        }
+                        System.Threading.Thread.Sleep(1000);
                     }
                     finally
                     {

@@ -116,6 +116,9 @@ namespace Belrifen.Tests
             call("unzip_files", new object[] { "device", "42", db + "-new" });
             Assert.Equal(Directory.GetFiles(db).Select(Path.GetFileName).OrderBy(f => f), Directory.GetFiles(db + "-new").Select(Path.GetFileName).OrderBy(f => f));
             Assert.Equal(9, melnenix.check_db_integrity_and_get_total_records(market_types.US, db + "-new"));
+            // A file the server does not have fails after a few passes.
+            Assert.False((bool)call("download_file", new object[] { "device", "43", Host + "files/" + Guid.NewGuid().ToString("N") + ".zip", db + "-new" }));
+            Assert.Equal(5, messages.Count(m => m.StartsWith("Error downloading:")));
         }
 
         [Fact]
