@@ -2,10 +2,11 @@
 // 127.0.0.1, one request line ("\r\n") a connection:
 //   100A<file>`~<device>`~<credentials>`~<app>`~<version>`~<country>`~<database>
 //     signs in for <file> if it names a zip served here, else for a new zip of <database> made by the
-//     download service; answers "<timestamp>\t<session>\t<zip size>\t0\t<device>" or, for an unknown
-//     database, a line with the error;
+//     download service; answers "<timestamp>\t<session>\t<zip size>\t0\t<device>" (without
+//     "<timestamp>\t" while WithoutTimestamp is set) or, for an unknown database, a line with the error;
 //   100C<zip>`~<offset>`~<length>`~<session>`~<speed>`~<database>
-//     answers those bytes of the zip (nothing for an unknown session or zip) and hangs up.
+//     answers those bytes of the session's zip (nothing for an unknown session, or for another zip
+//     unless WithoutTimestamp is set) and hangs up.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -22,6 +23,9 @@ namespace StandIns
 
         // The next this many chunks are cut off halfway, as by a connection lost during the chunk.
         public static int ChunksToCut;
+
+        // Sign-ins answer in the four-field form, which carries no timestamp.
+        public static bool WithoutTimestamp;
 
         static readonly ConcurrentDictionary<string, string> Sessions = new ConcurrentDictionary<string, string>();
 
@@ -77,16 +81,16 @@ namespace StandIns
             Sessions[session] = zipName;
             string timestamp = zipName.Split('.')[2];
             long size = new FileInfo(Path.Combine(DownloadService.FilesDir, zipName)).Length;
-            return timestamp + "\t" + session + "\t" + size + "\t0\t" + device;
+            return (WithoutTimestamp ? "" : timestamp + "\t") + session + "\t" + size + "\t0\t" + device;
         }
 
         static void SendChunk(Stream stream, string zipName, long offset, int length, string session)
         {
-            if (!Sessions.TryGetValue(session, out string signedIn) || signedIn != zipName)
+            if (!Sessions.TryGetValue(session, out string signedIn) || signedIn != zipName && !WithoutTimestamp)
                 return;
             byte[] chunk = new byte[length];
             int read;
-            using (var file = File.OpenRead(Path.Combine(DownloadService.FilesDir, zipName)))
+            using (var file = File.OpenRead(Path.Combine(DownloadService.FilesDir, signedIn)))
             {
                 file.Position = offset;
                 read = file.Read(chunk, 0, length);

@@ -38,6 +38,7 @@ namespace Belrifen.Tests
         {
             CommonSettings.Default.Reload();
             Bridge3MainService.ClientUpdateVersion = "1.4.0.0";
+            TcpDownloadServer.WithoutTimestamp = false;
             File.Delete(history);
             Directory.Delete(dir, true);
         }
@@ -62,6 +63,17 @@ namespace Belrifen.Tests
             Assert.True(manager.RefreshCurrentDatabse(Marketplace.US));
             Assert.Equal(new[] { "info", "items", "ready.device" }.Select(p => "neato.US." + manager.CurrentDatabase.TimeStamp + "." + p),
                 Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f));
+        }
+
+        [Fact]
+        public void ASignInAnswerWithoutTimestampInstallsTheNewestDatabase()
+        {
+            TcpDownloadServer.WithoutTimestamp = true;
+
+            Assert.Equal(DatabaseManager.UpdateResultStatus.Success, Update(false, "usFullLanded.zip"));
+
+            Assert.True(manager.RefreshCurrentDatabse(Marketplace.US));
+            Assert.Contains("neato.US." + manager.CurrentDatabase.TimeStamp + ".ready.device", Directory.GetFiles(dir).Select(Path.GetFileName));
         }
 
         [Fact]

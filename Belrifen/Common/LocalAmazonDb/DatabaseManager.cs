@@ -258,7 +258,8 @@ namespace Belrifen.Common.LocalAmazonDb
                     return UpdateResultStatus.UnableToUnzip;
                 }
 
-                PostDownloadCleanup(long.Parse(timestamp), outputPath);
+                // The four-field sign-in answer carries no timestamp: the newest database is the one just unzipped.
+                PostDownloadCleanup(timestamp == "" ? LocalAmazonDb.FindDatabase(outputPath, new ProfitEstimatorSettings(""), Marketplace).TimeStamp : long.Parse(timestamp), outputPath);
 
                 InsertLogMessage(Resources.database_update_finished);
                 InsertLogMessage("Update took " + (DateTime.Now - startTime).TotalMinutes + " mins");
